@@ -1,0 +1,985 @@
+namespace BRARIVO
+{
+	/// <summary>
+	/// Stateless builder: the only input is StringTable, so calls differ only in returning separate
+	/// object graphs.
+	/// </summary>
+	public sealed class ScoreBuilder2
+	{
+		public ScoreBuilder2()
+		{
+		}
+
+		/// <summary>
+		/// Builds the whole library on every call: one record holding 28 sets in nine caption
+		/// groups, added in the order shown. Nothing is cached, so every call returns new objects,
+		/// including a new separator.
+		/// </summary>
+		public LicenseRecord BuildScore()
+		{
+			// The record's name and its category are both taken from the same StringTable key.
+			LicenseRecord record = new LicenseRecord(StringTable.Get(1511916116));
+			record.revision = 0;
+			record.priority = 1;
+			record.SetCategory(StringTable.Get(1511916116));
+			// The same separator object is passed to AddChild at every divider position in every
+			// line built by this call. It is created inside the method, so each call gets its own
+			// instance and separate records never receive the same one. A change to its fields
+			// here reaches every divider position in this record.
+			Cell separator = new Cell(StringTable.Get(1511925950), string.Empty, string.Empty);
+			// This flag is all that tells the separator apart from ordinary cells. Its text key is
+			// also used for plain cells in this method, such as the first cell of the third group
+			// in the first line below, so the key alone cannot identify it.
+			separator.isSeparator = true;
+			// The Identifier 1511925481 set that opens a caption group always has Depth 1. Each of
+			// its lines holds four cell groups split by the separator: three cells, then the first
+			// and third of those, then three more, then the first and third of those. For example,
+			// the first line reads (a, b, c) | (a, c) | (d, e, f) | (d, f). That is ten real cells
+			// and three separators.
+			RecordSet set = new RecordSet(StringTable.Get(1511926430));
+			set.Identifier = StringTable.Get(1511925481);
+			set.Caption = StringTable.Get(1511926479);
+			// Set-level Depth takes only the values 0, 1 and 2 in this method. It is a different
+			// member from a line's depth, which is only ever assigned 5 here and is otherwise left
+			// as LayoutNode sets it.
+			set.Depth = 1;
+			LayoutNode node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			// Each line gets a new LayoutNode, so the locked flag or depth 5 given to one line is
+			// never set on the line after it through the reused variable.
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Each line in this Identifier 1511925534 set repeats the final group of the matching
+			// line in the set above, in the same order. The pairs here are (950, 859), (648, 016)
+			// and (942, 490), going by the key suffixes. The same holds in every caption group
+			// that has a 1511925481 set, so an edit to one set's last groups needs the same edit
+			// in the other.
+			set = new RecordSet(StringTable.Get(1511926532));
+			set.Identifier = StringTable.Get(1511925534);
+			set.Caption = StringTable.Get(1511926479);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Across all caption groups, Identifier 1511925560 always has Depth 0, 1511925534 and
+			// 1511925481 have Depth 1, and 1511925594 has Depth 2.
+			set = new RecordSet(StringTable.Get(1511926581));
+			set.Identifier = StringTable.Get(1511925560);
+			set.Caption = StringTable.Get(1511926479);
+			set.Depth = 0;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			set = new RecordSet(StringTable.Get(1511926622));
+			set.Identifier = StringTable.Get(1511925594);
+			set.Caption = StringTable.Get(1511926479);
+			set.Depth = 2;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Same four-group layout as the first set, with Identifier 1511925481 and Depth 1. The
+			// final groups of its three lines are repeated as the lines of the Identifier
+			// 1511925534 set that follows.
+			set = new RecordSet(StringTable.Get(1511926663));
+			set.Identifier = StringTable.Get(1511925481);
+			set.Caption = StringTable.Get(1511926637);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// These three pairs match, in order, the final groups of the three lines in the set
+			// above.
+			set = new RecordSet(StringTable.Get(1511926678));
+			set.Identifier = StringTable.Get(1511925534);
+			set.Caption = StringTable.Get(1511926637);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Same three pairs as the set above, reordered. The Depth 2 set after it repeats this
+			// order exactly.
+			set = new RecordSet(StringTable.Get(1511926693));
+			set.Identifier = StringTable.Get(1511925560);
+			set.Caption = StringTable.Get(1511926637);
+			set.Depth = 0;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			set = new RecordSet(StringTable.Get(1511926725));
+			set.Identifier = StringTable.Get(1511925594);
+			set.Caption = StringTable.Get(1511926637);
+			set.Depth = 2;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// This caption group has no Identifier 1511925481 set. Its Identifier 1511925534 set
+			// joins the two-cell lines of the caption 1511926479 and 1511926637 groups in their
+			// original order. That gives 2 chunks × 3 lines = 6 lines, with one locked/indented
+			// pair at the join.
+			set = new RecordSet(StringTable.Get(1511927108));
+			set.Identifier = StringTable.Get(1511925534);
+			set.Caption = StringTable.Get(1511927440);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			// The sets after the first four caption groups join earlier groups' three-line chunks.
+			// The last line of each chunk is marked locked, and the line right after it has depth
+			// 5 and starts the next chunk. Every locked line in this method is followed directly
+			// by a depth-5 line, and every depth-5 line follows a locked one.
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			// Depth 5 is given only to the line directly after a locked line, that is, the first
+			// line of the next joined chunk.
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// The same six pairs as the set above, in a different order, with no locked or
+			// indented lines.
+			set = new RecordSet(StringTable.Get(1511927131));
+			set.Identifier = StringTable.Get(1511925594);
+			set.Caption = StringTable.Get(1511927440);
+			set.Depth = 2;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Four-group layout again. The final groups (497, 935), (935, 497) and (525, 490)
+			// become the lines of the next set.
+			set = new RecordSet(StringTable.Get(1511927145));
+			set.Identifier = StringTable.Get(1511925481);
+			set.Caption = StringTable.Get(1511927463);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// The Identifier 1511925534, 1511925560 and 1511925594 sets of this caption group hold
+			// identical lines in identical order.
+			set = new RecordSet(StringTable.Get(1511927167));
+			set.Identifier = StringTable.Get(1511925534);
+			set.Caption = StringTable.Get(1511927463);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			set = new RecordSet(StringTable.Get(1511927181));
+			set.Identifier = StringTable.Get(1511925560);
+			set.Caption = StringTable.Get(1511927463);
+			set.Depth = 0;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			set = new RecordSet(StringTable.Get(1511927203));
+			set.Identifier = StringTable.Get(1511925594);
+			set.Caption = StringTable.Get(1511927463);
+			set.Depth = 2;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Three chunks are joined here: the caption 1511926479, 1511926637 and 1511927463
+			// groups' two-cell lines. That is 3 × 3 = 9 lines, with lock/indent pairs at the two
+			// joins.
+			set = new RecordSet(StringTable.Get(1511927505));
+			set.Identifier = StringTable.Get(1511925534);
+			set.Caption = StringTable.Get(1511927474);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// The same nine pairs as the set above, in a different order, with no locked or
+			// indented lines.
+			set = new RecordSet(StringTable.Get(1511927527));
+			set.Identifier = StringTable.Get(1511925594);
+			set.Caption = StringTable.Get(1511927474);
+			set.Depth = 2;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Four-group layout. The final groups of these three lines are the two-cell lines of
+			// the Identifier 1511925534 set that follows.
+			set = new RecordSet(StringTable.Get(1511927541));
+			set.Identifier = StringTable.Get(1511925481);
+			set.Caption = StringTable.Get(1511927494);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			set = new RecordSet(StringTable.Get(1511927580));
+			set.Identifier = StringTable.Get(1511925534);
+			set.Caption = StringTable.Get(1511927494);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Same three pairs as the set above, with the second and third swapped. The Depth 2
+			// set after it keeps this order.
+			set = new RecordSet(StringTable.Get(1511927602));
+			set.Identifier = StringTable.Get(1511925560);
+			set.Caption = StringTable.Get(1511927494);
+			set.Depth = 0;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			set = new RecordSet(StringTable.Get(1511927635));
+			set.Identifier = StringTable.Get(1511925594);
+			set.Caption = StringTable.Get(1511927494);
+			set.Depth = 2;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Four chunks are joined here: the caption 1511926479, 1511926637, 1511927463 and
+			// 1511927494 groups. That is 4 × 3 = 12 lines, with three lock/indent pairs.
+			set = new RecordSet(StringTable.Get(1511927649));
+			set.Identifier = StringTable.Get(1511925534);
+			set.Caption = StringTable.Get(1511927563);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// The same twelve pairs as the set above, in a different order, with no locked or
+			// indented lines.
+			set = new RecordSet(StringTable.Get(1511927671));
+			set.Identifier = StringTable.Get(1511925594);
+			set.Caption = StringTable.Get(1511927563);
+			set.Depth = 2;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// In this group the third line breaks the four-group pattern: it is a single cell with
+			// no separator. The Identifier 1511925534, 1511925560 and 1511925594 sets of this
+			// caption group each end with the same one-cell line.
+			set = new RecordSet(StringTable.Get(1511927685));
+			set.Identifier = StringTable.Get(1511925481);
+			set.Caption = StringTable.Get(1511927616);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(separator);
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			set.AddItem(node);
+			// A line may hold just one cell. Nothing here requires a separator or a second cell.
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// These lines match, in order, the final groups of the set above, including the
+			// closing one-cell line.
+			set = new RecordSet(StringTable.Get(1511927707));
+			set.Identifier = StringTable.Get(1511925534);
+			set.Caption = StringTable.Get(1511927616);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			set = new RecordSet(StringTable.Get(1511923773));
+			set.Identifier = StringTable.Get(1511925560);
+			set.Caption = StringTable.Get(1511927616);
+			set.Depth = 0;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			set = new RecordSet(StringTable.Get(1511923795));
+			set.Identifier = StringTable.Get(1511925594);
+			set.Caption = StringTable.Get(1511927616);
+			set.Depth = 2;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Five chunks are joined here, ending with the caption 1511927616 group. That is 5 × 3
+			// = 15 lines, with four lock/indent pairs. The final chunk ends in a one-cell line, so
+			// the last line of this set has a single cell.
+			set = new RecordSet(StringTable.Get(1511923809));
+			set.Identifier = StringTable.Get(1511925534);
+			set.Caption = StringTable.Get(1511926708);
+			set.Depth = 1;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.isLocked = true;
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.depth = 5;
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Fourteen lines: the two-cell pairs of the set above, in a different order, with no
+			// locked or indented lines. The one-cell line from the set above is not among them.
+			set = new RecordSet(StringTable.Get(1511923831));
+			set.Identifier = StringTable.Get(1511925594);
+			set.Caption = StringTable.Get(1511926708);
+			set.Depth = 2;
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925801), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			set.AddItem(node);
+			node = new LayoutNode();
+			node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
+			node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+			set.AddItem(node);
+			record.Items.Add(set);
+			// Sets appear in record.Items in the order they were added above: each caption group's
+			// sets together, 1511925481 first when present, then 1511925534, 1511925560 and
+			// 1511925594.
+			return record;
+		}
+	}
+}

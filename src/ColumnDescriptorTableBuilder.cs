@@ -1,0 +1,65 @@
+public sealed class ColumnDescriptorTableBuilder
+{
+    public ColumnDescriptorTableBuilder()
+    {
+    }
+
+    public LicenseRecord BuildColumnDescriptorTable()
+    {
+        LicenseRecord tTable = new LicenseRecord(StringTable.czi(1511923381));
+        tTable.revision = 1;
+        tTable.SetMode(3);
+        tTable.priority = 1;
+        tTable.SetCategory(StringTable.czi(1511923419));
+
+        RecordSet pRow = new RecordSet(string.Empty);
+        pRow.Identifier = StringTable.czi(1511926596);
+        pRow.Caption = string.Empty;
+        pRow.Depth = 2;
+        pRow.IsEnabled = true;
+
+        int nFixedCount = 15;
+        string[] tTypes =
+        {
+            StringTable.czi(1511925801),
+            StringTable.czi(1511925942),
+            StringTable.czi(1511925950),
+            StringTable.czi(1511925935),
+            StringTable.czi(1511925966),
+            StringTable.czi(1511926016),
+            StringTable.czi(1511926490),
+            StringTable.czi(1511926859),
+            StringTable.czi(1511926497),
+            StringTable.czi(1511926518),
+            StringTable.czi(1511926648),
+            StringTable.czi(1511926525),
+            StringTable.czi(1511926762),
+            StringTable.czi(1511930046),
+            StringTable.czi(1511925980)
+        };
+        foreach (string sType in tTypes)
+        {
+            LayoutNode pNode = new LayoutNode();
+            pNode.isSelectable = false;
+            pNode.AddChild(new Cell(sType, string.Empty, string.Empty));
+            pRow.AddItem(pNode);
+        }
+
+        SecondaryTemplateBuilder tSecondary = new SecondaryTemplateBuilder();
+        LicenseRecord tTemplate = tSecondary.BuildSecondaryTemplate();
+        for (int i = 0; i < tTemplate.GetItemAt(0).GetItemCount() - nFixedCount; i++)
+        {
+            pRow.AddItem(tTemplate.GetItemAt(0).GetItem(nFixedCount + i));
+        }
+
+        ExtendedTemplateBuilder tExtended = new ExtendedTemplateBuilder();
+        tTemplate = tExtended.BuildExtendedTemplate();
+        for (int i = 0; i < tTemplate.GetItemAt(0).GetItemCount() - nFixedCount; i++)
+        {
+            pRow.AddItem(tTemplate.GetItemAt(0).GetItem(nFixedCount + i));
+        }
+
+        tTable.Items.bfz(pRow);
+        return tTable;
+    }
+}

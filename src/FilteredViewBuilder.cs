@@ -1,0 +1,122 @@
+using System;
+using System.Windows.Forms;
+
+public sealed class FilteredViewBuilder
+{
+    public FilteredViewBuilder()
+    {
+    }
+
+    /// <summary>
+    /// All three filtered views share the five columns, the level and partial of 1 and 1, and the
+    /// rebuild rule. They differ only in the plan source and the string id used for the title and
+    /// category.
+    /// </summary>
+    public LicenseRecord BuildFilteredViewOne()
+    {
+        PlanFactory rsOut = new PlanFactory();
+        Reorderer sGenerator = new Reorderer();
+        Cell[] IOs = new Cell[5];
+        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
+        IOs[1] = new Cell("Circle", String.Empty, String.Empty);
+        IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
+        IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
+        IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
+        LicenseRecord Result = sGenerator.cpb(rsOut.BuildPrimaryPlan(), 1, 1, IOs);
+        for (int i = 0; i < Result.Items.bfz(); i++)
+        {
+            for (int j = 0; j < Result.Items.bfz(i).GetSelectedCount(); j++)
+            {
+                // The test is on the first character of the first child's text, ignoring case, so
+                // text starting with "C" or "p" both qualify. That text must not be empty, or
+                // Substring throws ArgumentOutOfRangeException.
+                if (Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
+                {
+                    LayoutNode CurrentIS = Result.Items.bfz(i).GetItem(j);
+                    // The rebuilt node replaces the original at the same index j, so the loop goes
+                    // on over the same positions.
+                    LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
+                    sGenerator.cpb(IsTake, CurrentIS);
+                    Result.Items.bfz(i).ReplaceItem(IsTake, j);
+                }
+            }
+        }
+
+        // The title and category share one string id.
+        Result.SetTitle(StringTable.czi(1511919077));
+        Result.priority = 1;
+        Result.SetCategory(StringTable.czi(1511919077));
+        
+        return Result;
+    }
+
+    /// <summary>
+    /// Same steps as BuildFilteredViewOne, built from the secondary plan.
+    /// </summary>
+    public LicenseRecord BuildFilteredViewTwo()
+    {
+        PlanFactory rsOut = new PlanFactory();
+        Reorderer sGenerator = new Reorderer();
+        Cell[] IOs = new Cell[5];
+        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
+        IOs[1] = new Cell("Circle", String.Empty, String.Empty);
+        IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
+        IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
+        IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
+        LicenseRecord Result = sGenerator.cpb(rsOut.BuildSecondaryPlan(), 1, 1, IOs);
+        for (int i = 0; i < Result.Items.bfz(); i++)
+        {
+            for (int j = 0; j < Result.Items.bfz(i).GetSelectedCount(); j++)
+            {
+                if (Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
+                {
+                    LayoutNode CurrentIS = Result.Items.bfz(i).GetItem(j);
+                    LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
+                    sGenerator.cpb(IsTake, CurrentIS);
+                    Result.Items.bfz(i).ReplaceItem(IsTake, j);
+                }
+            }
+        }
+
+        Result.SetTitle(StringTable.czi(1511919099));
+        Result.priority = 1;
+        Result.SetCategory(StringTable.czi(1511919099));
+
+        return Result;
+    }
+
+    /// <summary>
+    /// Same steps as BuildFilteredViewOne, built from the tertiary plan.
+    /// </summary>
+    public LicenseRecord BuildFilteredViewThree()
+    {
+        PlanFactory rsOut = new PlanFactory();
+        Reorderer sGenerator = new Reorderer();
+        Cell[] IOs = new Cell[5];
+        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
+        IOs[1] = new Cell("Circle", String.Empty, String.Empty);
+        IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
+        IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
+        IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
+        LicenseRecord Result = sGenerator.cpb(rsOut.BuildTertiaryPlan(), 1, 1, IOs);
+        for (int i = 0; i < Result.Items.bfz(); i++)
+        {
+            for (int j = 0; j < Result.Items.bfz(i).GetSelectedCount(); j++)
+            {
+                if (Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
+                {
+                    LayoutNode CurrentIS = Result.Items.bfz(i).GetItem(j);
+                    LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
+                    sGenerator.cpb(IsTake, CurrentIS);
+                    Result.Items.bfz(i).ReplaceItem(IsTake, j);
+                }
+            }
+        }
+        Result.SetTitle(StringTable.czi(1511919113));
+        Result.priority = 1;
+        Result.SetCategory(StringTable.czi(1511919113));
+
+        return Result;
+    }
+
+}

@@ -1,0 +1,5 @@
+public interface IValueSource
+{
+	LicenseRecord GetGraph(int index);
+	int GetCount();
+}

@@ -1,0 +1,76 @@
+public sealed class OrderOptimizer {
+	public OrderOptimizer() {
+	}
+	public LicenseRecord Optimize() {
+		ScoreBuilder2 scoreBuilder = new ScoreBuilder2();
+		LicenseRecord source = scoreBuilder.BuildScore();
+		Cell[] cells = new Cell[4];
+		cells[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
+		cells[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
+		cells[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
+		cells[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		int columns = 4;
+		int rows = 2;
+		result = reorderer.cpb(source, columns, rows, cells);
+		for (int i = 0; i < result.GetItemCount(); i++) {
+			RecordSet set = result.GetItemAt(i);
+			for (int j = 0; j < set.GetSelectedCount(); j++) {
+				LayoutNode node = set.GetSelectedItem(j);
+				if (node.GetChildCount() >= 2) {
+					LayoutNode firstCheck = node;
+					LayoutNode firstClone;
+					LayoutNode secondClone;
+					LayoutNode thirdClone;
+					LayoutNode fourthClone;
+					string[] firstPattern = new string[2];
+					firstPattern[0] = StringTable.czi(1511926859);
+					firstPattern[1] = StringTable.czi(1511926762);
+					if (Reorderer.cpb(firstCheck, firstPattern, MatchMode.Exact)) {
+						firstClone = reorderer.cpb(node, -1);
+						reorderer.cpb(firstClone, node);
+						set.ReplaceItem(firstClone, j);
+					}
+					else {
+						LayoutNode secondCheck = node;
+						string[] secondPattern = new string[2];
+						secondPattern[0] = StringTable.czi(1511926762);
+						secondPattern[1] = StringTable.czi(1511926859);
+						if (Reorderer.cpb(secondCheck, secondPattern, MatchMode.Exact)) {
+							secondClone = reorderer.cpb(node, -1);
+							reorderer.cpb(secondClone, node);
+							set.ReplaceItem(secondClone, j);
+						}
+						else {
+							LayoutNode thirdCheck = node;
+							string[] thirdPattern = new string[2];
+							thirdPattern[0] = StringTable.czi(1511926497);
+							thirdPattern[1] = StringTable.czi(1511930046);
+							if (Reorderer.cpb(thirdCheck, thirdPattern, MatchMode.Exact)) {
+								thirdClone = reorderer.cpb(node, -1);
+								reorderer.cpb(thirdClone, node);
+								set.ReplaceItem(thirdClone, j);
+							}
+							else {
+								LayoutNode fourthCheck = node;
+								string[] fourthPattern = new string[2];
+								fourthPattern[0] = StringTable.czi(1511930046);
+								fourthPattern[1] = StringTable.czi(1511926497);
+								if (Reorderer.cpb(fourthCheck, fourthPattern, MatchMode.Exact)) {
+									fourthClone = reorderer.cpb(node, -1);
+									reorderer.cpb(fourthClone, node);
+									set.ReplaceItem(fourthClone, j);
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+		result.SetTitle(StringTable.czi(1511944062));
+		result.priority = 1;
+		result.SetCategory(StringTable.czi(1511944062));
+		return result;
+	}
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Windows.Forms;
+
+public sealed class PairTripleRules {
+
+    public PairTripleRules() {
+    }
+
+    public LicenseRecord BuildPairTriples() {
+        SheetBuilder builder = new SheetBuilder();
+        LicenseRecord source = builder.Build();
+        Cell[] cells = new Cell[2];
+
+        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord result = null;
+        int primaryShift = -2;
+        int secondaryShift = -1;
+
+        result = reorderer.Apply(source,primaryShift,secondaryShift,cells);
+
+		for (int i = 0; i < result.GetItemCount(); i++) {
+			RecordSet records = result.GetItemAt(i);
+			
+			for (int j = 0; j < records.GetSelectedCount(); j++) {
+				LayoutNode node = records.GetSelectedItem(j);
+
+				if (node.GetChildCount() >= 3) {
+					if (Reorderer.Matches(node,new string[] {StringTable.Get(1511925966),StringTable.Get(1511925950),StringTable.Get(1511925801),StringTable.Get(1511925793)},MatchMode.Exact)) {
+						LayoutNode shifted = reorderer.Shift(node,1);
+						reorderer.CopyState(shifted,node);
+						records.ReplaceItem(shifted,j);
+					}
+					else if (Reorderer.Matches(node,new string[] {StringTable.Get(1511925793),StringTable.Get(1511925801),StringTable.Get(1511925950),StringTable.Get(1511925966)},MatchMode.Exact)) {
+						LayoutNode shifted = reorderer.Shift(node,1);
+						reorderer.CopyState(shifted,node);
+						records.ReplaceItem(shifted,j);
+					}
+	            } else if (node.GetChildCount() == 1 && node.GetChild(0).GetText().Equals(StringTable.Get(1511925950)))	{
+					LayoutNode shifted = reorderer.Shift(node,1);
+					reorderer.CopyState(shifted,node);
+					records.ReplaceItem(shifted,j);
+	            }
+	        }
+	    }
+
+        result.SetTitle(StringTable.Get(1511918750));
+        result.priority = 1;
+        result.SetCategory(StringTable.Get(1511918750));
+
+        return result;
+    }
+
+}

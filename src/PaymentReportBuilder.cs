@@ -1,0 +1,28 @@
+/// <summary>
+///      weights dr page
+/// </summary>
+public sealed class PaymentReportBuilder
+{
+    public LicenseRecord BuildPaymentReport()
+    {
+        TemplateFactory mat = new TemplateFactory();
+        LicenseRecord result = mat.CreateTemplate();
+
+        Cell[] filarr = new Cell[7] {    new Cell(StringTable.czi(1511929982), string.Empty, string.Empty),
+                                     new Cell (StringTable.czi(1511927264), string.Empty, string.Empty ),
+                                     new Cell (StringTable.czi(1511930380), string.Empty, string.Empty),
+                                     new Cell (StringTable.czi(1511930633), string.Empty, string.Empty),
+                                     new Cell (StringTable.czi(1511930462), string.Empty, string.Empty ),
+                                     new Cell (StringTable.czi(1511917972), string.Empty, string.Empty ),
+                                     new Cell (StringTable.czi(1511917986), string.Empty, string.Empty )
+                                     };
+        Reorderer Filt = new Reorderer();
+        LicenseRecord keepresult = null;
+        int keepcols = -1; int trimrows = 0;
+        keepresult = Filt.cpb(result, keepcols, trimrows, filarr);
+        keepresult.SetTitle(StringTable.czi(1511918395));
+        keepresult.priority = 1;
+        keepresult.SetCategory(StringTable.czi(1511918395));
+        return keepresult;
+    }
+}

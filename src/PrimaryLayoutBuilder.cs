@@ -1,0 +1,193 @@
+public sealed class PrimaryLayoutBuilder
+{
+	public PrimaryLayoutBuilder()
+	{
+
+	}
+
+	public LicenseRecord BuildPrimaryLayout()
+	{
+		ScoreBuilder scoreBuilder = new ScoreBuilder();
+		LicenseRecord source = scoreBuilder.BuildScore();
+		Cell[] array = new Cell[3];
+		array[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
+		array[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
+		array[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		int firstLimit = 9;
+		int secondLimit = 5;
+		result = reorderer.cpb(source, firstLimit, secondLimit, array);
+		for (int i = 0; i < result.GetItemCount(); i++)
+		{
+			RecordSet records = result.GetItemAt(i);
+			for (int j = 0; j < records.GetSelectedCount(); j++)
+			{
+				LayoutNode node = records.GetSelectedItem(j);
+				if (node.GetChildCount() < 3)
+				{
+					continue;
+				}
+				if (Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511926497),
+					StringTable.czi(1511926648),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511930046)
+				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511930046),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511926648),
+					StringTable.czi(1511926497)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511926859),
+					StringTable.czi(1511926518),
+					StringTable.czi(1511926525),
+					StringTable.czi(1511926762)
+				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511926762),
+					StringTable.czi(1511926525),
+					StringTable.czi(1511926518),
+					StringTable.czi(1511926859)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511926518),
+					StringTable.czi(1511926525),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511925980)
+				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511925980),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511926525),
+					StringTable.czi(1511926518)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511926648),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511930046),
+					StringTable.czi(1511930002)
+				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511930002),
+					StringTable.czi(1511930046),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511926648)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511926525),
+					StringTable.czi(1511930046),
+					StringTable.czi(1511930002),
+					StringTable.czi(1511930067)
+				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511930067),
+					StringTable.czi(1511930002),
+					StringTable.czi(1511930046),
+					StringTable.czi(1511926525)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511926518),
+					StringTable.czi(1511926525),
+					StringTable.czi(1511930046),
+					StringTable.czi(1511925980)
+				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511925980),
+					StringTable.czi(1511930046),
+					StringTable.czi(1511926525),
+					StringTable.czi(1511926518)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511926497),
+					StringTable.czi(1511926648),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511925980)
+				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511925980),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511926648),
+					StringTable.czi(1511926497)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511926648),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511925980),
+					StringTable.czi(1511930002)
+				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				{
+					StringTable.czi(1511930002),
+					StringTable.czi(1511925980),
+					StringTable.czi(1511926762),
+					StringTable.czi(1511926648)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+			}
+		}
+		for (int k = 0; k < result.GetItemCount(); k++)
+		{
+			RecordSet records = result.GetItemAt(k);
+			for (int l = 0; l < records.GetSelectedCount(); l++)
+			{
+				LayoutNode node = records.GetSelectedItem(l);
+				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+				reorderer.cpb(wrapped, node);
+				records.ReplaceItem(wrapped, l);
+			}
+		}
+		result.SetTitle(StringTable.czi(1511947731));
+		result.priority = 1;
+		result.SetCategory(StringTable.czi(1511947731));
+		return result;
+	}
+}

@@ -1,0 +1,1889 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+
+/// <summary>
+/// Lays out and draws the selected columns of the current sequence, either as staves (DrawPage) or
+/// as name boxes (DrawSelectableItems). It writes positions back into each LayoutNode for
+/// hit-testing and row navigation. Dispose releases the fonts and pens.
+/// </summary>
+public sealed class ScoreRenderer : IDisposable
+{
+    private SequencePlayer player;
+
+    public Image TrebleClefImage;
+    public Image BassClefImage;
+    public Image HintImage; /* кнопка расширить/сузить подвисть */
+    private int contentWidth;
+
+    private bool isOverflow;
+
+    private int scrollOffset;
+
+    public Image AccidentalUpImage;
+    public Image AccidentalDownImage;
+    public Image MarkImage;
+    public Image SelectedAccidentalUpImage;
+    public Image SelectedAccidentalDownImage;
+    public Image SelectedMarkImage;
+    public Image NoteImage;
+    public Image SelectedNoteImage;
+    public Image RestImage;
+    public Image SelectedRestImage;
+    public Image DoubleUpImage;
+    public Image SelectedDoubleUpImage;
+    public Image DoubleDownImage;
+    public Image SelectedDoubleDownImage;
+
+    public bool ShowNames;
+    public bool ShowNumbers;
+    public bool UpperCaseLetters;
+
+    public Image UpArrowImage;
+    public Image DownArrowImage;
+    public Image UpLongArrowImage;
+    public Image DownLongArrowImage;
+
+    private float scale = 1.0f;
+
+    private int itemSpacing = 10;
+    private int columnSpacing = 3;
+    private int rowSpacing = 7;
+    private int noteSpacing = 12;
+    private int boxHeight = 30;
+    private int boxRowHeight = 50;
+    private int staffRowHeight = 95;
+    private int lineSpacing = 7;
+    private int staffHeight = 28;
+    private int margin = 2;
+    private int topOffset = 60;
+    public int ArrowOffset;
+
+    /// <summary>
+    /// DrawPage and DrawSelectableItems read these flags once per paint. Positive takes precedence
+    /// when both are set.
+    /// </summary>
+    public volatile bool HighlightPositive;
+    public volatile bool HighlightNegative;
+
+    public volatile bool HasSelectionFrame;
+
+    private System.Drawing.Image errorNoteImage;
+    private System.Drawing.Image errorAccidentalUpImage;
+    private System.Drawing.Image errorAccidentalDownImage;
+    private System.Drawing.Image errorDoubleUpImage;
+    private System.Drawing.Image errorDoubleDownImage;
+    
+    private Color highlightColor = Color.FromArgb(0, 60, 10);
+    private Color normalColor = Color.FromArgb(0, 0, 10);
+
+    private Font smallFont = new Font("Courier New", 10.0f, FontStyle.Bold, GraphicsUnit.Pixel);
+    private Font mediumFont = new Font("Courier New", 12.0f, FontStyle.Bold, GraphicsUnit.Pixel);
+    private Font largeFont = new Font("Courier New", 14.0f, FontStyle.Bold, GraphicsUnit.Pixel);
+
+    private Pen staffPen;
+    private Pen namePen;
+    private Pen fillPen;
+    private Pen ledgerPen;
+
+    /// <summary>
+    /// -1 means no row layout has been computed. It is set back by ResetSelection and ApplyScale.
+    /// </summary>
+    public int PageCount = -1;
+    private short maxPages = 3;
+
+    private int hintX;
+    private int hintY;
+
+    private int pageMargin = 10;
+    private List<int> rowOffsets = new List<int>();
+
+    public ScoreRenderer(SequencePlayer database)
+    {
+        player = database;
+
+        staffPen = new Pen(Brushes.Black);
+        namePen = new Pen(Color.FromArgb(70, 20, 10));
+        fillPen = new Pen(Color.White);
+        ledgerPen = new Pen(Color.Black);
+
+        ApplyScale();
+    }
+
+    public float Scale()
+    {
+        return scale;
+    }
+
+    public void Scale(float mult)
+    {
+        scale = mult;
+    }
+
+    /// <summary>
+    /// This returns the height of the five-line staff, not the distance between rows.
+    /// </summary>
+    public int GetRowHeight()
+    {
+        return staffHeight;
+    }
+
+    /// <summary>
+    /// Scale(mult) only stores the factor. This method applies it, and the constructor calls it. It
+    /// rebuilds every image and font from scale and restarts paging. Example: at 1.5, topOffset =
+    /// 90, staffRowHeight = 142 (from 142.5, truncated) and the fonts are 15, 18 and 21 px.
+    /// </summary>
+    public void ApplyScale()
+    {
+        // The cached PageCount and widths depend on the old sizes. Resetting them makes the next
+        // DrawPage lay everything out again.
+        ResetSelection();
+        topOffset = (int)(60.0f * scale);
+        NoteImageFactory.Enabled = true;
+        boxRowHeight = (int)(50.0f * scale);
+        staffRowHeight = (int)(95.0f * scale);
+
+        boxHeight = (int)(30.0f * scale);
+        noteSpacing = (int)(12.0f * scale);
+        columnSpacing = (int)(3.0f * scale);
+        rowSpacing = (int)(7.0f * scale);
+        itemSpacing = (int)(10.0f * scale);
+
+        // The factories draw in whatever colour was set last, so each colour has to be set before
+        // the images of that colour are created.
+        NoteImageFactory.SetColor(normalColor);
+        NoteImage = NoteImageFactory.CreateNote();
+
+        if (NoteImage != null)
+            NoteImage = ByteConverter.ScaleImage(NoteImage, scale);
+
+        RestImage = NoteImageFactory.CreateRest();
+
+        if (RestImage != null)
+            RestImage = ByteConverter.ScaleImage(RestImage, scale);
+
+        NoteImageFactory.SetColor(highlightColor);
+        SelectedNoteImage = NoteImageFactory.CreateNote();
+
+        if (SelectedNoteImage != null)
+            SelectedNoteImage = ByteConverter.ScaleImage(SelectedNoteImage, scale);
+
+        SelectedRestImage = NoteImageFactory.CreateRest();
+        if (SelectedRestImage != null)
+            SelectedRestImage = ByteConverter.ScaleImage(SelectedRestImage, scale);
+       
+        SymbolImageFactory.Enabled = true;
+        SymbolImageFactory.ForeColor = normalColor;
+        
+        AccidentalUpImage = SymbolImageFactory.CreateAccidentalUp();
+
+        if (AccidentalUpImage != null)
+            AccidentalUpImage = ByteConverter.ScaleImage(AccidentalUpImage, scale);
+
+        SymbolImageFactory.ForeColor = highlightColor;
+        SelectedAccidentalUpImage = SymbolImageFactory.CreateAccidentalUp();
+
+        if (SelectedAccidentalUpImage != null)
+            SelectedAccidentalUpImage = ByteConverter.ScaleImage(SelectedAccidentalUpImage, scale);
+
+        SymbolImageFactory.ForeColor = normalColor;
+        AccidentalDownImage = SymbolImageFactory.CreateAccidentalDown();
+
+        if (AccidentalDownImage != null)
+            AccidentalDownImage = ByteConverter.ScaleImage(AccidentalDownImage, scale);
+        
+        SymbolImageFactory.ForeColor = highlightColor;
+        SelectedAccidentalDownImage = SymbolImageFactory.CreateAccidentalDown();
+        
+        if (SelectedAccidentalDownImage != null)
+            SelectedAccidentalDownImage = ByteConverter.ScaleImage(SelectedAccidentalDownImage, scale);
+        
+        SymbolImageFactory.ForeColor = normalColor;
+        MarkImage = SymbolImageFactory.CreateMark();
+        
+        if (MarkImage != null)
+            MarkImage = ByteConverter.ScaleImage(MarkImage, scale);
+        
+        SymbolImageFactory.ForeColor = highlightColor;
+        SelectedMarkImage = SymbolImageFactory.CreateMark();
+        
+        if (SelectedMarkImage != null)
+            SelectedMarkImage = ByteConverter.ScaleImage(SelectedMarkImage, scale);
+
+        SymbolImageFactory.ForeColor = normalColor;
+        DoubleDownImage = SymbolImageFactory.CreateDoubleDown();
+
+        if (DoubleDownImage != null)
+            DoubleDownImage = ByteConverter.ScaleImage(DoubleDownImage, scale);
+
+        SymbolImageFactory.ForeColor = highlightColor;
+        SelectedDoubleDownImage = SymbolImageFactory.CreateDoubleDown();
+
+        if (SelectedDoubleDownImage != null)
+            SelectedDoubleDownImage = ByteConverter.ScaleImage(SelectedDoubleDownImage, scale);
+ 
+        TrebleClefImage = ImageResources.GetImage18();
+        
+        if (TrebleClefImage != null)
+            TrebleClefImage = ByteConverter.ScaleImage(TrebleClefImage, scale);
+        
+        BassClefImage = ImageResources.GetImage01();
+        
+        if (BassClefImage != null)
+            BassClefImage = ByteConverter.ScaleImage(BassClefImage, scale);
+
+        SymbolImageFactory.ForeColor = normalColor;
+        DoubleUpImage = SymbolImageFactory.CreateDoubleUp();
+
+        if (DoubleUpImage != null)
+            DoubleUpImage = ByteConverter.ScaleImage(DoubleUpImage, scale);
+
+        SymbolImageFactory.ForeColor = highlightColor;
+        SelectedDoubleUpImage = SymbolImageFactory.CreateDoubleUp();
+
+        if (SelectedDoubleUpImage != null)
+            SelectedDoubleUpImage = ByteConverter.ScaleImage(SelectedDoubleUpImage, scale);
+
+        SymbolImageFactory.ForeColor = Color.FromArgb(30, 30, 70); 
+        UpArrowImage = SymbolImageFactory.CreateUpArrow();
+        
+        if (UpArrowImage != null)
+            UpArrowImage = ByteConverter.ScaleImage(UpArrowImage, scale);
+        
+        DownArrowImage = SymbolImageFactory.CreateDownArrow();
+        
+        if (DownArrowImage != null)
+            DownArrowImage = ByteConverter.ScaleImage(DownArrowImage, scale);
+        
+        UpLongArrowImage = SymbolImageFactory.CreateUpLongArrow();
+       
+        if (UpLongArrowImage != null)
+            UpLongArrowImage = ByteConverter.ScaleImage(UpLongArrowImage, scale);
+        
+        DownLongArrowImage = SymbolImageFactory.CreateDownLongArrow();
+       
+        if (DownLongArrowImage != null)
+            DownLongArrowImage = ByteConverter.ScaleImage(DownLongArrowImage, scale);
+
+        Color color = Color.FromArgb(160, 50, 50);
+        NoteImageFactory.SetColor(color);
+        errorNoteImage = NoteImageFactory.CreateNote();
+
+        if (errorNoteImage != null)
+            errorNoteImage = ByteConverter.ScaleImage(errorNoteImage, scale);
+
+        SymbolImageFactory.ForeColor = Color.FromArgb(160, 50, 50);
+        errorAccidentalUpImage = SymbolImageFactory.CreateAccidentalUp();
+
+        if (errorAccidentalUpImage != null)
+            errorAccidentalUpImage = ByteConverter.ScaleImage(errorAccidentalUpImage, scale);
+
+        SymbolImageFactory.ForeColor = Color.FromArgb(160, 50, 50);
+        errorAccidentalDownImage = SymbolImageFactory.CreateAccidentalDown();
+
+        if (errorAccidentalDownImage != null)
+            errorAccidentalDownImage = ByteConverter.ScaleImage(errorAccidentalDownImage, scale);
+
+        SymbolImageFactory.ForeColor = Color.FromArgb(160, 50, 50);
+        errorDoubleUpImage = SymbolImageFactory.CreateDoubleUp();
+
+        if (errorDoubleUpImage != null)
+            errorDoubleUpImage = ByteConverter.ScaleImage(errorDoubleUpImage, scale);
+
+        SymbolImageFactory.ForeColor = Color.FromArgb(160, 50, 50);
+        errorDoubleDownImage = SymbolImageFactory.CreateDoubleDown();
+
+        if (errorDoubleDownImage != null)
+            errorDoubleDownImage = ByteConverter.ScaleImage(errorDoubleDownImage, scale);
+
+        /* кнопка расширить подпись */
+        HintImage = ImageResources.GetImage17();
+
+        if (HintImage != null)
+            HintImage = ByteConverter.ScaleImage(HintImage, scale);
+
+        // The gap between staff lines is the height of the note image, so a notehead fills one
+        // gap. 7*scale is used only when no note image was created.
+        if (NoteImage != null)
+            lineSpacing = NoteImage.Height;
+        else
+            lineSpacing = (int)((float)7 * scale);
+
+        // Five lines have four gaps. For example, a note 7 px tall gives a staff 28 px tall.
+        staffHeight = lineSpacing * 4;
+        // The old fonts are released before they are replaced. The bold fonts from the field
+        // initialisers are replaced by regular fonts on the first call.
+        smallFont.Dispose();
+        mediumFont.Dispose();
+        largeFont.Dispose();
+
+        // The pixel size is truncated to a whole number. At 1.25, 10 * scale gives 12 rather than
+        // 12.5.
+        smallFont = new Font("Courier New", (float)((int)((float)10 * scale)), FontStyle.Regular, GraphicsUnit.Pixel);
+        mediumFont = new Font("Courier New", (float)((int)((float)12 * scale)), FontStyle.Regular, GraphicsUnit.Pixel);
+        largeFont = new Font("Courier New", (float)((int)((float)14 * scale)), FontStyle.Regular, GraphicsUnit.Pixel);
+        pageMargin = (int)((float)10 * scale);
+    }
+
+    public void Dispose()
+    {
+        smallFont.Dispose();
+        mediumFont.Dispose();
+        largeFont.Dispose();
+
+        if (staffPen != null)
+            staffPen.Dispose();
+
+        if (namePen != null)
+            namePen.Dispose();
+
+        if (fillPen != null)
+            fillPen.Dispose();
+
+        if (ledgerPen != null)
+            ledgerPen.Dispose();
+    }
+
+    /// <summary>
+    /// Clears the paging, overflow and scroll state. The next DrawPage recomputes all of it.
+    /// </summary>
+    public void ResetSelection()
+    {
+        PageCount = -1;
+        isOverflow = false;
+        scrollOffset = 0;
+        contentWidth = 0;
+    }
+
+    /// <summary>
+    /// This must add exactly what DrawStaff advances ax by, because the result becomes pod.endIndex
+    /// and DrawStaff draws its bars and fill to that width. Example at scale 1, with bpf false and
+    /// bol true, NoteImage 9 px wide and AccidentalUpImage 6 px, and one sharp note plus one plain
+    /// note: 12 + 2, then 6 + 1 + 9 + 12, then 9 + 12, then 3, giving 66.
+    /// </summary>
+    public int MeasureColumnWidth(LayoutNode pod, bool bpf, bool bol)
+    {
+        int result = 0;
+        Cell not;
+
+        // bpf adds the clef and the key signature. DrawStaff adds 3*scale before the key-signature
+        // accidentals and 2*scale after them, which is the 5*scale added here.
+        if (bpf)
+        {
+            result += (int)((float)2 * scale);
+
+            // defaultMode 0 selects the treble clef and any other value the bass clef. DrawStaff
+            // and DrawComparisonStaff decide the same way.
+            if (SequencePlayer.defaultMode == 0)
+                result += TrebleClefImage.Width;
+            else
+                result += BassClefImage.Width;
+
+            if (pod.GetAttributeCount() > 0)
+            {
+                result += (int)((float)5 * scale);
+
+                for (int i = 0; i < pod.GetAttributeCount(); i++)
+                {
+                    not = pod.GetAttribute(i);
+
+                    if (not.HasAccidentalUp())
+                        result += AccidentalUpImage.Width + (int)scale;
+                    else if (not.HasAccidentalDown())
+                        result += AccidentalDownImage.Width + (int)scale;
+                }
+            }
+        }
+
+        result += noteSpacing + (int)((float)2 * scale);
+
+        for (int i = 0; i < pod.GetChildCount(); i++) /* бежим по нотам в подписи шаблона */
+        {
+            not = pod.GetChild(i);
+            int acc = 0;
+
+            if (not.HasAccidentalUp())
+                acc = 1;
+            else if (not.HasDoubleUp())
+                acc = 2;
+            else if (not.HasAccidentalDown())
+                acc = -1;
+            else if (not.HasDoubleDown())
+                acc = -2;
+
+            // The mark takes precedence over any accidental, which is the same order DrawStaff
+            // draws in.
+            if (not.HasMark())
+                result += MarkImage.Width + (int)scale;
+            else if (acc == 1)
+                result += AccidentalUpImage.Width + (int)scale;
+            else if (acc == -1)
+                result += AccidentalDownImage.Width + (int)scale;
+            else if (acc == 2)
+                result += DoubleUpImage.Width + (int)scale;
+            else if (acc == -2)
+                result += DoubleDownImage.Width + (int)scale;
+
+            result += NoteImage.Width + noteSpacing;
+        }
+
+        // A one-note column gets 5*scale extra padding, which DrawStaff does not fill with
+        // anything.
+        if(pod.GetChildCount() == 1)
+            result += (int)((float)5 * scale);
+
+        // This pays for the double bar that DrawStaff draws 1 and 3 px in from the right edge when
+        // isLast is set.
+        if (bol)
+            result += (int)((float)3 * scale);
+
+        return result;
+    }
+
+    /// <summary>
+    /// рисует подпись монопанели 1на1
+    /// </summary>
+    private void DrawStaff(Graphics graphics, LayoutNode pod, bool showResizeBut, bool isLast, Image pix, Color color, bool bpg)
+    {
+        /* определяем координаты подписи */
+        int x = pod.left;
+        int y = pod.startIndex;
+        
+        /* Очищаем её цветом фона */
+        fillPen.Color = color;
+        // The fill is inset by one pixel on each side so that it leaves the bar lines at x and x +
+        // endIndex visible.
+        graphics.FillRectangle(fillPen.Brush, x + 1, y, pod.endIndex - 2, staffHeight);
+
+        if (bpg == true)
+        {
+            /* эта пабасонь активна и играется */
+            /* рисуем подсветку контура */
+            Pen pen = new Pen(Color.FromArgb(40, 20, 20));
+            graphics.DrawRectangle(pen, x + 1, y, pod.endIndex - 2, staffHeight);
+            pen.Dispose();
+        }
+
+        /* определяем положение первой ноты подписи */
+        int ax = x;
+
+        /* рисуем линейку */
+        staffPen.Width = (float)((int)System.Math.Round((double)scale));
+
+        if (bpg == true)
+            ledgerPen.Color = Color.FromArgb((int)highlightColor.R, (int)highlightColor.G, (int)highlightColor.B);
+        else
+            ledgerPen.Color = Color.FromArgb((int)normalColor.R, (int)normalColor.G, (int)normalColor.B);
+
+        ledgerPen.Width = (float)((int)System.Math.Round((double)scale));
+
+        for (int i = 0; i < 5; i++)
+            graphics.DrawLine(staffPen, x, y + i * lineSpacing, x + pod.endIndex, y + i * lineSpacing);
+
+        if (showResizeBut == true)
+        {
+            ax += (int)((float)2 * scale);
+
+            if (SequencePlayer.defaultMode == 0)
+                graphics.DrawImage(TrebleClefImage, ax, (float)y - (float)7 * scale, (float)TrebleClefImage.Width, (float)TrebleClefImage.Height);
+            else
+                graphics.DrawImage(BassClefImage, ax, y - scale, (float)BassClefImage.Width, (float)BassClefImage.Height);
+            
+            if (SequencePlayer.defaultMode == 0)
+                ax += TrebleClefImage.Width;
+            else 
+                ax += BassClefImage.Width;
+
+            if (pod.GetAttributeCount() > 0) /* есть дополнительные символы */
+            {
+                ax += (int)((float)3 * scale);
+
+                for (int i = 0; i < pod.GetAttributeCount(); i++)
+                {
+                    Cell not = pod.GetAttribute(i);
+                    int yy;
+                    
+                    if (SequencePlayer.defaultMode == 0)
+                        yy = not.GetLine();
+                    else
+                        yy = not.GetLine() - 2;
+
+                    if (not.HasAccidentalUp())
+                    {
+                        graphics.DrawImage(AccidentalUpImage, ax, y + staffHeight - (yy * lineSpacing) / 2 + lineSpacing - AccidentalUpImage.Height / 2);
+                        ax += AccidentalUpImage.Width + (int)scale;
+                    }
+                    else if (not.HasAccidentalDown())
+                    {
+                        graphics.DrawImage(AccidentalDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2))+(float)lineSpacing - (float)2 * scale - (float)(AccidentalDownImage.Height / 2));
+                        ax += AccidentalDownImage.Width + (int)scale;
+                    }
+                }
+                ax += (int)((float)2 * scale);
+            }
+
+        }
+        
+        ax += (noteSpacing + (int)((float)2 * scale)); /* сдвиг знака */
+        
+        for (int i = 0; i < pod.GetChildCount(); i++) /* перебираем ноты для подписи, рисуем их */
+        {
+            Cell not = pod.GetChild(i);
+            int yy;
+
+            // In bass mode the note line index is shifted up by 5 half-spaces, while the
+            // key-signature index is shifted down by 2. The two offsets are not interchangeable.
+            if (SequencePlayer.defaultMode == 0)
+                yy = not.GetLine();
+            else
+                yy = not.GetLine() + 5;
+
+            int acc = 0;
+
+            if (not.HasAccidentalUp())
+                acc = 1;
+            else if (not.HasDoubleUp())
+                acc = 2;
+            else if (not.HasAccidentalDown())
+                acc = -1;
+            else if (not.HasDoubleDown())
+                acc = -2;
+
+            bool red = false;
+            // Inside the active column, the bias changes what is drawn. For the current cell
+            // (state 1), a bias of -1 shows the mark, -2 a single flat and 1 a double-up. For an
+            // already played cell (state -1), a bias of 1 shows the mark, 2 a single up and -1 a
+            // double-down. Every other cell adds the bias to its own accidental, so a sharp with a
+            // bias of 1 becomes 2. A sum outside -2..2 matches no branch below and draws no
+            // accidental.
+            int prev = player.GetBias();
+
+            if (bpg)
+            {
+                red = false;
+
+                if (LayoutHelper.GetCellState(pod,not) == 1)
+                { /* это указатель текущего времени */
+                    if (prev == -1)
+                        red = true;
+                    else if (prev == -2)
+                        acc = -1;
+                    else if (prev == 1)
+                        acc = 2;
+                }
+                else if (LayoutHelper.GetCellState(pod,not) == -1)
+                { /* это игравшая нота */
+                    if (prev == 1)
+                        red = true;
+                    else if (prev == 2)
+                        acc = 1;
+                    else if (prev == -1)
+                        acc = -2;
+                }
+                else 
+                    acc += prev;
+            }
+            
+            // A separator occupies one note slot so that ax stays in step with MeasureColumnWidth,
+            // which counts separators as children. Only kind 0 draws the short tick across the top
+            // line.
+            if (not.isSeparator)
+            {
+                if (not.separatorKind == 0)
+                    graphics.DrawLine(staffPen, (float)ax + (float)6 * scale, (float)y - (float)2 * scale, (float)ax + (float)6 * scale, (float)y + (float)2 * scale);
+                ax += NoteImage.Width + noteSpacing;
+                continue;
+            }
+
+            // red is only set when bpg is true, so the second condition shows the mark only in the
+            // active column.
+            if (not.HasMark() || (red && bpg != false))
+            {
+                if (!bpg)
+                    graphics.DrawImage(MarkImage, ax, (float)y + (float)staffHeight + (float)scale - (float)((yy * lineSpacing) / 2) + (float)lineSpacing-(float)scale - (float)(MarkImage.Height / 2), (float)MarkImage.Width, (float)MarkImage.Height);
+                else
+                    graphics.DrawImage(SelectedMarkImage, ax, (float)y + (float)staffHeight + (float)scale - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)scale - (float)(SelectedMarkImage.Height / 2), (float)MarkImage.Width, (float)MarkImage.Height);
+       
+                ax += MarkImage.Width + (int)scale;
+            }
+            else if (acc == 1)
+            {
+                if (!bpg)
+                    graphics.DrawImage(AccidentalUpImage, ax, y + staffHeight - (yy * lineSpacing) / 2 + lineSpacing - AccidentalUpImage.Height / 2, AccidentalUpImage.Width, AccidentalUpImage.Height);
+                else
+                    graphics.DrawImage(SelectedAccidentalUpImage, ax, y + staffHeight - (yy * lineSpacing) / 2 + lineSpacing - SelectedAccidentalUpImage.Height / 2, AccidentalUpImage.Width, AccidentalUpImage.Height);
+                 
+                ax += AccidentalUpImage.Width + (int)scale;
+            }
+            else if (acc == -1)
+            {
+                if (!bpg)
+                    graphics.DrawImage(AccidentalDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)2 * scale - (float)(AccidentalDownImage.Height / 2), (float)AccidentalDownImage.Width, (float)AccidentalDownImage.Height);
+                else
+                    graphics.DrawImage(SelectedAccidentalDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)2 * scale - (float)(SelectedAccidentalDownImage.Height / 2), (float)AccidentalDownImage.Width, (float)AccidentalDownImage.Height); 
+
+                ax += AccidentalDownImage.Width + (int)scale;
+            }
+            else if (acc == 2)
+            {
+                if (!bpg)
+                    graphics.DrawImage(DoubleUpImage, (float)ax, (float)y + (float)staffHeight + (float)scale - (float)1 - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)(DoubleUpImage.Height / 2), (float)DoubleUpImage.Width, (float)DoubleUpImage.Height);
+                else
+                    graphics.DrawImage(SelectedDoubleUpImage, (float)ax, (float)y + (float)staffHeight + (float)scale - (float)1 - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)(SelectedDoubleUpImage.Height / 2), (float)DoubleUpImage.Width, (float)DoubleUpImage.Height);
+
+                ax += DoubleUpImage.Width + (int)scale;
+            }
+            else if (acc == -2)
+            {
+                if (!bpg)
+                    graphics.DrawImage(DoubleDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)3 * scale - (float)(DoubleDownImage.Height / 2), (float)DoubleDownImage.Width, (float)DoubleDownImage.Height);
+                else
+                    graphics.DrawImage(SelectedDoubleDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)3 * scale - (float)(SelectedDoubleDownImage.Height / 2), (float)DoubleDownImage.Width, (float)DoubleDownImage.Height);
+
+                ax += DoubleDownImage.Width + (int)scale;
+            }
+
+            // yy counts half-spaces up from below the staff. The +0.5 rounds to the nearest pixel.
+            // With a note image one lineSpacing tall, yy = 2 centres the note on the bottom line
+            // (y + staffHeight) and yy = 10 centres it on the top line (y).
+            graphics.DrawImage(pix, ax, (int)(y + staffHeight + 0.5 + lineSpacing / 2f - yy * lineSpacing / 2f), pix.Width, pix.Height);
+
+            // C# integer division truncates toward zero. For yy = 0 or -1 this gives one ledger
+            // line below the staff, and for yy = -2 it gives two.
+            if (yy <= 0)
+            {
+                int times = (1 - yy / 2);
+
+                for (int m = 0; m < times; m++)
+                    graphics.DrawLine(ledgerPen, ax - (float)2 * scale, (float)y + (float)staffHeight+ lineSpacing + m * lineSpacing, ax + NoteImage.Width + (int)System.Math.Round((double)(scale)), (float)y + (float)staffHeight+ lineSpacing + m * lineSpacing);
+            }
+            else if(yy>=12)
+            {
+                int times = (1 + (yy - 12) / 2);
+
+                for (int m = 0; m < times; m++)
+                    graphics.DrawLine(ledgerPen, ax - (float)2 * scale, (float)(y - ((m + 1) * lineSpacing)), ax + NoteImage.Width + (int)System.Math.Round((double)(scale)), (float)(y - ((m + 1) * lineSpacing)));
+            }
+
+            // The dot is a 2*scale square placed 3*scale to the right of the note image.
+            if (not.dotCount > 0)
+                graphics.FillRectangle(staffPen.Brush, pix.Width + ax + (float)3 * scale, (float)(y + pix.Height + staffHeight + lineSpacing / 2) - scale - (float)(yy * lineSpacing / 2), (float)2 * scale, (float)2 * scale);
+               
+            if (ShowNames)
+            {
+                short ny = 0;
+
+                // In bass mode the names are raised by 10*scale.
+                if (SequencePlayer.defaultMode == 1)
+                    ny = (short)((float)10 * scale);
+
+                string name = not.GetName();
+
+                if (name != null)
+                {
+                    float xs = ax + (float)2 * scale;
+                    float ys = (float)y - ny + staffHeight + lineSpacing * 3 + (float)8 * scale;
+                    graphics.DrawString(name, largeFont, namePen.Brush, xs, ys);
+                    SizeF size = graphics.MeasureString(name, largeFont);
+
+                    if (not.HasAccidentalDown() || not.HasDoubleDown())
+                    {
+                        size = graphics.MeasureString("b", mediumFont);
+                        graphics.DrawString("b", largeFont, namePen.Brush, xs - size.Width + scale, ys);
+                    }
+                    else if (not.HasAccidentalUp() || not.HasDoubleUp())
+                    {
+                        size = graphics.MeasureString("#", mediumFont);
+                        graphics.DrawString("#", largeFont, namePen.Brush, xs - size.Width + scale, ys);
+                    }
+                    else if (not.HasMark())
+                    {
+                        int pre = LayoutHelper.GetPreviousAccidental(pod, i, SequencePlayer.mirrorMode);
+
+                        if (pre == -1) /* убираем диез, он возлагается бекаром */
+                        {
+                            size = graphics.MeasureString("b", mediumFont);
+                            graphics.DrawString("b", largeFont, namePen.Brush, xs - size.Width + scale, ys);
+                        }
+                        else if (pre == 1) /* убираем бемоль, он возлагается бекаром */
+                        {
+                            size = graphics.MeasureString("#", mediumFont);
+                            graphics.DrawString("#", largeFont, namePen.Brush, xs - size.Width + scale, ys);
+                        }
+                    }
+                }
+            }
+            else if ((ShowNumbers || UpperCaseLetters))
+            { /* если надо выводим альтерацию и тональную группу */
+                // Any exception in this label block, such as Substring on a null or empty pitch
+                // name, drops only this note's label. ax is still advanced after the catch.
+                try
+                {
+                    byte ny = 0;
+
+                    if (SequencePlayer.defaultMode == 1)
+                        ny = 10;
+
+                    char pitch = char.Parse(not.GetPitchName().Substring(0, 1));
+                    int x1 = ax;
+
+                    if (not.HasAccidentalUp() || not.HasAccidentalDown() || not.HasDoubleUp() || not.HasDoubleDown())
+                        x1 -= (int)((float)2 * scale);
+
+                    int group = not.GetOctave();
+
+                    // In bass mode octave 0 is shifted to upper case by subtracting 32, which is
+                    // right only for a lower-case ASCII letter. The group is then lowered by one.
+                    // For example, 'c' at octave 0 becomes 'C' with group -1, and no number is
+                    // drawn.
+                    if (SequencePlayer.defaultMode == 1)
+                    {
+                        if (group == 0)
+                            pitch = (char)(pitch - 32);
+
+                        group--;
+                    }
+
+                    // The letter b is shown as h, and B as H, so that it is not read as the flat
+                    // sign "b" drawn beside note names.
+                    if (pitch == 'b') /* оказывается бемоль опознаётся как b */
+                        pitch = 'h';
+                    else if (pitch == 'B')
+                        pitch = 'H';
+
+                    string str = pitch.ToString();
+
+                    if (UpperCaseLetters)
+                        str = str.ToUpper();
+
+                    SizeF sizeF = graphics.MeasureString(str, mediumFont);
+                    graphics.DrawString(str, mediumFont, Brushes.Black, x1, (float)(int)((float)y - (float)ny + (float)staffHeight + (float)lineSpacing * (float)3 + 10f * scale));
+
+                    if (ShowNumbers)
+                    { /* выводим тональность */
+                        // Positive groups are printed as they are. Groups below -1 are printed as
+                        // -group-1, so -2 shows 1 and -3 shows 2. Groups 0 and -1 print no number.
+                        if (group > 0)
+                        {
+                            int sx = (int)(x1 + sizeF.Width - 2f * scale);
+                            int sy = (int)(y - ny + staffHeight + lineSpacing * 3 + mediumFont.Height + 2f*scale);
+                            graphics.DrawString(group.ToString(), smallFont, Brushes.Black, sx, sy);
+                        }
+                        else if(group<-1)
+                        {
+                            int sx = (int)(x1 + sizeF.Width - 2f * scale);
+                            int sy = (int)(y - ny + staffHeight + lineSpacing * 3 + mediumFont.Height + 2f * scale);
+                            graphics.DrawString((-group-1).ToString(), smallFont, Brushes.Black, sx, sy);
+                        }
+                    }
+                  
+                    if (not.HasAccidentalUp()) /* last accidental for this note is sharp */
+                        graphics.DrawImage(UpArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpArrowImage.Height / 2 + 2.0f*scale));
+                    else if (not.HasDoubleUp()) /* last accidental for previous note is sharp */
+                        graphics.DrawImage(UpLongArrowImage, (int)(x1 + sizeF.Width), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpLongArrowImage.Height / 2 + 4.0f*scale));
+                    else if (not.HasAccidentalDown()) /* last accidental for this note is flat */
+                        graphics.DrawImage(DownArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (y - ny + staffHeight + (lineSpacing * 3) + DownArrowImage.Height / 2 + 2));
+                    else if (not.HasDoubleDown()) /* last accidental for previous note is flat */
+                        graphics.DrawImage(DownLongArrowImage, (int)(x1 + sizeF.Width), (y - ny + staffHeight + (lineSpacing * 3) + DownLongArrowImage.Height / 2 + 2));
+                    else if (!not.HasMark()) /* последний знак на предыдущей ноте или нет */
+                    {
+                        // -5 means the last accidental has to come from the key signature. In that
+                        // case the attributes are searched instead.
+                        int redacc = LayoutHelper.GetLastAccidental(pod, i);
+
+                        if (redacc != -5)
+                        { /* нет таких нот - выводим знак на ноте */
+                            if (redacc == 1) /* последний знак на этой ноте диез */
+                                graphics.DrawImage(UpArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpArrowImage.Height / 2 + 2f*scale));
+                            else if (redacc == 2) /* последний знак на предыдущей ноте диез */
+                                graphics.DrawImage(UpLongArrowImage, (int)(x1 + sizeF.Width), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpLongArrowImage.Height / 2 + 4f*scale));
+                            else if (redacc == -1) /* последний знак на этой ноте бемоль */
+                                graphics.DrawImage(DownArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + DownArrowImage.Height / 2 + 2f*scale));
+                            else if (redacc == -2) /* последний знак на предыдущей ноте бемоль */
+                                graphics.DrawImage(DownLongArrowImage, (int)(x1 + sizeF.Width), (int)(y - ny + staffHeight + (lineSpacing * 3) - DownLongArrowImage.Height / 2 + 2f*scale));
+                        }
+                        else /* такие ноты - перебираем и ищем */
+                            for (int j = 0; j < pod.GetAttributeCount(); j++)
+                            {
+                                // The attribute pitch is moved one step toward its natural, down
+                                // for a sharp and up otherwise, and then compared modulo 12. For
+                                // example, a sharp at 66 becomes 65, and 65 % 12 = 5 matches a
+                                // note at 53. The first match ends the search, whether or not it
+                                // draws an arrow.
+                                int x2 = pod.GetAttribute(j).GetPitch(); /* координата ноты с подписи для сравнения */
+
+                                if (pod.GetAttribute(j).HasAccidentalUp())
+                                    x2--;
+                                else 
+                                    x2++;
+
+                                if ((x2 % 12) == (not.GetPitch() % 12)) /* если они одинаковые, то ищем */
+                                {
+                                    if (pod.GetAttribute(j).HasAccidentalUp()) /* левее диез - выводим */
+                                    {
+                                        graphics.DrawImage(UpArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpArrowImage.Height / 2 + 2f*scale));
+                                        break;
+                                    }
+                                    else if (pod.GetAttribute(j).HasAccidentalDown())
+                                    { /* левее бемоль - выводим */
+                                        graphics.DrawImage(DownArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + DownArrowImage.Height / 2 + 2f*scale));
+                                        break;
+                                    }
+                                    else
+                                        break;
+                                }
+                            }
+                    }
+                }
+                catch { }
+            }
+            /* Строго говоря, эта функция сложнее, Очень много частных случаев, но нам и этого достаточно */
+            ax += NoteImage.Width + noteSpacing;
+        }
+
+        // Without a clef the column starts with a bar line. The last column ends with a double
+        // bar, and a locked column gets an extra line 2*scale from its right edge.
+        if (showResizeBut == false)
+            graphics.DrawLine(staffPen, x, y, x, y + staffHeight);
+
+        if (isLast)
+        {
+            graphics.DrawLine(staffPen, x + pod.endIndex - (int)((float)1 * scale), y, x + pod.endIndex - (int)((float)1 * scale), y + staffHeight);
+            graphics.DrawLine(staffPen, x + pod.endIndex - (int)((float)3 * scale), y, x + pod.endIndex - (int)((float)3 * scale), y + staffHeight);
+        }
+        else if (pod.isLocked )
+            graphics.DrawLine(staffPen, x + pod.endIndex - (int)((float)2 * scale), y, x + pod.endIndex - (int)((float)2 * scale), y + staffHeight);
+        graphics.DrawLine(staffPen, x + pod.endIndex, y, x + pod.endIndex, y + staffHeight);
+    }
+
+    /// <summary>
+    /// draw pannel signs for one-on-one system only
+    /// </summary>
+    private void DrawComparison(Graphics graphics, int y, int areaWidth, bool compare, bool showClef)
+    {
+        List<LayoutNode> p1 = player.GetMatchedList();
+        List<LayoutNode> p2 = player.GetCurrentList();
+
+        try
+        {
+            int width = 0;
+
+            for (int i = 0; i < p1.Count; i++) /* рассчитываем общую длину подписей */
+            {
+                bool firstlast = false;
+
+                if (i == 0)
+                    if (showClef)
+                        firstlast = true;
+
+                bool pvuoggy = false;
+                
+                if (i == p1.Count - 1)
+                    pvuoggy = true;
+
+                int wordw;
+                
+                // Both passes must choose the same list for each column, or the drawn columns
+                // would not add up to the width used for centring. When compare is set, p2 is
+                // indexed by p1's positions, so it needs at least as many entries. A shorter p2
+                // ends drawing at that column through the catch below.
+                if (!compare)
+                    wordw = MeasureColumnWidth(p1[i], firstlast, pvuoggy);
+                else
+                    if (LayoutHelper.AreEqual(p1[i], p2[i]))
+                     wordw = MeasureColumnWidth(p1[i], firstlast, pvuoggy);
+                    else
+                       wordw = MeasureColumnWidth(p2[i], firstlast, pvuoggy);
+                
+                width += wordw;
+            }
+
+            // Centre the whole group in areaWidth. For example, areaWidth 600 and width 200 give
+            // sx = 200. sy is the running x of the next column.
+            int sx = areaWidth / 2 - width / 2;
+
+            int sy = sx;
+
+            for (int i = 0; i < p1.Count; i++)
+            {
+                bool firstlast = false;
+
+                if (i == 0)
+                    if (showClef)
+                        firstlast = true;
+
+                bool pvuoggy = false;
+                
+                if (i == p1.Count - 1)
+                    pvuoggy = true;
+
+                int bx;
+
+                // The background extends 5*scale past the outer edges. The first box starts
+                // 5*scale to the left, and the last one is 5*scale wider. A single column gets
+                // 10*scale, so it is padded on both sides.
+                if (i == 0)
+                    bx = sy - (int)((float)5 * scale);
+                else
+                    bx = sy;
+
+                int pocketw;
+                LayoutNode pod;
+                Color back;
+                int mode;
+
+                // The background colour and mode go together. Mode 0 is not compared, 1 is equal
+                // to the expected column and -1 differs and is drawn with the red images.
+                if (!compare)
+                {
+                    pocketw = MeasureColumnWidth(p1[i], firstlast, pvuoggy);
+                    pod = p1[i];
+                    back = Color.FromArgb(170, 180, 220);
+                    mode = 0;
+                }
+                else if (LayoutHelper.AreEqual(p1[i], p2[i]))
+                {
+                    pocketw = MeasureColumnWidth(p1[i], firstlast, pvuoggy);
+                    pod = p1[i];
+                    back = Color.FromArgb(120, 210, 120);
+                    mode = 1;
+                }
+                else
+                {
+                    pocketw = MeasureColumnWidth(p2[i], firstlast, pvuoggy);
+                    pod = p2[i];
+                    back = Color.FromArgb(250, 250, 250);
+                    mode = -1;
+                }
+
+                int boxw;
+
+                if (i == 0 || i == p1.Count - 1)
+                {
+                    if (p1.Count == 1)
+                        boxw = pocketw + (int)((float)10 * scale);
+                    else
+                        boxw = pocketw + (int)((float)5 * scale);
+                }
+                else
+                    boxw = pocketw;
+
+                Pen backPen = new Pen(back);
+                graphics.FillRectangle(backPen.Brush, (float)bx, (float)y - (float)25 * scale, (float)boxw, (float)staffRowHeight + (float)10 * scale);
+                backPen.Dispose();
+
+                if (SequencePlayer.mirrorMode == -1)
+                    pod = LayoutHelper.Mirror(pod);
+
+                DrawComparisonStaff(graphics, pocketw, sy, y, pod, mode, firstlast, pvuoggy);
+
+                sy += pocketw;
+            }
+
+            Pen pen = new Pen(Color.FromArgb(70, 80, 120));
+            // The frame spans sx - 5*scale to sx + width + 5*scale, which matches the padded
+            // backgrounds.
+            graphics.DrawRectangle(pen, sx - (float)5 * scale, (float)y - (float)25 * scale, (float)width + (float)10 * scale, (float)staffRowHeight + (float)10 * scale);
+            pen.Dispose();
+
+            bool sp = false;
+
+            if (SequencePlayer.GetMode() == PlayerMode.TimeSelect && ItemCatalog2.GetMode() == 2)
+                sp = true;
+
+            // The hint button is right-aligned to the group's right edge. Its position is kept in
+            // hintX/hintY for IsHintAt, so a click test only matches where it was last drawn.
+            if (!compare && p2.Count > 1 && sp == false)
+            {
+                int xs = areaWidth / 2 + width / 2;
+
+                this.hintX = xs - this.HintImage.Width;
+                this.hintY = (int)((float)y + (float)staffRowHeight - (float)20 * scale - (float)HintImage.Height);
+                Pen pen1 = new Pen(Brushes.Black);
+                graphics.FillRectangle(Brushes.LightYellow, this.hintX - (float)2 * scale, this.hintY - (float)2 * scale, (float)HintImage.Width + (float)4 * scale, (float)HintImage.Height + (float)4 * scale);
+                graphics.DrawRectangle(pen1, this.hintX - (float)2 * scale, this.hintY - (float)2 * scale, (float)HintImage.Width + (float)4 * scale, (float)HintImage.Height + (float)4 * scale);
+                graphics.DrawImage(HintImage, this.hintX, this.hintY, this.HintImage.Width, this.HintImage.Height);
+                pen1.Dispose();
+            }
+        }
+        catch (Exception ex)
+        {
+            // The exception is only written to the console, so DrawPage goes on to draw its title.
+            Console.WriteLine(ex.StackTrace);
+        }
+    }
+
+    private void DrawComparisonStaff(Graphics graphics, int width, int x, int y, LayoutNode pod, int mode, bool showClef, bool isLast)
+    {
+        Image not = null;
+        Image pxc = null;
+        Image pxd = null;
+        Image pxe = null;
+        Image pxf = null;
+        Pen pen = new Pen(Color.Black, (float)((int)Math.Round((double)scale)));
+        Pen pen2 = new Pen(Color.FromArgb(160, 50, 50), (float)((int)Math.Round((double)scale)));
+        Pen pen3 = new Pen(Color.FromArgb((int)this.normalColor.R, (int)this.normalColor.G, (int)this.normalColor.B), (float)((int)this.scale));
+        // pen4 only ever refers to pen3 or pen2. Disposing those two in finally covers it without
+        // disposing anything twice.
+        Pen pen4 = pen3;
+
+        // Mode 0 draws the rest image in every note position. Mode -1 switches the notes,
+        // accidentals and ledger lines to the red set. Any other mode leaves the images null.
+        if (mode == 0)
+        {
+            not = this.RestImage;
+            pxc = this.AccidentalUpImage;
+            pxd = this.AccidentalDownImage;
+            pxe = this.DoubleUpImage;
+            pxf = this.DoubleDownImage;
+        }
+        else if (mode == 1)
+        {
+            not = this.NoteImage;
+            pxc = this.AccidentalUpImage;
+            pxd = this.AccidentalDownImage;
+            pxe = this.DoubleUpImage;
+            pxf = this.DoubleDownImage;
+        }
+        else if (mode == -1)
+        {
+            pen4 = pen2;
+            not = this.errorNoteImage;
+            pxc = this.errorAccidentalUpImage;
+            pxd = this.errorAccidentalDownImage;
+            pxe = this.errorDoubleUpImage;
+            pxf = this.errorDoubleDownImage;
+        }
+        
+        int ind = x;
+
+        if (showClef)
+            if (SequencePlayer.defaultMode == 0)
+                ind += this.TrebleClefImage.Width;
+            else
+                ind += this.BassClefImage.Width;
+        try
+        {
+            for (int i = 0; i < 5; i++)
+                graphics.DrawLine(pen, x, y + i * lineSpacing, x + width, y + i * lineSpacing);
+
+            if (showClef)
+            {
+                if (SequencePlayer.defaultMode == 0)
+                    graphics.DrawImage(this.TrebleClefImage, x + (float)3 * scale, (float)y + (float)15 * scale - (float)(this.TrebleClefImage.Height / 2), (float)this.TrebleClefImage.Width, (float)this.TrebleClefImage.Height);
+                else
+                    graphics.DrawImage(this.BassClefImage, x + (float)1 * scale, (float)y + (float)11 * scale - (float)(this.BassClefImage.Height / 2), (float)this.BassClefImage.Width, (float)this.BassClefImage.Height);
+               
+                if (pod.GetAttributeCount() > 0) /* есть дополнительные символы */
+                {
+                    ind += (int)((float)3 * scale);
+
+                    for (int i = 0; i < pod.GetAttributeCount(); i++)
+                    {
+                        Cell not2 = pod.GetAttribute(i);
+                        int ny;
+
+                        if (SequencePlayer.defaultMode == 0)
+                            ny = not2.GetLine();
+                        else
+                            ny = not2.GetLine() - 2;
+
+                        if (not2.HasAccidentalUp())
+                        {
+                            graphics.DrawImage(this.AccidentalUpImage, ind, y + this.staffHeight - (ny * this.lineSpacing) / 2 + this.lineSpacing - this.AccidentalUpImage.Height / 2);
+                            ind += this.AccidentalUpImage.Width;
+                        }
+                        else if (not2.HasAccidentalDown())
+                        {
+                            graphics.DrawImage(this.AccidentalDownImage, (float)ind, (float)y + (float)staffHeight - (float)((int)((float)ny * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)2 * scale - (float)(AccidentalDownImage.Height / 2));
+                            ind += this.AccidentalDownImage.Width;
+                        }
+                    }
+                    ind += (int)((float)2 * scale);
+                }
+            }
+            
+            // This is the same lead-in as in DrawStaff and MeasureColumnWidth, so the notes line
+            // up with the measured width.
+            ind += noteSpacing + (int)((float)2 * scale);
+
+            for (int i = 0; i < pod.GetChildCount(); i++) /* перебираем ноты в подписи */
+            {
+                Cell not2 = pod.GetChild(i);
+                int ny;
+
+                if (SequencePlayer.defaultMode == 0)
+                    ny = not2.GetLine();
+                else
+                    ny = not2.GetLine() + 5;
+
+                int num5 = 0;
+                
+                if (not2.HasAccidentalUp())
+                    num5 = 1;
+                else if (not2.HasDoubleUp())
+                    num5 = 2;
+                else if (not2.HasAccidentalDown())
+                    num5 = -1;
+                else if (not2.HasDoubleDown())
+                    num5 = -2;
+                
+                if (num5 == 1)
+                {
+                    graphics.DrawImage(pxc, ind, y + staffHeight - (ny * lineSpacing) / 2 + lineSpacing - pxc.Height / 2);
+                    ind += pxc.Width;
+                }
+                else if (num5 == -1)
+                {
+                    graphics.DrawImage(pxd, (float)ind, (float)y + (float)staffHeight - (float)((ny * lineSpacing) / 2) + (float)lineSpacing - (float)2 * scale - (float)(pxd.Height / 2));
+                    ind += pxd.Width;
+                }
+                else if (num5 == 2)
+                {
+                    graphics.DrawImage(pxe, (float)ind, (float)y + (float)staffHeight + (float)1 * scale - (float)((ny * lineSpacing) / 2) + (float)lineSpacing - (float)1 * scale - (float)(pxe.Height / 2));
+                    ind += pxe.Width;
+                }
+                else if (num5 == -2)
+                {
+                    graphics.DrawImage(pxf, (float)ind, (float)y + (float)staffHeight - (float)((ny * lineSpacing) / 2) + (float)lineSpacing - (float)3 * scale - (float)(pxf.Height / 2));
+                    ind += pxf.Width;
+                }
+                graphics.DrawImage(not, ind, (int)(y + staffHeight + 0.5 + lineSpacing / 2f - ny * lineSpacing / 2f), not.Width, not.Height);
+                
+                if (ny <= 0)
+                {
+                    int num6 = 1 - ny / 2;
+
+                    for (int j = 0; j < num6; j++)
+                       graphics.DrawLine(pen4, (float)ind - (float)2 * scale, (float)(y + staffHeight + lineSpacing + j * lineSpacing), (float)ind + this.NoteImage.Width + (float)1 * scale, (float)(y + staffHeight + lineSpacing + j * lineSpacing));
+                }
+                else if (ny >= 12)
+                {
+                    int num6 = 1 + (ny - 12) / 2;
+
+                    for (int j = 0; j < num6; j++)
+                        graphics.DrawLine(pen4, (float)ind - (float)2 * scale, (float)(y - (j + 1) * lineSpacing), (float)ind + NoteImage.Width + (float)1 * scale, (float)(y - (j + 1) * lineSpacing));
+                }
+
+                if (not2.dotCount > 0)
+                    graphics.FillRectangle(pen4.Brush, not.Width + ind + (float)3 * scale, (float)(y + not.Height + this.staffHeight + this.lineSpacing / 2) - this.scale - (float)(ny * this.lineSpacing / 2), (float)2 * scale, (float)2 * scale);
+                
+                ind += this.NoteImage.Width + noteSpacing;
+            }
+            
+            if (showClef == false)
+                graphics.DrawLine(pen, x, y, x, y + this.staffHeight);
+
+            if (isLast)
+            {
+                graphics.DrawLine(pen, x + width - (int)((float)1 * scale), y, x + width - (int)((float)1 * scale), y + this.staffHeight);
+                graphics.DrawLine(pen, x + width - (int)((float)3 * scale), y, x + width - (int)((float)3 * scale), y + this.staffHeight);
+            }
+            graphics.DrawLine(pen, x + width, y, x + width, y + this.staffHeight);
+        }
+        finally
+        {
+            pen3.Dispose();
+            pen.Dispose();
+            pen2.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Although named for height, this returns the total width of all columns on one line,
+    /// including the scaled depth gaps and columnSpacing. DrawPage uses it to estimate the number
+    /// of rows.
+    /// </summary>
+    public int MeasureColumnsHeight(RecordSet arrangement)
+    {
+        int result = 0;
+        
+        for (int i = 0; i < arrangement.GetSelectedCount(); i++)
+        {
+            LayoutNode pod = arrangement.GetSelectedItem(i);
+            bool posfirst = false;
+            
+            // The clef is counted for the first column and for any visible column. The end bar is
+            // counted for the last column and for any active column.
+            if (i == 0)
+                posfirst = true;
+            else if (pod.isVisible)
+                posfirst = true;
+            
+            bool poslast = false;
+
+            if (i == arrangement.GetSelectedCount() - 1)
+                poslast = true;
+            else if (pod.isActive)
+                poslast = true;
+
+            int wordw = MeasureColumnWidth(pod, posfirst, poslast);
+            
+            wordw += (int)((float)pod.depth * scale);
+            
+            result += wordw + columnSpacing;
+        }
+        return result;
+    }
+
+    public void DrawPage(Graphics graphics, int num1, int num2, int num3)
+    {
+        LicenseRecord j = this.player.GetCurrentSequence();
+        RecordSet i = j.GetLastItem();
+        
+        // PageCount -1 means the rows have not been computed since the last ResetSelection.
+        // Example: a total width of 1500 with num2 = 602 and margin 2 gives ceil(1500 / 600) = 3
+        // rows, each targeted at 500 + 70*scale.
+        if (this.PageCount == -1)
+        {
+            // num3 is the area height. Only 500 px or more allows a third row.
+            if (num3 >= 500)
+                maxPages = 3;
+            else
+                maxPages = 2;
+
+            int num5 = MeasureColumnsHeight(i);
+            
+            this.PageCount = 1;
+
+            if(num5 > num2 - this.margin)
+            {
+                this.PageCount = (int)Math.Ceiling((double)(num5) / (double)(num2 - this.margin));
+
+                // When more rows are needed than allowed, the rows become wider than the area and
+                // isOverflow enables scrolling.
+                if (this.PageCount > this.maxPages)
+                {
+                    this.isOverflow = true;
+                    this.PageCount = this.maxPages;
+                }
+
+                this.contentWidth = num5 / this.PageCount;
+                this.contentWidth += (int)((float)70 * scale);
+            }
+            else
+                this.contentWidth = num5;
+        }
+
+        int num6 = 0;
+
+        // A single row is centred. num6 is half the space left over.
+        if (this.PageCount == 1)
+            num6 = (num2 - this.margin - this.contentWidth) / 2;
+
+        // This keeps the focused column 30 px inside either edge, using pod.left from the previous
+        // paint. Example: with num2 = 600 and a right edge at 650, scrollOffset grows by 80. num1
+        // must be a valid index unless it is -1.
+        if (this.contentWidth > num2 - this.margin - num6 && num1 != -1)
+        {
+            LayoutNode pod = i.GetSelectedItem(num1);
+            int sh = pod.left;
+            int num7 = pod.left + pod.endIndex;
+
+            if (num7 > num2 - 30)
+            {
+                int num8 = num7 - num2 + 30;
+                this.scrollOffset += num8;
+            }
+            else if (sh < 30)
+                this.scrollOffset -= 30 - sh;
+
+            if (this.scrollOffset < 0)
+                this.scrollOffset = 0;
+        }
+        
+        int num9 = this.margin + num6;
+        int num10 = this.topOffset;
+        int num11 = 0;
+        short num12 = 0;
+        int num13 = 0;
+        
+        if (this.HighlightPositive)
+            num13 = 1;
+        else if (this.HighlightNegative)
+            num13 = -1;
+        
+        int num14 = -1;
+        
+        for (int m = 0; m < i.GetSelectedCount(); m++)
+        {
+            LayoutNode pod = i.GetSelectedItem(m);
+            bool flag = false;
+
+            if (num11 == 0)
+                flag = true;
+            else if (pod.isVisible)
+                flag = true;
+
+            bool flastlast = false;
+
+            if (m == i.GetSelectedCount() - 1)
+                flastlast = true;
+            else if (pod.isActive)
+                flastlast = true;
+            
+            int num17 = this.MeasureColumnWidth(pod, flag, flastlast);
+            
+            num9 += (int)((float)pod.depth * scale);
+            
+            // Wrap to a new row only while rows remain. The last allowed row takes all remaining
+            // columns, however wide they are. A wrapped column starts a row and so shows the clef,
+            // which is why it is measured again.
+            if (num9 + num17 > this.contentWidth + this.margin + num6 && num12 < this.maxPages - 1)
+            {
+                flag = true;
+                num17 = this.MeasureColumnWidth(pod, flag, flastlast);
+                num11 = 0;
+                num12++;
+                num9 = this.margin + num6;
+                num10 += this.staffRowHeight;
+            }
+
+            // This stores the layout in the node. offsetY is the index within the row, offsetX the
+            // row, left the scrolled x, startIndex the top staff line y and endIndex the width.
+            // DrawStaff, HitTestItem and the row navigation read these values.
+            pod.offsetY = (short)num11;
+            pod.offsetX = num12;
+            pod.left = num9 - this.scrollOffset;
+            pod.startIndex = num10;
+            pod.endIndex = num17;
+            num11++;
+
+            if (m == num1)
+            {
+                Color color = Color.FromArgb(230, 240, 255);
+
+                if (num13 == 0)
+                    if (!this.player.IsRunning())
+                        color = Color.FromArgb(190, 170, 100);
+                    else
+                        color = Color.FromArgb(240, 220, 150);
+                else if (num13 == -1)
+                    color = Color.FromArgb(190, 70, 70);
+                else if (num13 == 1)
+                    color = Color.FromArgb(90, 170, 70);
+
+                Image pix;
+
+                // Every column needs at least one child. The image for the whole column depends
+                // only on whether the first child is a rest.
+                if (!pod.GetChild(0).isRest)
+                    pix = this.SelectedNoteImage;
+                else
+                    pix = this.SelectedRestImage;
+
+                if (SequencePlayer.mirrorMode == -1)
+                    pod = LayoutHelper.Mirror(pod);
+
+                DrawStaff(graphics, pod, flag, flastlast, pix, color, true);
+            }
+            else
+            {
+                Image pix;
+
+                if (!pod.GetChild(0).isRest)
+                    pix = this.NoteImage;
+                else
+                    pix = this.RestImage;
+
+                // A column other than the focused one is drawn only when its left or right edge
+                // lies within 0..num2. The focused column is always drawn.
+                if (pod.left >= 0 && pod.left <= num2 || pod.left + pod.endIndex >= 0 && pod.left + pod.endIndex <= num2)
+                {
+                    if (SequencePlayer.mirrorMode == -1)
+                        pod = LayoutHelper.Mirror(pod);
+
+                    DrawStaff(graphics, pod, flag, flastlast, pix, Color.FromArgb(240, 245, 255), false);
+                }
+            }
+
+            if (pod.label != null && pod.label.Length > 0)
+            {
+                SizeF sizeF = graphics.MeasureString(pod.label, this.mediumFont);
+                // The label is centred in the depth gap that was added before the column.
+                graphics.DrawString(pod.label, this.mediumFont, Brushes.Black, (float)pod.left - (float)pod.depth * this.scale / (float)2 - sizeF.Width / (float)2, (float)num10 + (float)(this.staffHeight / 2) - sizeF.Height / (float)2);
+            }
+            
+            num9 += num17 + this.columnSpacing;
+
+            // num14 tracks the widest row actually laid out. It replaces the estimate, so ScrollBy
+            // and the arrows use the real width from here on.
+            int num16 = num9 - this.margin - num6;
+
+            if (num16 > num14)
+                num14 = num16;
+        }
+
+        this.contentWidth = num14;
+        // PageCount becomes the number of rows actually used, which can be fewer than were
+        // estimated.
+        this.PageCount = num12 + 1;
+        this.isOverflow = false;
+
+        if (this.contentWidth > num2 - this.margin)
+            this.isOverflow = true;
+        this.DrawScrollArrows(graphics, num2);
+        
+        // The comparison panel goes below the last row. It is skipped when there is a single
+        // current item that already equals the matched list.
+        if (j.GetLastItem().Depth == 2 && this.player.IsRunning() && this.player.GetMatchedList().Count > 0)
+        {
+            num10 += this.staffRowHeight - (int)((float)10 * scale);
+            bool poit = false;
+
+            if (this.player.GetCurrentList().Count == 1 && LayoutHelper.AreEqual(this.player.GetMatchedList(), this.player.GetCurrentList()))
+                poit = true;
+
+            if (!poit)
+                this.DrawComparison(graphics, num10, num2, this.HasSelectionFrame, true);
+        }
+        
+        if (i.Depth == 1)
+        {
+            SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959519), this.largeFont);
+            graphics.DrawString(StringTable.Get(1511959519), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f * scale);
+        }
+        else if (i.Depth == 0)
+        {
+            SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959536), this.largeFont);
+            graphics.DrawString(StringTable.Get(1511959536), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f * scale);
+        }
+        else if (i.Depth == 2)
+        {
+            if (i.GetIsSelected())
+            {
+                SizeF sizeF = graphics.MeasureString(StringTable.Get(1511927017), this.largeFont);
+                graphics.DrawString(StringTable.Get(1511927017), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f * scale);
+                return;
+            }
+            if (i.GetIsExpanded())
+            {
+                SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959561), this.largeFont);
+                graphics.DrawString(StringTable.Get(1511959561), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f * scale);
+                return;
+            }
+            SizeF sizeF1 = graphics.MeasureString(StringTable.Get(1511959595), this.largeFont);
+            graphics.DrawString(StringTable.Get(1511959595), this.largeFont, Brushes.Black, num2 / 2 - sizeF1.Width / 2, 5.0f * scale);
+        }
+    }
+
+    /// <summary>
+    /// Returns the total number of notes across the selected columns.
+    /// </summary>
+    private int CountChildren(RecordSet qw1)
+    {
+        int result = 0;
+        
+        for (int i = 0; i < qw1.GetSelectedCount(); i++)
+        {
+            result += qw1.GetSelectedItem(i).GetChildCount();
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// The arrows use fixed pixel sizes that do not scale. ArrowOffset shifts the triangles
+    /// horizontally but not their boxes. The right arrow appears while part of contentWidth is
+    /// still to the right of num.
+    /// </summary>
+    public void DrawScrollArrows(Graphics graphics, int num)
+    {
+        if (!this.isOverflow)
+            return;
+        int num2 = 4 + this.ArrowOffset;
+        int num3 = 9 + this.ArrowOffset;
+        int num4 = 10;
+        int num5 = num4 + 5;
+        int num6 = num5 + 5;
+        
+        if (this.scrollOffset > 0)
+        {
+            Pen pen1 = new Pen(Color.FromArgb(30, 40, 70));
+
+            graphics.FillRectangle(pen1.Brush, 0, num4 - 4, 15, 18);
+            pen1.Color = Color.FromArgb(130, 140, 180);
+            graphics.DrawRectangle(pen1, 0, num4 - 4, 15, 18);
+            pen1.Color = Color.FromArgb(220, 240, 250);
+            graphics.DrawLine(pen1, num2, num5, num3, num4);
+            graphics.DrawLine(pen1, num2, num5, num3, num6);
+            graphics.DrawLine(pen1, num3, num4, num3, num6);
+            
+            Point[] array = new Point[3];
+            array[0] = new Point(num2, num5);
+            array[1] = new Point(num3, num4);
+            array[2] = new Point(num3, num6);
+            graphics.FillPolygon(pen1.Brush, array);
+            pen1.Dispose();
+        }
+        if (this.contentWidth - this.scrollOffset - this.margin > num)
+        {
+            Pen pen1 = new Pen(Color.FromArgb(30, 40, 70));
+            graphics.FillRectangle(pen1.Brush, num - 16, num4 - 4, 14, 18);
+
+            pen1.Color = Color.FromArgb(130, 140, 180);
+            graphics.DrawRectangle(pen1, num - 16, num4 - 4, 14, 18);
+            pen1.Color = Color.FromArgb(220, 240, 250);
+            int num7 = num - 10 + this.ArrowOffset;
+            int num8 = num - 5 + this.ArrowOffset;
+            graphics.DrawLine(pen1, num7, num4, num7, num6);
+            graphics.DrawLine(pen1, num7, num4, num8, num5);
+            graphics.DrawLine(pen1, num7, num6, num8, num5);
+            Point[] array2 = new Point[3];
+            array2[0] = new Point(num7, num4);
+            array2[1] = new Point(num7, num6);
+            array2[2] = new Point(num8, num5);
+            graphics.FillPolygon(pen1.Brush, array2);
+            pen1.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// A positive num1 moves the content right. scrollOffset is kept within 0..contentWidth - num2
+    /// + 50, which leaves 50 px of slack past the end. Nothing happens unless the last DrawPage
+    /// found an overflow.
+    /// </summary>
+    public void ScrollBy(int num1, int num2)
+    {
+        if (!this.isOverflow)
+            return;
+        this.scrollOffset -= num1;
+        if (this.scrollOffset < 0)
+            this.scrollOffset = 0;
+        if (this.scrollOffset > this.contentWidth - num2 + 50)
+            this.scrollOffset = this.contentWidth - num2 + 50;
+    }
+
+    /// <summary>
+    /// The hint position comes from the last DrawComparison that drew the hint. Before any such
+    /// paint it is 0,0.
+    /// </summary>
+    public bool IsHintAt(int num1, int num2)
+    {
+        int num3 = this.hintX - 2;
+        if (num1 >= num3 && num1 <= num3 + this.HintImage.Width + 2 && num2 >= this.hintY - 2 && num2 <= this.hintY + this.HintImage.Height + 1)
+            return true;
+        return false;
+    }
+
+    /// <summary>
+    /// A negative focus is first set to 0, and it stays there even when nothing is found. The
+    /// method picks the column in the row above whose left edge is nearest to the focused column's
+    /// left edge, and the first one wins a tie. Columns 1000 px or more away are never chosen. It
+    /// relies on offsetX and left from the last layout.
+    /// </summary>
+    public int SelectPreviousRow()
+    {
+        if (this.player.GetFocusIndex() < 0)
+            this.player.SetFocusIndex(0);
+        RecordSet qw1 = this.player.GetCurrentSequence().GetLastItem();
+        int num = qw1.GetSelectedItem(this.player.GetFocusIndex()).offsetX;
+
+        int num2 = 1000;
+        int result = -1;
+        
+        for (int i = 0; i < qw1.GetSelectedCount(); i++)
+        {
+            if (qw1.GetSelectedItem(i).offsetX == num - 1)
+            {
+                if (Math.Abs(qw1.GetSelectedItem(i).left - qw1.GetSelectedItem(this.player.GetFocusIndex()).left) < num2)
+                {
+                    num2 = Math.Abs(qw1.GetSelectedItem(i).left - qw1.GetSelectedItem(this.player.GetFocusIndex()).left);
+                    result = i;
+                }
+            }
+        }
+
+        if (result >= 0)
+        {
+            this.player.SetFocusIndex(result);
+
+            return result;
+        }
+        
+        return -1;
+    }
+
+    /// <summary>
+    /// This is the same as SelectPreviousRow, but it searches the row below.
+    /// </summary>
+    public int SelectNextRow()
+    {
+        if (this.player.GetFocusIndex() < 0)
+            this.player.SetFocusIndex(0);
+        RecordSet qw1 = this.player.GetCurrentSequence().GetLastItem();
+        int num = qw1.GetSelectedItem(this.player.GetFocusIndex()).offsetX;
+        int num2 = 1000;
+        int result = -1;
+       
+        for (int i = 0; i < qw1.GetSelectedCount(); i++)
+        {
+            if (qw1.GetSelectedItem(i).offsetX == num + 1)
+            {
+                if (Math.Abs(qw1.GetSelectedItem(i).left - qw1.GetSelectedItem(this.player.GetFocusIndex()).left) < num2)
+                {
+                    num2 = Math.Abs(qw1.GetSelectedItem(i).left - qw1.GetSelectedItem(this.player.GetFocusIndex()).left);
+                    result = i;
+                }
+            }
+        }
+        
+        if (result >= 0)
+        {
+            this.player.SetFocusIndex(result);
+            return result;
+        }
+        
+        return -1;
+    }
+
+    public int HitTestItem(int px, int py)
+    {
+        LicenseRecord db = this.player.GetCurrentSequence();
+        
+        if (db == null)
+            return -1;
+
+        RecordSet qw1 = db.GetLastItem();
+
+        for (int i = 0; i < qw1.GetSelectedCount(); i++)
+        {
+            LayoutNode pod = qw1.GetSelectedItem(i);
+            
+            // Each bool comparison here equals the other only inside the closed range. Above the
+            // top the first is false and the second true, and below the bottom it is the reverse.
+            // With a non-negative height both can never be false together, so the test means top
+            // <= py <= top + staffHeight. The x test works the same way as long as endIndex is not
+            // negative.
+            if (py >= pod.startIndex == py <= pod.startIndex + this.staffHeight)
+            {
+                // The first column in list order that contains the point wins. pod.left already
+                // includes scrollOffset, so this tests against the positions of the last paint.
+                if (px >= pod.left == px <= pod.left + pod.endIndex)
+                    return i;
+            }
+        }
+        return (-1);
+    }
+
+    /// <summary>
+    /// Although named for height, this sums the box widths with the unscaled depth and itemSpacing.
+    /// </summary>
+    public int MeasureStaffHeight(RecordSet qw1)
+    {
+        int result = 0;
+        
+        for (int m = 0; m < qw1.GetSelectedCount(); m++)
+        {
+            LayoutNode pod = qw1.GetSelectedItem(m);
+            
+            int num = this.MeasureBoxWidth(pod);
+            num += pod.depth;
+            result += num + this.itemSpacing;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Each child gets largeFont.Height + rowSpacing, followed by half a rowSpacing of padding.
+    /// Three children give 3 * (H + rowSpacing) + rowSpacing / 2.
+    /// </summary>
+    private int MeasureBoxWidth(LayoutNode pod)
+    {
+        int result = (this.largeFont.Height + this.rowSpacing) * pod.GetChildCount() + this.rowSpacing / 2;
+        return result;
+    }
+
+    /// <summary>
+    /// Each entry is half the space left at the end of a row, which is used to centre that row.
+    /// PageCount becomes the number of rows.
+    /// </summary>
+    private void ComputeRowOffsets(int num)
+    {
+        LicenseRecord db = this.player.GetCurrentSequence();
+        RecordSet qw1 = db.GetLastItem();
+        this.rowOffsets.Clear();
+        int num2 = this.pageMargin;
+        
+        for (byte b = 0; b < qw1.GetSelectedCount(); b++)
+        {
+            LayoutNode pod = qw1.GetSelectedItem((int)b);
+            int num3 = this.MeasureBoxWidth(pod);
+            num2 += pod.depth;
+            
+            if (num2 + num3 > num - this.pageMargin)
+            {
+                int num4 = num - num2;
+                this.rowOffsets.Add(num4 / 2);
+                num2 = this.pageMargin;
+            }
+            num2 += num3 + this.itemSpacing;
+        }
+        int num5 = num - num2;
+        this.rowOffsets.Add(num5 / 2);
+        this.PageCount = this.rowOffsets.Count;
+    }
+
+    public void DrawSelectableItems(Graphics graphics, int num1, int num2, int num3)
+    {
+        LicenseRecord db = this.player.GetCurrentSequence();
+        RecordSet qw1 = db.GetLastItem();
+        int num4 = this.topOffset;
+        int num5 = this.pageMargin;
+        byte b = 0;
+        byte b2 = 0;
+        int num6 = 0;
+        
+        if (this.HighlightPositive)
+            num6 = 1;
+        else if (this.HighlightNegative)
+            num6 = -1;
+
+        this.ComputeRowOffsets(num2);
+        
+        for (byte b3 = 0; b3 < qw1.GetSelectedCount(); b3++)
+        {
+            LayoutNode pod = qw1.GetSelectedItem((int)b3);
+            int num7 = MeasureBoxWidth(pod);
+            num5 += pod.depth;
+            if (num5 + num7 > num2 - this.pageMargin)
+            {
+                b = 0;
+                b2 += (byte)1;
+                num5 = this.pageMargin;
+                num4 += this.boxRowHeight;
+            }
+            // rowOffsets[b2] exists only as long as this wrap test matches the one in
+            // ComputeRowOffsets.
+            this.DrawBox(graphics, pod, num5 + this.rowOffsets[(int)b2], num4, num7);
+            pod.offsetY = (short)b;
+            pod.offsetX = b2;
+            pod.left = num5 + this.rowOffsets[(int)b2];
+            pod.startIndex = num4;
+            pod.endIndex = num7;
+            b += (byte)1;
+            
+            // The focus frame is four coloured rectangles, each 1 px further out, inside a dark
+            // outer rectangle.
+            if (b3 == num1)
+            {
+                Pen pen = null;
+
+                if (num6 == 0)
+                    if (!this.player.IsRunning())
+                        pen = new Pen(Color.FromArgb(140, 140, 40));
+                    else
+                        pen = new Pen(Color.FromArgb(230, 240, 150));
+                else if (num6 == -1)
+                    pen = new Pen(Color.FromArgb(190, 70, 70));
+                else if (num6 == 1)
+                    pen = new Pen(Color.FromArgb(90, 190, 70));
+                if (pen != null)
+                {
+                    graphics.DrawRectangle(pen, pod.left, num4, pod.endIndex - 1, this.boxHeight - 1);
+                    graphics.DrawRectangle(pen, pod.left - 1, num4 - 1, pod.endIndex + 1, this.boxHeight + 1);
+                    graphics.DrawRectangle(pen, pod.left - 2, num4 - 2, pod.endIndex + 3, this.boxHeight + 3);
+                    graphics.DrawRectangle(pen, pod.left - 3, num4 - 3, pod.endIndex + 5, this.boxHeight + 5);
+                    pen.Color = Color.FromArgb(20, 30, 50);
+                    graphics.DrawRectangle(pen, pod.left - 4, num4 - 4, pod.endIndex + 7, this.boxHeight + 7);
+                    pen.Dispose();
+                }
+            }
+            num5 += num7 + this.itemSpacing;
+        }
+        // The expected item is shown below the rows, but never higher than the vertical centre. It
+        // uses GetCurrentList()[0], so that list must not be empty.
+        if (db.GetLastItem().Depth == 2 && this.player.IsRunning() && this.HasSelectionFrame && num6 == -1)
+        {
+            // This depends on PageCount having been set to the row count by ComputeRowOffsets
+            // earlier in this call.
+            int inc = this.topOffset + this.boxRowHeight * this.PageCount + (int)Math.Round((double)(scale * 2f));
+
+            int sumh = MeasureBoxWidth(player.GetCurrentList()[0]);
+
+            int lx = num2 / 2 - sumh / 2 + (int)scale;
+            int ly = inc;
+            int num9 = num3 / 2 - this.boxHeight / 2;
+
+            if (ly < num9)
+                ly = num9;
+
+            this.DrawBox(graphics, player.GetCurrentList()[0], lx, ly, sumh);
+
+            Pen pen = new Pen(Color.FromArgb(90, 230, 70));
+
+            graphics.DrawRectangle(pen, lx + 1, ly + 1, sumh - 2, boxHeight - 2);
+            graphics.DrawRectangle(pen, lx, ly, sumh, boxHeight);
+            graphics.DrawRectangle(pen, lx - 1, ly - 1, sumh + 2, boxHeight + 2);
+            graphics.DrawRectangle(pen, lx - 2, ly - 2, sumh + 4, boxHeight + 4);
+            pen.Color = Color.FromArgb(20, 30, 50);
+            graphics.DrawRectangle(pen, lx - 3, ly - 3, sumh + 6, boxHeight + 6);
+            pen.Dispose();
+        }
+        
+        if (qw1.Depth == 1)
+        {
+            SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959519), this.largeFont);
+            graphics.DrawString(StringTable.Get(1511959519), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f);
+            return;
+        }
+        if (qw1.Depth == 0)
+        {
+            SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959536), this.largeFont);
+            graphics.DrawString(StringTable.Get(1511959536), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f);
+            return;
+        }
+        if (qw1.Depth == 2)
+        {
+            SizeF sizeF1 = graphics.MeasureString(StringTable.Get(1511959595), this.largeFont);
+            graphics.DrawString(StringTable.Get(1511959595), this.largeFont, Brushes.Black, num2 / 2 - sizeF1.Width / 2, 5.0f);
+        }
+    }
+
+    /// <summary>
+    /// The names are drawn at steps of largeFont.Height + rowSpacing, the same unit MeasureBoxWidth
+    /// uses. The method returns the x just past the last entry. The inner border is always 1 px
+    /// wide.
+    /// </summary>
+    private int DrawBox(Graphics graphics, LayoutNode pod, int num1, int num2, int num3)
+    {
+        Pen pen = new Pen(Color.FromArgb(40, 40, 50), (float)((int)Math.Round((double)this.scale)));
+        graphics.FillRectangle(pen.Brush, num1, num2, num3, this.boxHeight);
+        pen.Color = Color.FromArgb(120, 140, 140);
+        pen.Width = 1.0f;
+        graphics.DrawRectangle(pen, num1 + 1, num2 + 1, num3 - 3, this.boxHeight - 3);
+        pen.Width = (float)((int)Math.Round((double)this.scale));
+
+        for (int i = 0; i < pod.GetChildCount(); i++)
+        {
+            pen.Color = Color.FromArgb(250, 250, 250);
+            
+            string text = pod.GetChild(i).GetName();
+            SizeF sizeF = graphics.MeasureString(text, this.largeFont);
+            graphics.DrawString(text, this.largeFont, pen.Brush, num1 + (float)((int)Math.Round((double)(this.scale * (float)6))), (float)(num2 + this.boxHeight / 2) - sizeF.Height / (float)2);
+            
+            Cell not = pod.GetChild(i);
+            
+            if (not.HasAccidentalDown())
+                graphics.DrawString("b", this.mediumFont, pen.Brush, (float)num1 + sizeF.Width + (float)((int)Math.Round((double)this.scale)), (float)(num2 + this.boxHeight / 2) - sizeF.Height + (float)((int)Math.Round((double)(this.scale * (float)2))));
+            else if (not.HasAccidentalUp())
+                graphics.DrawString("#", this.mediumFont, pen.Brush, (float)num1 + sizeF.Width + (float)((int)Math.Round((double)this.scale)), (float)(num2 + this.boxHeight / 2) - sizeF.Height + (float)((int)Math.Round((double)(this.scale * (float)2))));
+            
+            // A direction of -1 draws a short bar below the name's centre, and 1 draws one above
+            // it. Other values draw no bar.
+            if (not.direction == -1)
+            {
+                pen.Color = Color.FromArgb(230, 230, 130);
+                graphics.DrawLine(pen, (float)num1 + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)2))), (float)(num2 + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)12))) + sizeF.Height, (float)num1 + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)8))), (float)(num2 + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)12))) + sizeF.Height);
+            }
+            else if (not.direction == 1)
+            {
+                pen.Color = Color.FromArgb(230, 230, 130);
+                graphics.DrawLine(pen, (float)num1 + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)3))), (float)(num2 + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)8))), (float)num1 + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)8))), (float)(num2 + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)8))));
+            }
+            num1 += this.largeFont.Height + this.rowSpacing;
+        }
+        pen.Dispose();
+        return num1;
+    }
+}

@@ -1,0 +1,35 @@
+public sealed class SenaryTableFactory
+{
+    public SenaryTableFactory()
+    {
+    }
+
+    /// <summary>
+    /// Every call makes a new ScoreFactory and a new source. Only the builder and the title id
+    /// differ from the sibling seven-header factories.
+    /// </summary>
+    public LicenseRecord CreateSenaryTable()
+    {
+        ScoreFactory factory = new ScoreFactory();
+        LicenseRecord source = factory.BuildScore();
+        // Reorder gets these seven header ids in index order, together with level 1 and offset 0.
+        Cell[] cells = new Cell[7];
+        cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
+        cells[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty);
+        cells[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty);
+        cells[6] = new Cell(StringTable.Get(1511929148), string.Empty, string.Empty);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord result = null;
+        int level = 1;
+        int offset = 0;
+        result = reorderer.Reorder(source, level, offset, cells);
+        // Title and category use one id, and the Reorder result is used without a null check.
+        result.SetTitle(StringTable.Get(1511929673));
+        result.priority = 1;
+        result.SetCategory(StringTable.Get(1511929673));
+        return result;
+    }
+}

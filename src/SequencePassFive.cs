@@ -1,0 +1,83 @@
+using System;
+
+public sealed class SequencePassFive
+{
+	public SequencePassFive ()
+	{
+	}
+	
+	/// <summary>
+	/// Built from LayoutBuilder7 with the second set of category entries and limits 4 and 2. It has
+	/// keyword swaps and then the common replacement pass.
+	/// </summary>
+	public LicenseRecord BuildPassFive ()
+	{
+		LayoutBuilder7 builder = new LayoutBuilder7();
+		LicenseRecord source = builder.BuildLayout();
+		
+		Cell[] nvPart = new Cell[4];
+		nvPart[0] = new Cell(StringTable.czi(1511925767), "", "");
+		nvPart[1] = new Cell(StringTable.czi(1511925773), "", "");
+		nvPart[2] = new Cell(StringTable.czi(1511925787), "", "");
+		nvPart[3] = new Cell(StringTable.czi(1511927258), "", "");
+
+		
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		
+		int outerLimit = 4;
+		int innerLimit = 2;
+		result = reorderer.cpb(source, outerLimit, innerLimit, nvPart);
+
+		for (int i = 0; i < result.GetItemCount(); i++)
+		{
+			RecordSet recordSet = result.GetItemAt(i);
+			
+			for (int j=0; j<recordSet.GetSelectedCount(); j++)
+			{
+				LayoutNode node = recordSet.GetSelectedItem(j);
+				
+				// Only entries with three or more parts are tested, against one three-keyword list
+				// and its reverse.
+				if (node.GetChildCount() >= 3)
+				{
+					if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926497)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926497), StringTable.czi(1511926525), StringTable.czi(1511930046)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+				}
+			}
+		}
+
+
+		// This runs after the swaps, over every selected entry whatever its part count.
+		for(int i=0; i<result.GetItemCount(); i++)
+		{
+			RecordSet recordSet = result.GetItemAt(i);
+			
+			for (int j=0; j<recordSet.GetSelectedCount(); j++)
+			{
+				LayoutNode node = recordSet.GetSelectedItem(j);
+				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), "", ""), new Cell(StringTable.czi(1511925980), "", ""));
+				reorderer.cpb(swapped, node);
+				recordSet.ReplaceItem(swapped, j);
+			}
+		}
+
+		
+		// Title and category share one string, and priority 1 is the top priority.
+		result.SetTitle(StringTable.czi(1511920387));
+		result.priority = 1;
+		result.SetCategory(StringTable.czi(1511920387));
+		
+		return result;
+	}
+}

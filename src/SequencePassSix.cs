@@ -1,0 +1,97 @@
+using System;
+
+public sealed class SequencePassSix
+{
+	public SequencePassSix ()
+	{
+	}
+	
+	/// <summary>
+	/// Built from RecordSetFactory with the second set of category entries and limits 4 and 2. It
+	/// has four-keyword swaps, then the common replacement pass.
+	/// </summary>
+	public LicenseRecord BuildPassSix ()
+	{
+		RecordSetFactory builder = new RecordSetFactory();
+		LicenseRecord source = builder.BuildRecordSet();
+		
+		Cell[] nvPart = new Cell[4];
+		nvPart[0] = new Cell(StringTable.czi(1511925767), "", "");
+		nvPart[1] = new Cell(StringTable.czi(1511925773), "", "");
+		nvPart[2] = new Cell(StringTable.czi(1511925787), "", "");
+		nvPart[3] = new Cell(StringTable.czi(1511927258), "", "");
+
+		
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		
+		int outerLimit = 4;
+		int innerLimit = 2;
+		result = reorderer.cpb(source, outerLimit, innerLimit, nvPart);
+
+		for (int i = 0; i < result.GetItemCount(); i++)
+		{
+			RecordSet recordSet = result.GetItemAt(i);
+			
+			for (int j=0; j<recordSet.GetSelectedCount();j++)
+			{
+				LayoutNode node = recordSet.GetSelectedItem(j);
+				
+				// Entries with fewer than three parts are not tested against the lists below.
+				if (node.GetChildCount() >= 3)
+				{
+					// The first matching list wins, and each list is followed by its reverse,
+					// which is tried only when the forward list did not match.
+					if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926762), StringTable.czi(1511926648), StringTable.czi(1511926518), StringTable.czi(1511926859)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926859), StringTable.czi(1511926518), StringTable.czi(1511926648), StringTable.czi(1511926762)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926497), StringTable.czi(1511926648), StringTable.czi(1511926525), StringTable.czi(1511930046)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926648), StringTable.czi(1511926497)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+				}
+			}
+		}
+
+
+		// This runs after the keyword swaps, so swapped entries are also replaced here. Part count
+		// is not checked.
+		for(int i=0; i<result.GetItemCount(); i++)
+		{
+			RecordSet recordSet = result.GetItemAt(i);
+			
+			for (int j=0; j<recordSet.GetSelectedCount(); j++)
+			{
+				LayoutNode node = recordSet.GetSelectedItem(j);
+				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), "", ""), new Cell(StringTable.czi(1511925980), "", ""));
+				reorderer.cpb(swapped, node);
+				recordSet.ReplaceItem(swapped, j);
+			}
+		}
+
+		
+		// Title and category share one string, and priority 1 is the top priority.
+		result.SetTitle(StringTable.czi(1511920437));
+		result.priority = 1;
+		result.SetCategory(StringTable.czi(1511920437));
+		
+		return result;
+	}
+}

@@ -1,0 +1,91 @@
+using System;
+
+public sealed class SequencePassThree
+{
+	public SequencePassThree ()
+	{
+	}
+	
+	/// <summary>
+	/// Built from SongFactory2. There is no final replacement pass, so the record is finished after
+	/// the keyword swaps.
+	/// </summary>
+	public LicenseRecord BuildPassThree ()
+	{
+		SongFactory2 builder = new SongFactory2();
+		LicenseRecord source = builder.CreateSong();
+
+		Cell[] nvPart = new Cell[4];
+		nvPart[0] = new Cell(StringTable.czi(1511929982), "", "");
+		nvPart[1] = new Cell(StringTable.czi(1511927264), "", "");
+		nvPart[2] = new Cell(StringTable.czi(1511930380), "", "");
+		nvPart[3] = new Cell(StringTable.czi(1511930633), "", "");
+
+		
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		
+		int outerLimit = 8;
+		int innerLimit = 5;
+		result = reorderer.cpb(source, outerLimit, innerLimit, nvPart);
+
+		for (int i = 0; i < result.GetItemCount(); i++)
+		{
+			RecordSet recordSet = result.GetItemAt(i);
+			for (int j=0; j<recordSet.GetSelectedCount();j++)
+			{
+				LayoutNode node = recordSet.GetSelectedItem(j);
+				// The threshold here is two parts, matching the two-keyword lists below. One-part
+				// entries are left unswapped.
+				if (node.GetChildCount() >= 2)
+				{
+					// The first matching pair wins, and each pair is followed by its reverse,
+					// which is tried only if the forward pair did not match.
+					if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926648), StringTable.czi(1511930046)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930046), StringTable.czi(1511926648)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926518), StringTable.czi(1511926762)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926762), StringTable.czi(1511926518)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926525), StringTable.czi(1511925980)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511925980), StringTable.czi(1511926525)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+				}
+			}
+		}
+
+		// Title and category share one string, and priority 1 is the top priority.
+		result.SetTitle(StringTable.czi(1511946720));
+		result.priority = 1;
+		result.SetCategory(StringTable.czi(1511946720));
+		
+		return result;
+	}
+}

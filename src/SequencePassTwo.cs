@@ -1,0 +1,106 @@
+using System;
+
+public sealed class SequencePassTwo
+{
+	public SequencePassTwo ()
+	{
+	}
+	
+	/// <summary>
+	/// Same flow as Pass One, but built from DocumentFactory6, with the other four category entries
+	/// and limits 4 and 2.
+	/// </summary>
+	public LicenseRecord BuildPassTwo ()
+	{
+		DocumentFactory6 builder = new DocumentFactory6();
+		LicenseRecord source = builder.BuildDocument();
+		
+		Cell[] nvPart = new Cell[4];
+		nvPart[0] = new Cell(StringTable.czi(1511925767), "", "");
+		nvPart[1] = new Cell(StringTable.czi(1511925773), "", "");
+		nvPart[2] = new Cell(StringTable.czi(1511925787), "", "");
+		nvPart[3] = new Cell(StringTable.czi(1511927258), "", "");
+
+		
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		
+		int outerLimit = 4;
+		int innerLimit = 2;
+		result = reorderer.cpb(source, outerLimit, innerLimit, nvPart);
+
+		for (int i = 0; i < result.GetItemCount(); i++)
+		{
+			RecordSet recordSet = result.GetItemAt(i);
+			
+			for (int j=0; j<recordSet.GetSelectedCount(); j++)
+			{
+				LayoutNode node = recordSet.GetSelectedItem(j);
+				
+				// Entries with three or more parts go through the four-keyword lists. Entries with
+				// exactly one part go through a single-keyword check. Entries with zero or two
+				// parts are never swapped here.
+				if (node.GetChildCount() >= 3)
+				{
+					// The first matching list wins, and each list is followed by its reverse.
+					if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926762), StringTable.czi(1511926648), StringTable.czi(1511926497), StringTable.czi(1511926859)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926859), StringTable.czi(1511926497), StringTable.czi(1511926648), StringTable.czi(1511926762)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926497), StringTable.czi(1511926518), StringTable.czi(1511926525), StringTable.czi(1511930046)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926518), StringTable.czi(1511926497)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+				}
+				else if (node.GetChildCount() == 1)
+				{
+					// A one-part entry is swapped only when it matches this single keyword.
+					if (Reorderer.cpb(node, new string[] {StringTable.czi(1511926648)}, MatchMode.Contains))
+					{
+						LayoutNode swapped = reorderer.cpb(node, -1);
+						reorderer.cpb(swapped, node);
+						recordSet.ReplaceItem(swapped, j);
+					}
+				}
+			}
+		}
+
+
+		// This runs after the keyword swaps, over every selected entry whatever its part count.
+		for(int i=0; i<result.GetItemCount(); i++)
+		{
+			RecordSet recordSet = result.GetItemAt(i);
+			for (int j=0; j<recordSet.GetSelectedCount(); j++)
+			{
+				LayoutNode node = recordSet.GetSelectedItem(j);
+				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), "", ""), new Cell(StringTable.czi(1511925980), "", ""));
+				reorderer.cpb(swapped, node);
+				recordSet.ReplaceItem(swapped, j);
+			}
+		}
+
+		
+		// Title and category share one string, and priority 1 is the top priority.
+		result.SetTitle(StringTable.czi(1511920415));
+		result.priority = 1;
+		result.SetCategory(StringTable.czi(1511920415));
+		
+		return result;
+	}
+}

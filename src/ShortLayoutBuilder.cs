@@ -1,0 +1,91 @@
+using System;
+
+public sealed class ShortLayoutBuilder
+{
+	public ShortLayoutBuilder()
+	{
+
+	}
+
+	public LicenseRecord BuildShortLayout()
+	{
+		LayoutBuilder7 layoutBuilder = new LayoutBuilder7();
+		LicenseRecord source = layoutBuilder.BuildLayout();
+		Cell[] array = new Cell[2];
+		array[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
+		array[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		int firstLimit = -2;
+		int secondLimit = -1;
+		result = reorderer.cpb(source, firstLimit, secondLimit, array);
+		for (int i = 0; i < result.GetItemCount(); i++)
+		{
+			RecordSet records = result.GetItemAt(i);
+			for (int j = 0; j < records.GetSelectedCount(); j++)
+			{
+				LayoutNode node = records.GetSelectedItem(j);
+				if (node.GetChildCount() < 3)
+				{
+					if (node.GetChildCount() == 1 && node.GetChild(0).azj().Equals(StringTable.czi(1511925801)))
+					{
+						LayoutNode reordered = reorderer.cpb(node, 1);
+						reorderer.cpb(reordered, node);
+						records.ReplaceItem(reordered, j);
+					}
+				}
+				else if (Reorderer.cpb(node, new string[3]
+				{
+					StringTable.czi(1511925801), StringTable.czi(1511925935), StringTable.czi(1511926016)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, 1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[3]
+				{
+					StringTable.czi(1511926016), StringTable.czi(1511925935), StringTable.czi(1511925801)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, 1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[3]
+				{
+					StringTable.czi(1511925793), StringTable.czi(1511925950), StringTable.czi(1511925966)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, 1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[3]
+				{
+					StringTable.czi(1511925966), StringTable.czi(1511925950), StringTable.czi(1511925793)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, 1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+			}
+		}
+		for (int k = 0; k < result.GetItemCount(); k++)
+		{
+			RecordSet records = result.GetItemAt(k);
+			for (int l = 0; l < records.GetSelectedCount(); l++)
+			{
+				LayoutNode node = records.GetSelectedItem(l);
+				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+				reorderer.cpb(wrapped, node);
+				records.ReplaceItem(wrapped, l);
+			}
+		}
+		result.SetTitle(StringTable.czi(1511937602));
+		result.priority = 1;
+		result.SetCategory(StringTable.czi(1511937602));
+		return result;
+	}
+}

@@ -1,0 +1,26 @@
+public sealed class SimpleBuilderFour
+{
+	public SimpleBuilderFour()
+	{
+	}
+
+	public LicenseRecord BuildSimpleFour()
+	{
+		ScoreFactory factory = new ScoreFactory();
+		LicenseRecord source = factory.BuildScore();
+		Cell[] cells = new Cell[]
+		{
+			new Cell(StringTable.Get(1511925767), string.Empty, string.Empty),
+			new Cell(StringTable.Get(1511925773), string.Empty, string.Empty)
+		};
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		int modeId = 2;
+		int xItemId = 1;
+		result = reorderer.Apply(source, modeId, xItemId, cells);
+		result.SetTitle(StringTable.Get(1511956537));
+		result.priority = 1;
+		result.SetCategory(StringTable.Get(1511956537));
+		return result;
+	}
+}

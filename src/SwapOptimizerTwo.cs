@@ -1,0 +1,137 @@
+public sealed class SwapOptimizerTwo
+{
+	public SwapOptimizerTwo()
+	{
+	}
+
+	public LicenseRecord BuildSwapTwo()
+	{
+		PatternCatalogBuilder factory = new PatternCatalogBuilder();
+		LicenseRecord source = factory.BuildCatalog();
+		Cell[] cells = new Cell[]
+		{
+			new Cell(StringTable.Get(1511925767), string.Empty, string.Empty)
+		};
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		int modeId = 7;
+		int xItemId = 4;
+		result = reorderer.Apply(source, modeId, xItemId, cells);
+		for (int i = 0; i < result.GetItemCount(); i++)
+		{
+			RecordSet row = result.GetItemAt(i);
+			for (int j = 0; j < row.GetSelectedCount(); j++)
+			{
+				LayoutNode node = row.GetSelectedItem(j);
+				if (node.GetChildCount() >= 2)
+				{
+					if (Reorderer.Matches(node, new string[]
+					{
+						StringTable.Get(1511926525),
+						StringTable.Get(1511926762)
+					}, MatchMode.Exact))
+					{
+						LayoutNode swapped = reorderer.CloneNode(node, -1);
+						reorderer.CopySwapped(swapped, node);
+						row.ReplaceItem(swapped, j);
+					}
+					else
+					{
+						if (Reorderer.Matches(node, new string[]
+						{
+							StringTable.Get(1511926525),
+							StringTable.Get(1511926648)
+						}, MatchMode.Exact))
+						{
+							LayoutNode swapped = reorderer.CloneNode(node, -1);
+							reorderer.CopySwapped(swapped, node);
+							row.ReplaceItem(swapped, j);
+						}
+						else
+						{
+							if (Reorderer.Matches(node, new string[]
+							{
+								StringTable.Get(1511926648),
+								StringTable.Get(1511926525)
+							}, MatchMode.Exact))
+							{
+								LayoutNode swapped = reorderer.CloneNode(node, -1);
+								reorderer.CopySwapped(swapped, node);
+								row.ReplaceItem(swapped, j);
+							}
+							else
+							{
+								if (Reorderer.Matches(node, new string[]
+								{
+									StringTable.Get(1511930046),
+									StringTable.Get(1511925980)
+								}, MatchMode.Exact))
+								{
+									LayoutNode swapped = reorderer.CloneNode(node, -1);
+									reorderer.CopySwapped(swapped, node);
+									row.ReplaceItem(swapped, j);
+								}
+								else
+								{
+									if (Reorderer.Matches(node, new string[]
+									{
+										StringTable.Get(1511925980),
+										StringTable.Get(1511930046)
+									}, MatchMode.Exact))
+									{
+										LayoutNode swapped = reorderer.CloneNode(node, -1);
+										reorderer.CopySwapped(swapped, node);
+										row.ReplaceItem(swapped, j);
+									}
+									else
+									{
+										if (Reorderer.Matches(node, new string[]
+										{
+											StringTable.Get(1511926762),
+											StringTable.Get(1511930046)
+										}, MatchMode.Exact))
+										{
+											LayoutNode swapped = reorderer.CloneNode(node, -1);
+											reorderer.CopySwapped(swapped, node);
+											row.ReplaceItem(swapped, j);
+										}
+										else
+										{
+											if (Reorderer.Matches(node, new string[]
+											{
+												StringTable.Get(1511926762),
+												StringTable.Get(1511926525)
+											}, MatchMode.Exact))
+											{
+												LayoutNode swapped = reorderer.CloneNode(node, -1);
+												reorderer.CopySwapped(swapped, node);
+												row.ReplaceItem(swapped, j);
+											}
+											else
+											{
+												if (Reorderer.Matches(node, new string[]
+												{
+													StringTable.Get(1511930046),
+													StringTable.Get(1511926762)
+												}, MatchMode.Exact))
+												{
+													LayoutNode swapped = reorderer.CloneNode(node, -1);
+													reorderer.CopySwapped(swapped, node);
+													row.ReplaceItem(swapped, j);
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+		result.SetTitle(StringTable.Get(1511937272));
+		result.priority = 1;
+		result.SetCategory(StringTable.Get(1511937272));
+		return result;
+	}
+}

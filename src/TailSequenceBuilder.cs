@@ -1,0 +1,99 @@
+/// <summary>
+/// Builds the tail set from the SongBuilder base. It shifts by +1 and has one extra rule for
+/// elements with exactly one child.
+/// </summary>
+public sealed class TailSequenceBuilder
+{
+	public TailSequenceBuilder() { }
+	public LicenseRecord BuildTailSequence()
+	{
+		SongBuilder builder = new SongBuilder();
+		LicenseRecord baseRecord = builder.BuildSong();
+		// Two field cells with the short-set Reorder arguments, -2 and -1.
+		Cell[] fields = new Cell[2];
+		fields[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		fields[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord retVal = null;
+		int maxVal = -2;
+		int minFields = -1;
+		retVal = reorderer.Reorder(baseRecord, maxVal, minFields, fields);
+		for (int i = 0; i < retVal.GetItemCount(); i++)
+		{
+			RecordSet item = retVal.GetItemAt(i);
+			for (int l = 0; l < item.GetSelectedCount(); l++)
+			{
+				LayoutNode element = item.GetSelectedItem(l);
+				// One four-entry pattern and its reverse, tested only on elements with at least
+				// three children.
+				if (element.GetChildCount() >= 3)
+				{
+					bool compare;
+					compare = Reorderer.Matches(element, new string[]{
+						StringTable.Get(1511925793),
+						StringTable.Get(1511925942),
+						StringTable.Get(1511925935),
+						StringTable.Get(1511926016)
+					}, MatchMode.Ordered);
+					if (compare)
+					{
+						// The copy takes the original's properties before it replaces slot l.
+						LayoutNode ins = reorderer.Shift(element, 1);
+						reorderer.CopyProperties(ins, element);
+						item.ReplaceItem(ins, l);
+					}
+					else
+					{
+						compare = Reorderer.Matches(element, new string[]{
+							StringTable.Get(1511926016),
+							StringTable.Get(1511925935),
+							StringTable.Get(1511925942),
+							StringTable.Get(1511925793)
+						}, MatchMode.Ordered);
+						if (compare)
+						{
+							LayoutNode ins = reorderer.Shift(element, 1);
+							reorderer.CopyProperties(ins, element);
+							item.ReplaceItem(ins, l);
+						}
+					}
+				}
+				// This test reads the original element, not a replacement. A count cannot be both
+				// one and three or more, so an element is shifted at most once in this pass.
+				if (element.GetChildCount() == 1)
+				{
+					bool compare;
+					// A single-entry pattern. It has no reverse because one entry reads the same
+					// in both directions.
+					compare = Reorderer.Matches(element, new string[]{
+						StringTable.Get(1511925801)
+					}, MatchMode.Ordered);
+					if (compare)
+					{
+						LayoutNode ins = reorderer.Shift(element, 1);
+						reorderer.CopyProperties(ins, element);
+						item.ReplaceItem(ins, l);
+					}
+				}
+			}
+		}
+
+		// Every element is wrapped after all shifts are done.
+		for (int i = 0; i < retVal.GetItemCount(); i++)
+		{
+			RecordSet item = retVal.GetItemAt(i);
+			for (int l = 0; l < item.GetSelectedCount(); l++)
+			{
+				LayoutNode element = item.GetSelectedItem(l);
+				LayoutNode ins = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyProperties(ins, element);
+				item.ReplaceItem(ins, l);
+			}
+		}
+		// Title and category share one key.
+		retVal.SetTitle(StringTable.Get(1511937704));
+		retVal.priority = 1;
+		retVal.SetCategory(StringTable.Get(1511937704));
+		return retVal;
+	}
+}

@@ -1,0 +1,95 @@
+public sealed class TertiaryLayoutBuilder
+{
+	public TertiaryLayoutBuilder()
+	{
+
+	}
+
+	public LicenseRecord BuildTertiaryLayout()
+	{
+		LexiconBuilder lexiconBuilder = new LexiconBuilder();
+		LicenseRecord source = lexiconBuilder.BuildLexicon();
+		Cell[] array = new Cell[6];
+		array[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
+		array[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
+		array[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
+		array[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
+		array[4] = new Cell(StringTable.czi(1511927217), string.Empty, string.Empty);
+		array[5] = new Cell(StringTable.czi(1511929142), string.Empty, string.Empty);
+		Reorderer reorderer = new Reorderer();
+		LicenseRecord result = null;
+		int firstLimit = 6;
+		int secondLimit = 3;
+		result = reorderer.cpb(source, firstLimit, secondLimit, array);
+		for (int i = 0; i < result.GetItemCount(); i++)
+		{
+			RecordSet records = result.GetItemAt(i);
+			for (int j = 0; j < records.GetSelectedCount(); j++)
+			{
+				LayoutNode node = records.GetSelectedItem(j);
+				if (node.GetChildCount() < 2)
+				{
+					continue;
+				}
+				if (Reorderer.cpb(node, new string[2]
+				{
+					StringTable.czi(1511926648), StringTable.czi(1511930046)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[2]
+				{
+					StringTable.czi(1511930046), StringTable.czi(1511926648)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[2]
+				{
+					StringTable.czi(1511926518), StringTable.czi(1511926762)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[2]
+				{
+					StringTable.czi(1511926762), StringTable.czi(1511926518)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[2]
+				{
+					StringTable.czi(1511926525), StringTable.czi(1511925980)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+				else if (Reorderer.cpb(node, new string[2]
+				{
+					StringTable.czi(1511925980), StringTable.czi(1511926525)
+				}, MatchMode.Exact))
+				{
+					LayoutNode reordered = reorderer.cpb(node, -1);
+					reorderer.cpb(reordered, node);
+					records.ReplaceItem(reordered, j);
+				}
+			}
+		}
+		result.SetTitle(StringTable.czi(1511947270));
+		result.priority = 1;
+		result.SetCategory(StringTable.czi(1511947270));
+		return result;
+	}
+}

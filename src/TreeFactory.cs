@@ -1,0 +1,29 @@
+public sealed class TreeFactory
+{
+    public LicenseRecord BuildDefaultTree()
+    {
+        ScheduleBuilder5 builder = new ScheduleBuilder5();
+        LicenseRecord baseRecord = builder.Build();
+        Cell[] cells = new Cell[5];
+        // Cells carry labels only; their other two fields stay empty.
+        cells[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
+        cells[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
+
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord record = null;
+
+        int startIndex = 1;
+        int step = 1;
+        // Title, priority and category are set on the returned record, not on baseRecord.
+        record = reorderer.cpb(baseRecord, startIndex, step, cells);
+        record.SetTitle(StringTable.czi(1511942503));
+        record.priority = 1;
+        // Same string id as the title, so the category always matches the title.
+        record.SetCategory(StringTable.czi(1511942503));
+
+        return record;
+    }
+}
