@@ -41,4 +41,49 @@ public sealed class ItemHolder
 	{
 		OperationVerification = 0;
 	}
+
+	public void Add(RecordSet S)
+	{
+		AddItem(S);
+	}
+
+	public void bfz(RecordSet S)
+	{
+		AddItem(S);
+	}
+
+	public RecordSet Get(int ElementNumber)
+	{
+		return GetItem(ElementNumber);
+	}
+
+	public RecordSet GetAt(int ElementNumber)
+	{
+		return GetItem(ElementNumber);
+	}
+
+	public RecordSet ItemAt(int ElementNumber)
+	{
+		return GetItem(ElementNumber);
+	}
+
+	public RecordSet bfz(int ElementNumber)
+	{
+		return GetItem(ElementNumber);
+	}
+
+	public int GetCount()
+	{
+		return GetItemCount();
+	}
+
+	public int Count()
+	{
+		return GetItemCount();
+	}
+
+	public int bfz()
+	{
+		return GetItemCount();
+	}
 }

@@ -1,4 +1,4 @@
-public sealed class LayoutBuilder6
+public sealed partial class LayoutBuilder6
 {
     #region Public Methods
 

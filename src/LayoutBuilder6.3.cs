@@ -1,7 +1,7 @@
 /// <summary>
 /// Takes no input, so every call yields a new record with the same fixed layout.
 /// </summary>
-public sealed class LayoutBuilder6
+public sealed partial class LayoutBuilder6
 {
 	/// <summary>
 	/// Groups come in families that share a caption key. A full family is depth 1 with identifier

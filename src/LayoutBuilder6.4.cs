@@ -1,4 +1,4 @@
-public sealed class LayoutBuilder6
+public sealed partial class LayoutBuilder6
 {
 	/// <summary>
 	/// Builds the whole template in one pass. Sections are appended in a fixed order, and the

@@ -1,7 +1,7 @@
 /// <summary>
 /// The class has no fields of its own. All of its work happens inside Build4.
 /// </summary>
-public sealed class LayoutBuilder6
+public sealed partial class LayoutBuilder6
 {
 	/// <summary>
 	/// Builds the eighteen criterion groups in a fixed order and returns the root. Each call

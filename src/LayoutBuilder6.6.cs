@@ -1,4 +1,4 @@
-public sealed class LayoutBuilder6
+public sealed partial class LayoutBuilder6
 {
     /// <summary>
     /// Returns a new record holding 18 sets in a fixed order. Each set keeps its pairs in the order

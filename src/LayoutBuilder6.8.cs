@@ -1,4 +1,4 @@
-public sealed class LayoutBuilder6
+public sealed partial class LayoutBuilder6
 {
 	/// <summary>
 	/// Builds the whole catalogue in one pass. Sets are appended to record.Items, and later sets

@@ -1,4 +1,4 @@
-public sealed class LayoutBuilder6
+public sealed partial class LayoutBuilder6
 {
     /// <summary>
     /// Builds the record as eighteen groups, appended in a fixed order so that each group's

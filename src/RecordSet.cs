@@ -115,6 +115,19 @@ public sealed class RecordSet
         return this.selectedItems.Count;
     }
 
+    public int NodeCount()
+    {
+        return GetSelectedCount();
+    }
+    public LayoutNode GetNode(int index)
+    {
+        return GetSelectedItem(index);
+    }
+    public void SetNode(LayoutNode item, int index)
+    {
+        ReplaceItem(item, index);
+    }
+
     public bool GetIsExpanded()
     {
         return this.isExpanded;
