@@ -1,0 +1,4 @@
+// The namespace CustomTrackBar imports; nothing in it is used.
+namespace BRARIVO_Project
+{
+}
