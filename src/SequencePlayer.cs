@@ -1143,6 +1143,7 @@ public sealed class SequencePlayer
 		active = true;
 		matched = false;
 		bias = 0;
+		resultHandled = false;
 		currentList.Clear();
 		matchedList.Clear();
 		List<LayoutNode> list = new List<LayoutNode>();

@@ -1,0 +1,5 @@
+public interface IMidiMessage
+{
+	MessageKind MessageType { get; }
+	int Status { get; }
+}
