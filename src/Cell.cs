@@ -78,6 +78,31 @@ public sealed class Cell
 		return value;
 	}
 
+	/// <summary>TileChain's card label: the text as given.</summary>
+	public string GetAlias()
+	{
+		return text;
+	}
+
+	/// <summary>TileChain's card kind: the label, which names none of the kinds it respells.</summary>
+	public string GetKind()
+	{
+		return text;
+	}
+
+	/// <summary>The number in a card label ("10" in "10", 1 in "1+"); 0 when it has none.</summary>
+	public int GetNumber()
+	{
+		int number;
+		return int.TryParse(new string(System.Array.FindAll(text.ToCharArray(), char.IsDigit)), out number) ? number : 0;
+	}
+
+	/// <summary>The order TileChain compares cards by: a note's pitch, else its number.</summary>
+	public int GetOrder()
+	{
+		return letter < 0 ? GetNumber() : GetPitch();
+	}
+
 	/// <summary>The full name: the text as given.</summary>
 	public string GetName()
 	{

@@ -513,7 +513,7 @@ public sealed class TileChain {
         }
 
         if(small) {
-            tempAlias.ToUpper();
+            tempAlias = tempAlias.ToUpper();
         }
         Console.WriteLine("Playermine: Increase "+tempAlias);
         return tempAlias;
@@ -553,7 +553,7 @@ public sealed class TileChain {
         }
 
         if(small) {
-            tempAlias.ToUpper();
+            tempAlias = tempAlias.ToUpper();
         }
         Console.WriteLine("Playermine: Decrease "+tempAlias);
         return tempAlias;
