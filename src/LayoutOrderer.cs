@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ScoreBuilder2 = BRARIVO.ScoreBuilder2;
 
 public sealed class LayoutOrderer
 {

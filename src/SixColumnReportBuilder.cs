@@ -1,3 +1,4 @@
+using ScoreBuilder2 = BRARIVO.ScoreBuilder2;
 public sealed class SixColumnReportBuilder
 {
     public LicenseRecord BuildSixColumnReport()

@@ -15,6 +15,11 @@ public static class StringTable
 		return Get(id);
 	}
 
+	public static string GetString(uint id)
+	{
+		return id.ToString();
+	}
+
 	public static string czi(int id)
 	{
 		return Get(id);

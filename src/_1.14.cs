@@ -1,6 +1,7 @@
 using System.Security.Cryptography;
 using System.Management;
 using System.Windows.Forms;
+using ScoreBuilder2 = BRARIVO.ScoreBuilder2;
 
 public sealed class PrimaryWordOrder
 {

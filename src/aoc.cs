@@ -1,3 +1,4 @@
+using ScoreBuilder2 = BRARIVO.ScoreBuilder2;
 /// <summary>
 /// Builds one scenario tree from the LexiconBuilder output, with no reorder or wrap pass
 /// afterwards.

@@ -66,7 +66,7 @@ public sealed class BasicGridBuilders
 
 	public LicenseRecord BuildAlphaGrid()
 	{
-		LayoutFactory simulationb1 = new LayoutFactory();
+		PrimaryLayoutBuilder simulationb1 = new PrimaryLayoutBuilder();
 		Reorderer scr = new Reorderer();
 		Cell[] uiid = { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
 		new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
@@ -83,7 +83,7 @@ public sealed class BasicGridBuilders
 	}
 	public LicenseRecord BuildBetaGrid()
 	{
-		LayoutFactory simulationb1 = new LayoutFactory();
+		SecondaryLayoutBuilder simulationb1 = new SecondaryLayoutBuilder();
 		Reorderer scr = new Reorderer();
 		Cell[] uiid = { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
 		new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
@@ -101,7 +101,7 @@ public sealed class BasicGridBuilders
 
 	public LicenseRecord BuildGammaGrid()
 	{
-		LayoutFactory simulationb1 = new LayoutFactory();
+		TertiaryLayoutBuilder simulationb1 = new TertiaryLayoutBuilder();
 		Reorderer scr = new Reorderer();
 		Cell[] uiid = { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
 		new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),

@@ -1,0 +1,12 @@
+/// <summary>
+/// Placeholder for lesson data the first commit does not hold: the template whose rows from index
+/// 15 on SecondaryTemplateBuilder appends. A template, like BaseTemplateBuilder's: one set of 63
+/// rows, revision 1, mode 3.
+/// </summary>
+public sealed class SampleDataFactory
+{
+	public LicenseRecord CreateSampleTable()
+	{
+		return PlaceholderLesson.BuildTemplate();
+	}
+}
