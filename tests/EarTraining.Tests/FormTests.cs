@@ -20,10 +20,15 @@ public class FormTests : IDisposable
 
 	private MainForm main;
 
+	private System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+
 	public FormTests()
 	{
 		Environment.SetEnvironmentVariable("WINMM_LOG", null);
-		Application.Idle += OnIdle;
+		SequencePlayer.engineInstance.Speed = 1;
+		closer.Interval = 20;
+		closer.Tick += OnTick;
+		closer.Start();
 		main = new MainForm();
 		main.Show();
 		Pump(() => shown.Count == 1);
@@ -33,10 +38,13 @@ public class FormTests : IDisposable
 	public void Dispose()
 	{
 		main.Close();
-		Application.Idle -= OnIdle;
+		closer.Dispose();
+		// The main menu switches the player to the Extended catalog; the other tests give their
+		// lessons through the Basic one.
+		SequencePlayer.SetMode(AppMode.Basic);
 	}
 
-	private void OnIdle(object sender, EventArgs e)
+	private void OnTick(object sender, EventArgs e)
 	{
 		foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
 		{
@@ -85,32 +93,31 @@ public class FormTests : IDisposable
 
 	/// <summary>
 	/// Answers every question of a session: the first rights answers right, the others wrong,
-	/// by focusing a row that is (or is not) the one played and pressing Enter.
+	/// by focusing a row that is (or is not) the one played and pressing Enter. Each answer is
+	/// given with a bias no branch reads, so it is the plain note, and a new question sets the
+	/// bias back to 0.
 	/// </summary>
 	private void Session(RecordSet set, int rights)
 	{
 		SequencePlayer player = main.GetPlayer();
-		AutoResetEvent asked = new AutoResetEvent(false);
-		SequencePlayer.ProgressHandler onAsked = (message, stage, percent, detail) => { if (stage == 15) asked.Set(); };
-		player.AddProgressListener(onAsked);
 		int dialogs = shown.Count;
 		main.PrepareSequence();
 		main.StartSequence();
 		for (int i = 0; i < 21; i++)
 		{
-			Pump(() => asked.WaitOne(0));
+			Pump(() => player.IsActive() && player.GetBias() == 0);
+			Thread.Sleep(20);
 			int index = 0;
 			while (NoteUtils.SameNode(set.GetSelectedItem(index), player.GetCurrentList()[0]) != i < rights)
 			{
 				index++;
 			}
 			player.SetFocusIndex(index);
-			int count = player.GetHistoryCount();
+			player.SetBias(9);
 			Key(Keys.Return);
-			Pump(() => player.GetHistoryCount() > count || shown.Count > dialogs);
+			Pump(() => player.GetHistoryCount() > i || shown.Count > dialogs);
 		}
 		Pump(() => shown.Count > dialogs);
-		player.RemoveProgressListener(onAsked);
 	}
 
 	[Fact]
