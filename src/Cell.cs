@@ -7,10 +7,10 @@
 /// </summary>
 public sealed class Cell
 {
-	private const string Letters = "cdefgab";
+	internal const string Letters = "cdefgab";
 	private static readonly int[] Semitones = { 0, 2, 4, 5, 7, 9, 11 };
-	private static readonly string[] Suffixes = { "﹥ 3﹥ 3", "﹥ 3", "^ ≈", "/ √", "♮" };
-	private static readonly int[] Shifts = { -2, -1, 2, 1, 0 };
+	// Accidental suffixes for an alteration of -2 .. 2 semitones: a suffix's index less 2.
+	internal static readonly string[] Suffixes = { "﹥ 3﹥ 3", "﹥ 3", "♮", "/ √", "^ ≈" };
 
 	public bool isSeparator;
 	public bool isMarked;
@@ -133,7 +133,7 @@ public sealed class Cell
 		{
 			return -1;
 		}
-		return 60 + 12 * (octave - 1) + Semitones[letter] + (accidental < 0 ? 0 : Shifts[accidental]);
+		return 60 + 12 * (octave - 1) + Semitones[letter] + (accidental < 0 ? 0 : accidental - 2);
 	}
 
 	/// <summary>Staff position in half-spaces: c1 is 0, e1 (the bottom line) 2, f2 (the top line) 10.</summary>
@@ -154,7 +154,7 @@ public sealed class Cell
 
 	public bool IsDoubleSharp()
 	{
-		return accidental == 2;
+		return accidental == 4;
 	}
 
 	public bool IsDoubleFlat()
@@ -164,7 +164,7 @@ public sealed class Cell
 
 	public bool IsNatural()
 	{
-		return accidental == 4;
+		return accidental == 2;
 	}
 
 	public bool HasAccidentalUp()

@@ -8,10 +8,6 @@ using System;
 /// </summary>
 public sealed class Reorderer
 {
-	private const string Letters = "cdefgab";
-	// Accidental suffixes (see Cell) for an alteration of -2 .. 2 semitones.
-	private static readonly string[] Suffixes = { "﹥ 3﹥ 3", "﹥ 3", "♮", "/ √", "^ ≈" };
-
 	public Reorderer()
 	{
 	}
@@ -62,7 +58,7 @@ public sealed class Reorderer
 					}
 					if (shift != KeyShift(row, natural))
 					{
-						name += Suffixes[shift + 2];
+						name += Cell.Suffixes[shift + 2];
 					}
 					row.AddChild(Rename(cell, name));
 				}
@@ -423,7 +419,7 @@ public sealed class Reorderer
 	private static string NoteName(int line)
 	{
 		int octave = (int)Math.Floor(line / 7.0);
-		return Letters[line - 7 * octave].ToString() + (octave + 1);
+		return Cell.Letters[line - 7 * octave].ToString() + (octave + 1);
 	}
 
 	/// <summary>A copy of cell under another name.</summary>
