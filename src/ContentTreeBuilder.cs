@@ -523,7 +523,7 @@ public sealed class ContentTreeBuilder{
 		list1=new LayoutNode();
 		list1.AddChild(new Cell(StringTable.GetString(1511927080),String.Empty,String.Empty));
 		list1.AddChild(new Cell(StringTable.GetString(1511926859),String.Empty,String.Empty));
-		list1.AddChild(new Cell(StringTable.GetString(1511929982),String.Empty,String.Empty));
+		list1.AddChild(new Cell(StringTable.GetString(1511926518),String.Empty,String.Empty));
 		list1.AddChild(new Cell(StringTable.GetString(1511926525),String.Empty,String.Empty));
 		section1.AddItem(list1);
 		list2=new LayoutNode();
