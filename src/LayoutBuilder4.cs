@@ -723,8 +723,8 @@ public sealed class LayoutBuilder4
 		set24.AddItem(node);
 		// Appended twenty-fifth, so set29 reads it as index 24.
 		document.Items.bfz(set24);
-		// Starts with five rows of its own. It then rebuilds set23's twelve rows and adds seven
-		// more, so 24 rows are passed to AddItem.
+		// Starts with six rows of its own. It then rebuilds set23's twelve rows and adds seven
+		// more, so 25 rows are passed to AddItem.
 		RecordSet set25 = new RecordSet(StringTable.czi(1511923795));
 		set25.Caption = StringTable.czi(1511929930);
 		set25.Identifier = StringTable.czi(1511926946);
@@ -760,6 +760,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.czi(1511925958), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.czi(1511929967), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.czi(1511929974), string.Empty, string.Empty));
+		set25.AddItem(node);
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.czi(1511929909), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.czi(1511925942), string.Empty, string.Empty));
@@ -966,8 +967,8 @@ public sealed class LayoutBuilder4
 		set26.AddItem(node);
 		// Appended twenty-seventh, so set30 reads it as index 26.
 		document.Items.bfz(set26);
-		// Rebuilds the 24 rows that set25 adds, in the same order, and then adds twelve more,
-		// giving 36 rows.
+		// Rebuilds the 25 rows that set25 adds, in the same order, and then adds twelve more,
+		// giving 37 rows.
 		RecordSet set27 = new RecordSet(StringTable.czi(1511923831));
 		set27.Caption = StringTable.czi(1511930009);
 		set27.Identifier = StringTable.czi(1511926946);
@@ -1003,6 +1004,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.czi(1511925958), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.czi(1511929967), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.czi(1511929974), string.Empty, string.Empty));
+		set27.AddItem(node);
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.czi(1511929909), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.czi(1511925942), string.Empty, string.Empty));
