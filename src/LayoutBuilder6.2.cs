@@ -218,7 +218,7 @@ public sealed partial class LayoutBuilder6
         record.Items.Add(recordSet);
         // Section 10, depth 2. It has the same rows in the same order as section 9.
         recordSet = new RecordSet(StringTable.Get(1511927145));
-        recordSet.Identifier = StringTable.Get(1511930484);
+        recordSet.Identifier = StringTable.Get(1511930425);
         recordSet.Caption = StringTable.Get(1511927463);
         recordSet.Depth = 2;
         node = new LayoutNode();
