@@ -19,7 +19,7 @@ internal static class Program {
             // An exception escaping the message loop ends the app. Its message and stack trace
             // overwrite the log file.
             string path = Application.StartupPath;
-            File.WriteAllText(path + "jnbhhdnskaskjdbkjascbbbacdhmkjsdbklajscmnjb.txt",
+            File.WriteAllText(Path.Combine(path, "jnbhhdnskaskjdbkjascbbbacdhmkjsdbklajscmnjb.txt"),
             e.Message + "gggkk" + e.StackTrace);
         }
     }
