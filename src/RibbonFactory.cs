@@ -323,7 +323,7 @@ public sealed class RibbonFactory
   node = new LayoutNode();
   node.AddChild(new Cell(StringTable.czi(1511926016), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.czi(1511925935), string.Empty, string.Empty));
-  node.AddChild(new Cell(StringTable.czi(1511926497), string.Empty, string.Empty));
+  node.AddChild(new Cell(StringTable.czi(1511925942), string.Empty, string.Empty));
   recordSet.AddItem(node);
   node = new LayoutNode();
   node.AddChild(new Cell(StringTable.czi(1511925935), string.Empty, string.Empty));
