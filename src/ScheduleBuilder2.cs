@@ -326,7 +326,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.czi(1511930633), StringTable.czi(1511926866), ""));
 		variant.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926882), ""));
 		variant.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926890), ""));
-		variant.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926835), ""));
+		variant.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926835), ""));
 		trip.AddItem(variant);
 
 		variant = new LayoutNode();
