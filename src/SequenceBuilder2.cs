@@ -1544,7 +1544,7 @@ public sealed class SequenceBuilder2
         recordSet.AddItem(node);
         node =  new LayoutNode();
         node.isEnabled = false;
-        node.AddChild(new Cell(StringTable.Get(1511927060), StringTable.Get(1511926835), string.Empty));
+        cell = new Cell(StringTable.Get(1511927060), StringTable.Get(1511926835), string.Empty);
         node.AddChild(cell);
         recordSet.AddItem(node);
         node =  new LayoutNode();
@@ -1726,7 +1726,7 @@ public sealed class SequenceBuilder2
         recordSet.AddItem(node);
         node =  new LayoutNode();
         node.isEnabled = false;
-        node.AddChild(new Cell(StringTable.Get(1511927060), StringTable.Get(1511926835), string.Empty));
+        cell = new Cell(StringTable.Get(1511927060), StringTable.Get(1511926835), string.Empty);
         node.AddChild(cell);
         recordSet.AddItem(node);
         node =  new LayoutNode();
