@@ -88,7 +88,7 @@ public sealed class SongFactory2
 		row.AddChild(separator);
 		row.AddChild(new Cell(StringTable.czi(1511925966), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.czi(1511926490), string.Empty, string.Empty));
-		row.AddChild(new Cell(StringTable.czi(1511926859), string.Empty, string.Empty));
+		row.AddChild(new Cell(StringTable.czi(1511926504), string.Empty, string.Empty));
 		row.AddChild(separator);
 		row.AddChild(new Cell(StringTable.czi(1511925966), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.czi(1511926504), string.Empty, string.Empty));
