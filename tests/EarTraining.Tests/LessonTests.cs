@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xunit;
 
 public class LessonTests
@@ -41,6 +42,42 @@ public class LessonTests
 			RecordSet set = record.GetItemAt(i);
 			Assert.True(set.GetItemCount() > 0);
 			Assert.Equal(2, set.GetItem(0).GetChildCount());
+		}
+	}
+
+	[Fact]
+	public void LayoutBuilder4SetsHoldARowForEveryNoteOfTheirOneCellSets()
+	{
+		LicenseRecord record = new LayoutBuilder4().CreateDocument();
+		// Sets 25 and 27 hold chords; sets 26 and 28 list the chords' first notes one cell a row.
+		int[][] pairs = { new[] { 25, 26 }, new[] { 27, 28 } };
+		foreach (int[] pair in pairs)
+		{
+			List<string> firstNotes = new List<string>();
+			RecordSet chords = record.GetItemAt(pair[0]);
+			for (int i = 0; i < chords.GetItemCount(); i++)
+			{
+				firstNotes.Add(chords.GetItem(i).GetChild(0).GetText());
+			}
+			RecordSet notes = record.GetItemAt(pair[1]);
+			for (int i = 0; i < notes.GetItemCount(); i++)
+			{
+				Assert.Contains(notes.GetItem(i).GetChild(0).GetText(), firstNotes);
+			}
+		}
+	}
+
+	[Fact]
+	public void SequenceBuilder2SingleNoteGroupsHoldOneCellARow()
+	{
+		LicenseRecord record = new SequenceBuilder2().CreateScore(1);
+		foreach (int group in new[] { 15, 17 })
+		{
+			RecordSet set = record.GetItemAt(group);
+			for (int i = 0; i < set.GetItemCount(); i++)
+			{
+				Assert.Equal(1, set.GetItem(i).GetChildCount());
+			}
 		}
 	}
 }
