@@ -9,9 +9,9 @@ public sealed class AssignmentTableBuilder
         ProjectFactory2 sScene = new ProjectFactory2();
         LicenseRecord Black = sScene.BuildProject();
         Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
+        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
 
         Reorderer sPlacements = new Reorderer();
         LicenseRecord Colored = null;
@@ -19,9 +19,9 @@ public sealed class AssignmentTableBuilder
         int nHeightDelta = 2;
         Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes);
 
-        Colored.SetTitle(StringTable.czi(1511916290));
+        Colored.SetTitle(StringTable.Get(1511916290));
         Colored.priority = 1;
-        Colored.SetCategory(StringTable.czi(1511916290));
+        Colored.SetCategory(StringTable.Get(1511916290));
         return Colored;
     }
 }

@@ -6,14 +6,14 @@ public sealed class ColumnDescriptorTableBuilder
 
     public LicenseRecord BuildColumnDescriptorTable()
     {
-        LicenseRecord tTable = new LicenseRecord(StringTable.czi(1511923381));
+        LicenseRecord tTable = new LicenseRecord(StringTable.Get(1511923381));
         tTable.revision = 1;
         tTable.SetMode(3);
         tTable.priority = 1;
-        tTable.SetCategory(StringTable.czi(1511923419));
+        tTable.SetCategory(StringTable.Get(1511923419));
 
         RecordSet pRow = new RecordSet(string.Empty);
-        pRow.Identifier = StringTable.czi(1511926596);
+        pRow.Identifier = StringTable.Get(1511926596);
         pRow.Caption = string.Empty;
         pRow.Depth = 2;
         pRow.IsEnabled = true;
@@ -21,21 +21,21 @@ public sealed class ColumnDescriptorTableBuilder
         int nFixedCount = 15;
         string[] tTypes =
         {
-            StringTable.czi(1511925801),
-            StringTable.czi(1511925942),
-            StringTable.czi(1511925950),
-            StringTable.czi(1511925935),
-            StringTable.czi(1511925966),
-            StringTable.czi(1511926016),
-            StringTable.czi(1511926490),
-            StringTable.czi(1511926859),
-            StringTable.czi(1511926497),
-            StringTable.czi(1511926518),
-            StringTable.czi(1511926648),
-            StringTable.czi(1511926525),
-            StringTable.czi(1511926762),
-            StringTable.czi(1511930046),
-            StringTable.czi(1511925980)
+            StringTable.Get(1511925801),
+            StringTable.Get(1511925942),
+            StringTable.Get(1511925950),
+            StringTable.Get(1511925935),
+            StringTable.Get(1511925966),
+            StringTable.Get(1511926016),
+            StringTable.Get(1511926490),
+            StringTable.Get(1511926859),
+            StringTable.Get(1511926497),
+            StringTable.Get(1511926518),
+            StringTable.Get(1511926648),
+            StringTable.Get(1511926525),
+            StringTable.Get(1511926762),
+            StringTable.Get(1511930046),
+            StringTable.Get(1511925980)
         };
         foreach (string sType in tTypes)
         {

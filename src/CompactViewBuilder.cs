@@ -23,9 +23,9 @@ public sealed class CompactViewBuilder
         int indexLevel = 2;
         int indexPartial = 1;
         Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs);
-        Result.SetTitle(StringTable.czi(1511920929));
+        Result.SetTitle(StringTable.Get(1511920929));
         Result.priority = 1;
-        Result.SetCategory(StringTable.czi(1511920929));
+        Result.SetCategory(StringTable.Get(1511920929));
 
         return Result;
     }

@@ -65,5 +65,5 @@ public sealed class CryptoHelper
         return password == expected;
     }
 
-    private static string storedKey = StringTable.czi(1511942892);
+    private static string storedKey = StringTable.Get(1511942892);
 }

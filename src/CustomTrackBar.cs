@@ -561,7 +561,7 @@ public sealed class CustomTrackBar : TrackBar
 			Color cTickColor = System.Drawing.Color.Black;
 
 			if (VisualStyleRenderer.IsSupported) {
-				VisualStyleRenderer vsr = new VisualStyleRenderer(StringTable.czi(1511936877), 9, trackBarThumbState);
+				VisualStyleRenderer vsr = new VisualStyleRenderer(StringTable.Get(1511936877), 9, trackBarThumbState);
 				cTickColor = vsr.GetColor(ColorProperty.TextColor);
 			}
 
@@ -615,7 +615,7 @@ public sealed class CustomTrackBar : TrackBar
 			}
 
 			if (VisualStyleRenderer.IsSupported) {
-				VisualStyleRenderer vsrThumb = new VisualStyleRenderer(StringTable.czi(1511936877), (int)pa, trackBarThumbState);
+				VisualStyleRenderer vsrThumb = new VisualStyleRenderer(StringTable.Get(1511936877), (int)pa, trackBarThumbState);
 				vsrThumb.DrawBackground(graBuffer, trackBarThumb);
 				graBuffer.ResetClip();
 				graBuffer.Dispose();
@@ -665,7 +665,7 @@ public sealed class CustomTrackBar : TrackBar
 				return;
 
 			if (VisualStyleRenderer.IsSupported) {
-				VisualStyleRenderer vsr = new VisualStyleRenderer(StringTable.czi(1511936877), 1, 1);
+				VisualStyleRenderer vsr = new VisualStyleRenderer(StringTable.Get(1511936877), 1, 1);
 				vsr.DrawBackground(graBuffer, trackBarChannel);
 				graBuffer.ResetClip();
 				graBuffer.Dispose();

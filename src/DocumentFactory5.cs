@@ -12,7 +12,7 @@ public sealed class DocumentFactory5 {
     /// string.Empty.
     /// </summary>
     private static Cell NewCell(int key) {
-        return new Cell(StringTable.czi(key), string.Empty, string.Empty);
+        return new Cell(StringTable.Get(key), string.Empty, string.Empty);
     }
 
     /// <summary>
@@ -22,11 +22,11 @@ public sealed class DocumentFactory5 {
     /// with Depth 2. Keeping that pairing matters when adding a unit to a group.
     /// </summary>
     public LicenseRecord BuildDocument() {
-        LicenseRecord record = new LicenseRecord(StringTable.czi(1511915782));
+        LicenseRecord record = new LicenseRecord(StringTable.Get(1511915782));
         record.revision = 0;
         record.priority = 1;
         // The category uses the same key as the record constructor.
-        record.SetCategory(StringTable.czi(1511915782));
+        record.SetCategory(StringTable.Get(1511915782));
         // separator is one Cell instance added many times: twice to every ten-child row of every
         // unit that has such rows. Because of that, anything set on it here, before the first row
         // takes it, shows up at every occurrence at once. Each BuildDocument call makes its own
@@ -42,9 +42,9 @@ public sealed class DocumentFactory5 {
         // | 859 518 | 859 518 525, the middle pair is the opening triple without its middle cell,
         // and the closing triple adds one cell to that pair. The closing triples become the
         // three-cell rows of the other units in the same Caption group.
-        RecordSet unit = new RecordSet(StringTable.czi(1511926430));
-        unit.Identifier = StringTable.czi(1511927750);
-        unit.Caption = StringTable.czi(1511926479);
+        RecordSet unit = new RecordSet(StringTable.Get(1511926430));
+        unit.Identifier = StringTable.Get(1511927750);
+        unit.Caption = StringTable.Get(1511926479);
         unit.Depth = 1;
         LayoutNode row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -88,9 +88,9 @@ public sealed class DocumentFactory5 {
 
         // Same Caption key as the unit above. Its three rows are the closing triples of that unit,
         // in the same order: 859 518 525 is the end of the first row above.
-        unit = new RecordSet(StringTable.czi(1511926532));
-        unit.Identifier = StringTable.czi(1511927798);
-        unit.Caption = StringTable.czi(1511926479);
+        unit = new RecordSet(StringTable.Get(1511926532));
+        unit.Identifier = StringTable.Get(1511927798);
+        unit.Caption = StringTable.Get(1511926479);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -110,9 +110,9 @@ public sealed class DocumentFactory5 {
         record.Items.bfz(unit);
 
         // Same rows and order as the unit above. Only the Identifier key and Depth 0 differ.
-        unit = new RecordSet(StringTable.czi(1511926581));
-        unit.Identifier = StringTable.czi(1511923731);
-        unit.Caption = StringTable.czi(1511926479);
+        unit = new RecordSet(StringTable.Get(1511926581));
+        unit.Identifier = StringTable.Get(1511923731);
+        unit.Caption = StringTable.Get(1511926479);
         unit.Depth = 0;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -132,9 +132,9 @@ public sealed class DocumentFactory5 {
         record.Items.bfz(unit);
 
         // Same rows and order again, with Identifier 1511923752 and Depth 2.
-        unit = new RecordSet(StringTable.czi(1511926622));
-        unit.Identifier = StringTable.czi(1511923752);
-        unit.Caption = StringTable.czi(1511926479);
+        unit = new RecordSet(StringTable.Get(1511926622));
+        unit.Identifier = StringTable.Get(1511923752);
+        unit.Caption = StringTable.Get(1511926479);
         unit.Depth = 2;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -153,9 +153,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511926663));
-        unit.Identifier = StringTable.czi(1511927750);
-        unit.Caption = StringTable.czi(1511926637);
+        unit = new RecordSet(StringTable.Get(1511926663));
+        unit.Identifier = StringTable.Get(1511927750);
+        unit.Caption = StringTable.Get(1511926637);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925935));
@@ -195,9 +195,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511926678));
-        unit.Identifier = StringTable.czi(1511927798);
-        unit.Caption = StringTable.czi(1511926637);
+        unit = new RecordSet(StringTable.Get(1511926678));
+        unit.Identifier = StringTable.Get(1511927798);
+        unit.Caption = StringTable.Get(1511926637);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925935));
@@ -217,9 +217,9 @@ public sealed class DocumentFactory5 {
         record.Items.bfz(unit);
 
         // Same three triples as the unit above, with the second and third rows swapped.
-        unit = new RecordSet(StringTable.czi(1511926693));
-        unit.Identifier = StringTable.czi(1511923731);
-        unit.Caption = StringTable.czi(1511926637);
+        unit = new RecordSet(StringTable.Get(1511926693));
+        unit.Identifier = StringTable.Get(1511923731);
+        unit.Caption = StringTable.Get(1511926637);
         unit.Depth = 0;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925935));
@@ -238,9 +238,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511926725));
-        unit.Identifier = StringTable.czi(1511923752);
-        unit.Caption = StringTable.czi(1511926637);
+        unit = new RecordSet(StringTable.Get(1511926725));
+        unit.Identifier = StringTable.Get(1511923752);
+        unit.Caption = StringTable.Get(1511926637);
         unit.Depth = 2;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925935));
@@ -261,9 +261,9 @@ public sealed class DocumentFactory5 {
 
         // Caption 1511927440 starts a group with no ten-child unit. Its six rows are the three
         // rows of the 1511926479 group followed by the three of the 1511926637 group.
-        unit = new RecordSet(StringTable.czi(1511927108));
-        unit.Identifier = StringTable.czi(1511927798);
-        unit.Caption = StringTable.czi(1511927440);
+        unit = new RecordSet(StringTable.Get(1511927108));
+        unit.Identifier = StringTable.Get(1511927798);
+        unit.Caption = StringTable.Get(1511927440);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -301,9 +301,9 @@ public sealed class DocumentFactory5 {
         record.Items.bfz(unit);
 
         // Same six rows as the unit above in a different order, with none locked.
-        unit = new RecordSet(StringTable.czi(1511927131));
-        unit.Identifier = StringTable.czi(1511923752);
-        unit.Caption = StringTable.czi(1511927440);
+        unit = new RecordSet(StringTable.Get(1511927131));
+        unit.Identifier = StringTable.Get(1511923752);
+        unit.Caption = StringTable.Get(1511927440);
         unit.Depth = 2;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -337,9 +337,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927145));
-        unit.Identifier = StringTable.czi(1511927750);
-        unit.Caption = StringTable.czi(1511927463);
+        unit = new RecordSet(StringTable.Get(1511927145));
+        unit.Identifier = StringTable.Get(1511927750);
+        unit.Caption = StringTable.Get(1511927463);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926016));
@@ -379,9 +379,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927167));
-        unit.Identifier = StringTable.czi(1511927798);
-        unit.Caption = StringTable.czi(1511927463);
+        unit = new RecordSet(StringTable.Get(1511927167));
+        unit.Identifier = StringTable.Get(1511927798);
+        unit.Caption = StringTable.Get(1511927463);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926016));
@@ -400,9 +400,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927181));
-        unit.Identifier = StringTable.czi(1511923731);
-        unit.Caption = StringTable.czi(1511927463);
+        unit = new RecordSet(StringTable.Get(1511927181));
+        unit.Identifier = StringTable.Get(1511923731);
+        unit.Caption = StringTable.Get(1511927463);
         unit.Depth = 0;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926497));
@@ -421,9 +421,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927203));
-        unit.Identifier = StringTable.czi(1511923752);
-        unit.Caption = StringTable.czi(1511927463);
+        unit = new RecordSet(StringTable.Get(1511927203));
+        unit.Identifier = StringTable.Get(1511923752);
+        unit.Caption = StringTable.Get(1511927463);
         unit.Depth = 2;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926497));
@@ -446,9 +446,9 @@ public sealed class DocumentFactory5 {
         // locked and the row right after it has depth 5. The rows come in runs of three taken from
         // earlier groups: the locked row closes a run and the depth-5 row opens the next one. Row
         // depth is set on the row object and is separate from unit.Depth.
-        unit = new RecordSet(StringTable.czi(1511927505));
-        unit.Identifier = StringTable.czi(1511927798);
-        unit.Caption = StringTable.czi(1511927474);
+        unit = new RecordSet(StringTable.Get(1511927505));
+        unit.Identifier = StringTable.Get(1511927798);
+        unit.Caption = StringTable.Get(1511927474);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -504,9 +504,9 @@ public sealed class DocumentFactory5 {
         record.Items.bfz(unit);
 
         // Same nine rows as the unit above in a different order, with none locked or indented.
-        unit = new RecordSet(StringTable.czi(1511927527));
-        unit.Identifier = StringTable.czi(1511923752);
-        unit.Caption = StringTable.czi(1511927474);
+        unit = new RecordSet(StringTable.Get(1511927527));
+        unit.Identifier = StringTable.Get(1511923752);
+        unit.Caption = StringTable.Get(1511927474);
         unit.Depth = 2;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -555,9 +555,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927541));
-        unit.Identifier = StringTable.czi(1511927750);
-        unit.Caption = StringTable.czi(1511927494);
+        unit = new RecordSet(StringTable.Get(1511927541));
+        unit.Identifier = StringTable.Get(1511927750);
+        unit.Caption = StringTable.Get(1511927494);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926518));
@@ -597,9 +597,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927580));
-        unit.Identifier = StringTable.czi(1511927798);
-        unit.Caption = StringTable.czi(1511927494);
+        unit = new RecordSet(StringTable.Get(1511927580));
+        unit.Identifier = StringTable.Get(1511927798);
+        unit.Caption = StringTable.Get(1511927494);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926518));
@@ -618,9 +618,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927602));
-        unit.Identifier = StringTable.czi(1511923731);
-        unit.Caption = StringTable.czi(1511927494);
+        unit = new RecordSet(StringTable.Get(1511927602));
+        unit.Identifier = StringTable.Get(1511923731);
+        unit.Caption = StringTable.Get(1511927494);
         unit.Depth = 0;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925966));
@@ -639,9 +639,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927635));
-        unit.Identifier = StringTable.czi(1511923752);
-        unit.Caption = StringTable.czi(1511927494);
+        unit = new RecordSet(StringTable.Get(1511927635));
+        unit.Identifier = StringTable.Get(1511923752);
+        unit.Caption = StringTable.Get(1511927494);
         unit.Depth = 2;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925966));
@@ -662,9 +662,9 @@ public sealed class DocumentFactory5 {
 
         // Twelve rows in four runs of three; the locked and depth-5 pattern repeats after each
         // run.
-        unit = new RecordSet(StringTable.czi(1511927649));
-        unit.Identifier = StringTable.czi(1511927798);
-        unit.Caption = StringTable.czi(1511927563);
+        unit = new RecordSet(StringTable.Get(1511927649));
+        unit.Identifier = StringTable.Get(1511927798);
+        unit.Caption = StringTable.Get(1511927563);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -735,9 +735,9 @@ public sealed class DocumentFactory5 {
         record.Items.bfz(unit);
 
         // Same twelve rows as the unit above in a different order, with none locked or indented.
-        unit = new RecordSet(StringTable.czi(1511927671));
-        unit.Identifier = StringTable.czi(1511923752);
-        unit.Caption = StringTable.czi(1511927563);
+        unit = new RecordSet(StringTable.Get(1511927671));
+        unit.Identifier = StringTable.Get(1511923752);
+        unit.Caption = StringTable.Get(1511927563);
         unit.Depth = 2;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -801,9 +801,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927685));
-        unit.Identifier = StringTable.czi(1511927750);
-        unit.Caption = StringTable.czi(1511927616);
+        unit = new RecordSet(StringTable.Get(1511927685));
+        unit.Identifier = StringTable.Get(1511927750);
+        unit.Caption = StringTable.Get(1511927616);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925950));
@@ -836,9 +836,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511927707));
-        unit.Identifier = StringTable.czi(1511927798);
-        unit.Caption = StringTable.czi(1511927616);
+        unit = new RecordSet(StringTable.Get(1511927707));
+        unit.Identifier = StringTable.Get(1511927798);
+        unit.Caption = StringTable.Get(1511927616);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925950));
@@ -855,9 +855,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511923773));
-        unit.Identifier = StringTable.czi(1511923731);
-        unit.Caption = StringTable.czi(1511927616);
+        unit = new RecordSet(StringTable.Get(1511923773));
+        unit.Identifier = StringTable.Get(1511923731);
+        unit.Caption = StringTable.Get(1511927616);
         unit.Depth = 0;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925950));
@@ -874,9 +874,9 @@ public sealed class DocumentFactory5 {
         unit.AddItem(row);
         record.Items.bfz(unit);
 
-        unit = new RecordSet(StringTable.czi(1511923795));
-        unit.Identifier = StringTable.czi(1511923752);
-        unit.Caption = StringTable.czi(1511927616);
+        unit = new RecordSet(StringTable.Get(1511923795));
+        unit.Identifier = StringTable.Get(1511923752);
+        unit.Caption = StringTable.Get(1511927616);
         unit.Depth = 2;
         row = new LayoutNode();
         row.AddChild(NewCell(1511925950));
@@ -896,9 +896,9 @@ public sealed class DocumentFactory5 {
         // Fifteen rows in five runs. The last run comes from the 1511927616 group and ends with
         // that group's single-cell row, so the final run of this unit has only one three-cell row
         // after the depth-5 row.
-        unit = new RecordSet(StringTable.czi(1511923809));
-        unit.Identifier = StringTable.czi(1511927798);
-        unit.Caption = StringTable.czi(1511926708);
+        unit = new RecordSet(StringTable.Get(1511923809));
+        unit.Identifier = StringTable.Get(1511927798);
+        unit.Caption = StringTable.Get(1511926708);
         unit.Depth = 1;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -985,9 +985,9 @@ public sealed class DocumentFactory5 {
 
         // Fourteen rows: the three-cell rows of the unit above in a different order, without its
         // single-cell row. This is the unit at index 27 that the final unit copies.
-        unit = new RecordSet(StringTable.czi(1511923831));
-        unit.Identifier = StringTable.czi(1511923752);
-        unit.Caption = StringTable.czi(1511926708);
+        unit = new RecordSet(StringTable.Get(1511923831));
+        unit.Identifier = StringTable.Get(1511923752);
+        unit.Caption = StringTable.Get(1511926708);
         unit.Depth = 2;
         row = new LayoutNode();
         row.AddChild(NewCell(1511926859));
@@ -1065,9 +1065,9 @@ public sealed class DocumentFactory5 {
         // Identifier key is used nowhere else in this record; and it is the only unit set selected
         // and enabled. Caption is set before Identifier here, unlike the other units, and nothing
         // shown depends on that order.
-        unit = new RecordSet(StringTable.czi(1511923845));
-        unit.Caption = StringTable.czi(1511926708);
-        unit.Identifier = StringTable.czi(1511927017);
+        unit = new RecordSet(StringTable.Get(1511923845));
+        unit.Caption = StringTable.Get(1511926708);
+        unit.Identifier = StringTable.Get(1511927017);
         unit.Depth = 2;
         unit.SetIsSelected(true);
         unit.IsEnabled = true;

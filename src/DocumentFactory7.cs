@@ -11,15 +11,15 @@ public sealed class DocumentFactory7 {
     public LicenseRecord BuildDocument() {
         // The same string id is used for the record name and for SetCategory below, so changing
         // one without the other makes them differ.
-        LicenseRecord record = new LicenseRecord(StringTable.czi(1511915940));
+        LicenseRecord record = new LicenseRecord(StringTable.Get(1511915940));
         record.revision = 0;
         record.priority = 1;
-        record.SetCategory(StringTable.czi(1511915940));
+        record.SetCategory(StringTable.Get(1511915940));
         // One separator Cell is created here, and this same instance is passed wherever
         // SeparatorMark appears, in every group. Its text id 1511925950 also appears as an
         // ordinary item in the lists, but those entries go through AddCells and get their own new
         // Cell.
-        Cell separator = new Cell(StringTable.czi(1511925950), string.Empty, string.Empty);
+        Cell separator = new Cell(StringTable.Get(1511925950), string.Empty, string.Empty);
         // This line must stay before the first CreateNode call. ayx is set only on this shared
         // instance, and the ordinary Cells built in AddCells are not touched here.
         separator.ayx = true;
@@ -322,9 +322,9 @@ public sealed class DocumentFactory7 {
         // This group is built directly instead of through CreateRecordSet because it also calls
         // SetIsSelected and sets IsEnabled, which no other group does. Its caption id matches the
         // two groups just above, and it also sets depth 2.
-        recordSet = new RecordSet(StringTable.czi(1511923845));
-        recordSet.Caption = StringTable.czi(1511926708);
-        recordSet.Identifier = StringTable.czi(1511927017);
+        recordSet = new RecordSet(StringTable.Get(1511923845));
+        recordSet.Caption = StringTable.Get(1511926708);
+        recordSet.Identifier = StringTable.Get(1511927017);
         recordSet.Depth = 2;
         recordSet.SetIsSelected(true);
         recordSet.IsEnabled = true;
@@ -348,9 +348,9 @@ public sealed class DocumentFactory7 {
     /// passes the ids in that order. All three ids are looked up in StringTable on each call.
     /// </summary>
     private static RecordSet CreateRecordSet(int nameId, int identifierId, int captionId, int depth) {
-        RecordSet recordSet = new RecordSet(StringTable.czi(nameId));
-        recordSet.Identifier = StringTable.czi(identifierId);
-        recordSet.Caption = StringTable.czi(captionId);
+        RecordSet recordSet = new RecordSet(StringTable.Get(nameId));
+        recordSet.Identifier = StringTable.Get(identifierId);
+        recordSet.Caption = StringTable.Get(captionId);
         recordSet.Depth = depth;
         return recordSet;
     }
@@ -374,7 +374,7 @@ public sealed class DocumentFactory7 {
             if (textId == SeparatorMark) {
                 node.AddChild(separator);
             } else {
-                node.AddChild(new Cell(StringTable.czi(textId), string.Empty, string.Empty));
+                node.AddChild(new Cell(StringTable.Get(textId), string.Empty, string.Empty));
             }
         }
     }

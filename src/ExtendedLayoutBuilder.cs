@@ -10,12 +10,12 @@ public sealed class ExtendedLayoutBuilder
 		DocumentFactory5 documentFactory = new DocumentFactory5();
 		LicenseRecord source = documentFactory.BuildDocument();
 		Cell[] array = new Cell[6];
-		array[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-		array[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-		array[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-		array[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
-		array[5] = new Cell(StringTable.czi(1511917972), string.Empty, string.Empty);
+		array[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		array[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		array[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+		array[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+		array[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+		array[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		int firstLimit = 6;
@@ -33,9 +33,9 @@ public sealed class ExtendedLayoutBuilder
 				}
 				if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511926525),
-					StringTable.czi(1511930046),
-					StringTable.czi(1511930002)
+					StringTable.Get(1511926525),
+					StringTable.Get(1511930046),
+					StringTable.Get(1511930002)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -44,9 +44,9 @@ public sealed class ExtendedLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511926648),
-					StringTable.czi(1511926762),
-					StringTable.czi(1511925980)
+					StringTable.Get(1511926648),
+					StringTable.Get(1511926762),
+					StringTable.Get(1511925980)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -55,9 +55,9 @@ public sealed class ExtendedLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511925980),
-					StringTable.czi(1511926762),
-					StringTable.czi(1511926648)
+					StringTable.Get(1511925980),
+					StringTable.Get(1511926762),
+					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -66,9 +66,9 @@ public sealed class ExtendedLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511926518),
-					StringTable.czi(1511926525),
-					StringTable.czi(1511930046)
+					StringTable.Get(1511926518),
+					StringTable.Get(1511926525),
+					StringTable.Get(1511930046)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -77,9 +77,9 @@ public sealed class ExtendedLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511926762),
-					StringTable.czi(1511925980),
-					StringTable.czi(1511930067)
+					StringTable.Get(1511926762),
+					StringTable.Get(1511925980),
+					StringTable.Get(1511930067)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -88,9 +88,9 @@ public sealed class ExtendedLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511926762),
-					StringTable.czi(1511926648),
-					StringTable.czi(1511926497)
+					StringTable.Get(1511926762),
+					StringTable.Get(1511926648),
+					StringTable.Get(1511926497)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -99,9 +99,9 @@ public sealed class ExtendedLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511930046),
-					StringTable.czi(1511926525),
-					StringTable.czi(1511926518)
+					StringTable.Get(1511930046),
+					StringTable.Get(1511926525),
+					StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -110,9 +110,9 @@ public sealed class ExtendedLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511926497),
-					StringTable.czi(1511926648),
-					StringTable.czi(1511926762)
+					StringTable.Get(1511926497),
+					StringTable.Get(1511926648),
+					StringTable.Get(1511926762)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -127,14 +127,14 @@ public sealed class ExtendedLayoutBuilder
 			for (int l = 0; l < records.GetSelectedCount(); l++)
 			{
 				LayoutNode node = records.GetSelectedItem(l);
-				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 				reorderer.cpb(wrapped, node);
 				records.ReplaceItem(wrapped, l);
 			}
 		}
-		result.SetTitle(StringTable.czi(1511958566));
+		result.SetTitle(StringTable.Get(1511958566));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511958566));
+		result.SetCategory(StringTable.Get(1511958566));
 		return result;
 	}
 }

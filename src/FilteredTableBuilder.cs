@@ -7,18 +7,18 @@ public sealed class FilteredTableBuilder
         FilterSource x1ayrtakh4preampling = new FilterSource();
         Reorderer pricemanager = new Reorderer();
         Cell[] parameters = new Cell[6];
-        parameters[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty); ;
-        parameters[4] = new Cell(StringTable.czi(1511927217), string.Empty, string.Empty); ;
-        parameters[5] = new Cell(StringTable.czi(1511929142), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        parameters[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
+        parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
+        parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
         LicenseRecord datamap = pricemanager.cpb(x1ayrtakh4preampling.cqz(), 1, 0, parameters);
         for (int i = 0; i < datamap.Items.bfz(); i++)
         {
             for (int m = 0; m < datamap.Items.bfz(i).GetSelectedCount(); m++)
             {
-                if (datamap.Items.bfz(i).GetItem(m).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925801)))
+                if (datamap.Items.bfz(i).GetItem(m).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))
                 {
                     LayoutNode tempprice = datamap.Items.bfz(i).GetItem(m);
                     LayoutNode tempprice1 = pricemanager.cpb(tempprice, -1);
@@ -27,9 +27,9 @@ public sealed class FilteredTableBuilder
                 }
             }
         }
-        datamap.SetTitle(StringTable.czi(1511946908));
+        datamap.SetTitle(StringTable.Get(1511946908));
         datamap.priority = 1;
-        datamap.SetCategory(StringTable.czi(1511946908));
+        datamap.SetCategory(StringTable.Get(1511946908));
         return datamap;
     }
 
@@ -39,16 +39,16 @@ public sealed class FilteredTableBuilder
         FilterSource x2ayrtakh4preampling = new FilterSource();
         Reorderer pricemanager = new Reorderer();
         Cell[] parameters = new Cell[6];
-        parameters[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty); ;
-        parameters[4] = new Cell(StringTable.czi(1511927217), string.Empty, string.Empty); ;
-        parameters[5] = new Cell(StringTable.czi(1511929142), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        parameters[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
+        parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
+        parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
         LicenseRecord datamap = pricemanager.cpb(x2ayrtakh4preampling.cra(), 1, 0, parameters);
-        datamap.SetTitle(StringTable.czi(1511946929));
+        datamap.SetTitle(StringTable.Get(1511946929));
         datamap.priority = 1;
-        datamap.SetCategory(StringTable.czi(1511946929));
+        datamap.SetCategory(StringTable.Get(1511946929));
         return datamap;
     }
 
@@ -58,16 +58,16 @@ public sealed class FilteredTableBuilder
         FilterSource x3ayrtakh4preampling = new FilterSource();
         Reorderer pricemanager = new Reorderer();
         Cell[] parameters = new Cell[6];
-        parameters[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty); ;
-        parameters[4] = new Cell(StringTable.czi(1511927217), string.Empty, string.Empty); ;
-        parameters[5] = new Cell(StringTable.czi(1511929142), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        parameters[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
+        parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
+        parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
         LicenseRecord datamap = pricemanager.cpb(x3ayrtakh4preampling.crb(), 1, 0, parameters);
-        datamap.SetTitle(StringTable.czi(1511946950));
+        datamap.SetTitle(StringTable.Get(1511946950));
         datamap.priority = 1;
-        datamap.SetCategory(StringTable.czi(1511946950));
+        datamap.SetCategory(StringTable.Get(1511946950));
         return datamap;
     }
 }

@@ -43,9 +43,9 @@ public sealed class FilteredViewBuilder
         }
 
         // The title and category share one string id.
-        Result.SetTitle(StringTable.czi(1511919077));
+        Result.SetTitle(StringTable.Get(1511919077));
         Result.priority = 1;
-        Result.SetCategory(StringTable.czi(1511919077));
+        Result.SetCategory(StringTable.Get(1511919077));
         
         return Result;
     }
@@ -78,9 +78,9 @@ public sealed class FilteredViewBuilder
             }
         }
 
-        Result.SetTitle(StringTable.czi(1511919099));
+        Result.SetTitle(StringTable.Get(1511919099));
         Result.priority = 1;
-        Result.SetCategory(StringTable.czi(1511919099));
+        Result.SetCategory(StringTable.Get(1511919099));
 
         return Result;
     }
@@ -112,9 +112,9 @@ public sealed class FilteredViewBuilder
                 }
             }
         }
-        Result.SetTitle(StringTable.czi(1511919113));
+        Result.SetTitle(StringTable.Get(1511919113));
         Result.priority = 1;
-        Result.SetCategory(StringTable.czi(1511919113));
+        Result.SetCategory(StringTable.Get(1511919113));
 
         return Result;
     }

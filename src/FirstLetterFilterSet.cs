@@ -11,17 +11,17 @@ public sealed class FirstLetterFilterSet
         PlanFactory tPlans = new PlanFactory();
         Reorderer sPlacements = new Reorderer();
         Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
+        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         LicenseRecord Colored = sPlacements.Recolorize_Scenario(tPlans.BuildPrimaryPlan(), 3, 2, RunTypes);
 
         for (int i = 0; i < Colored.Items.bfz(); i++)
         {
             for (int j = 0; j < Colored.Items.bfz(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925950))
-                    || Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925942)))
+                if (Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
                     LayoutNode pFromList = Colored.Items.bfz(i).GetItem(j);
                     LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
@@ -31,9 +31,9 @@ public sealed class FirstLetterFilterSet
             }
         }
 
-        Colored.SetTitle(StringTable.czi(1511916194));
+        Colored.SetTitle(StringTable.Get(1511916194));
         Colored.priority = 1;
-        Colored.SetCategory(StringTable.czi(1511916194));
+        Colored.SetCategory(StringTable.Get(1511916194));
         return Colored;
     }
 
@@ -42,17 +42,17 @@ public sealed class FirstLetterFilterSet
         PlanFactory tPlans = new PlanFactory();
         Reorderer sPlacements = new Reorderer();
         Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
+        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         LicenseRecord Colored = sPlacements.Recolorize_Scenario(tPlans.BuildSecondaryPlan(), 3, 2, RunTypes);
 
         for (int i = 0; i < Colored.Items.bfz(); i++)
         {
             for (int j = 0; j < Colored.Items.bfz(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925950))
-                    || Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925942)))
+                if (Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
                     LayoutNode pFromList = Colored.Items.bfz(i).GetItem(j);
                     LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
@@ -62,9 +62,9 @@ public sealed class FirstLetterFilterSet
             }
         }
 
-        Colored.SetTitle(StringTable.czi(1511916208));
+        Colored.SetTitle(StringTable.Get(1511916208));
         Colored.priority = 1;
-        Colored.SetCategory(StringTable.czi(1511916208));
+        Colored.SetCategory(StringTable.Get(1511916208));
         return Colored;
     }
 
@@ -73,17 +73,17 @@ public sealed class FirstLetterFilterSet
         PlanFactory tPlans = new PlanFactory();
         Reorderer sPlacements = new Reorderer();
         Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
+        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         LicenseRecord Colored = sPlacements.Recolorize_Scenario(tPlans.BuildTertiaryPlan(), 3, 2, RunTypes);
 
         for (int i = 0; i < Colored.Items.bfz(); i++)
         {
             for (int j = 0; j < Colored.Items.bfz(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925950))
-                    || Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925942)))
+                if (Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
                     LayoutNode pFromList = Colored.Items.bfz(i).GetItem(j);
                     LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
@@ -93,9 +93,9 @@ public sealed class FirstLetterFilterSet
             }
         }
 
-        Colored.SetTitle(StringTable.czi(1511916230));
+        Colored.SetTitle(StringTable.Get(1511916230));
         Colored.priority = 1;
-        Colored.SetCategory(StringTable.czi(1511916230));
+        Colored.SetCategory(StringTable.Get(1511916230));
         return Colored;
     }
 }

@@ -7,11 +7,11 @@ public sealed class FirstReportBuilder
     {
         FilteredViewBuilder mat = new FilteredViewBuilder();
         Reorderer Filt = new Reorderer();
-        Cell[] filarr = new Cell[2] { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty), new Cell (StringTable.czi(1511925773), string.Empty, string.Empty) };
+        Cell[] filarr = new Cell[2] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), new Cell (StringTable.Get(1511925773), string.Empty, string.Empty) };
         LicenseRecord result = Filt.cpb(mat.BuildFilteredViewOne(), 1, 0, filarr);
-        result.SetTitle(StringTable.czi(1511960136));
+        result.SetTitle(StringTable.Get(1511960136));
         result.priority = 1;
-        result.SetCategory(StringTable.czi(1511960136));
+        result.SetCategory(StringTable.Get(1511960136));
         return result;
     }
     //2
@@ -19,11 +19,11 @@ public sealed class FirstReportBuilder
     {
         FilteredViewBuilder mat = new FilteredViewBuilder();
         Reorderer Filt = new Reorderer();
-        Cell[] filarr = new Cell[2] { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty), new Cell (StringTable.czi(1511925773), string.Empty, string.Empty) };
+        Cell[] filarr = new Cell[2] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), new Cell (StringTable.Get(1511925773), string.Empty, string.Empty) };
         LicenseRecord result = Filt.cpb(mat.BuildFilteredViewTwo(), 1, 0, filarr);
-        result.SetTitle(StringTable.czi(1511960158));
+        result.SetTitle(StringTable.Get(1511960158));
         result.priority = 1;
-        result.SetCategory(StringTable.czi(1511960158));
+        result.SetCategory(StringTable.Get(1511960158));
         return result;
     }
     //3
@@ -31,11 +31,11 @@ public sealed class FirstReportBuilder
     {
         FilteredViewBuilder mat = new FilteredViewBuilder();
         Reorderer Filt = new Reorderer();
-        Cell[] filarr = new Cell[2] { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty), new Cell (StringTable.czi(1511925773), string.Empty, string.Empty) };
+        Cell[] filarr = new Cell[2] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), new Cell (StringTable.Get(1511925773), string.Empty, string.Empty) };
         LicenseRecord result = Filt.cpb(mat.BuildFilteredViewThree(), 1, 0, filarr);
-        result.SetTitle(StringTable.czi(1511960172));
+        result.SetTitle(StringTable.Get(1511960172));
         result.priority = 1;
-        result.SetCategory(StringTable.czi(1511960172));
+        result.SetCategory(StringTable.Get(1511960172));
         return result;
     }
 }

@@ -70,9 +70,9 @@ public sealed class FiveStepPlanBuilderAlt
         }
 
         //STEP3: 発言分析の行と繋げる
-        ROW_list_K_B.SetTitle(StringTable.czi(1511942092));
+        ROW_list_K_B.SetTitle(StringTable.Get(1511942092));
         ROW_list_K_B.priority = 1;
-        ROW_list_K_B.SetCategory(StringTable.czi(1511942092));
+        ROW_list_K_B.SetCategory(StringTable.Get(1511942092));
 
         return ROW_list_K_B;
     }

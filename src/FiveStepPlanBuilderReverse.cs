@@ -70,9 +70,9 @@ public sealed class FiveStepPlanBuilderReverse
         }
 
         //STEP3: 発言分析の行と繋げる
-        ROW_list_L.SetTitle(StringTable.czi(1511942134));
+        ROW_list_L.SetTitle(StringTable.Get(1511942134));
         ROW_list_L.priority = 1;
-        ROW_list_L.SetCategory(StringTable.czi(1511942134));
+        ROW_list_L.SetCategory(StringTable.Get(1511942134));
 
         return ROW_list_L;
     }

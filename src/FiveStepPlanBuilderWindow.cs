@@ -71,9 +71,9 @@ public sealed class FiveStepPlanBuilderWindow
         }
 
         //STEP3: 発言分析の行と繋げる
-        ROW_list_K_B.SetTitle(StringTable.czi(1511946306));
+        ROW_list_K_B.SetTitle(StringTable.Get(1511946306));
         ROW_list_K_B.priority = 1;
-        ROW_list_K_B.SetCategory(StringTable.czi(1511946306));
+        ROW_list_K_B.SetCategory(StringTable.Get(1511946306));
 
         return ROW_list_K_B;
     }

@@ -9,11 +9,11 @@ public sealed class ForwardPairFixer
         ChartFactory tScenes = new ChartFactory();
         LicenseRecord Black = tScenes.Build();
         Cell[] RunTypes = new Cell[5];
-        RunTypes[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-        RunTypes[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-        RunTypes[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
+        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        RunTypes[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        RunTypes[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
 
         Reorderer sPlacements = new Reorderer();
 
@@ -33,7 +33,7 @@ public sealed class ForwardPairFixer
                 if (pFromOneRow.GetChildCount() >= 2)
                 {
                     LayoutNode pFromList = pFromOneRow;
-                    string[] tCompare = { StringTable.czi(1511926497), StringTable.czi(1511926762) };
+                    string[] tCompare = { StringTable.Get(1511926497), StringTable.Get(1511926762) };
                     if (Reorderer.containsTypes(pFromList, tCompare, MatchMode.Sequence))
                     {
                         LayoutNode pTemp = null;
@@ -46,7 +46,7 @@ public sealed class ForwardPairFixer
                     else
                     {
                         LayoutNode pFromList2 = pFromOneRow;
-                        string[] tCompare2 = { StringTable.czi(1511926762), StringTable.czi(1511926497) };
+                        string[] tCompare2 = { StringTable.Get(1511926762), StringTable.Get(1511926497) };
                         if (Reorderer.containsTypes(pFromList2, tCompare2, MatchMode.Sequence))
                         {
                             LayoutNode pTemp2 = null;
@@ -60,9 +60,9 @@ public sealed class ForwardPairFixer
                 }
             }
         }
-        Colored.SetTitle(StringTable.czi(1511942667));
+        Colored.SetTitle(StringTable.Get(1511942667));
         Colored.priority = 1;
-        Colored.SetCategory(StringTable.czi(1511942667));
+        Colored.SetCategory(StringTable.Get(1511942667));
         return Colored;
     }
 }

@@ -8,22 +8,22 @@ public sealed class InvoiceReportBuilder
         DocumentFactory8 mat = new DocumentFactory8();
         LicenseRecord result = mat.BuildDocument();
 
-        Cell[] filarr = new Cell[7] {    new Cell(StringTable.czi(1511929982), string.Empty, string.Empty),
-                                     new Cell (StringTable.czi(1511927264), string.Empty, string.Empty ),
-                                     new Cell (StringTable.czi(1511930380), string.Empty, string.Empty),
-                                     new Cell (StringTable.czi(1511930633), string.Empty, string.Empty),
-                                     new Cell (StringTable.czi(1511930462), string.Empty, string.Empty),
-                                     new Cell (StringTable.czi(1511917972), string.Empty, string.Empty),
-                                     new Cell (StringTable.czi(1511917986), string.Empty, string.Empty)
+        Cell[] filarr = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
+                                     new Cell (StringTable.Get(1511927264), string.Empty, string.Empty ),
+                                     new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
+                                     new Cell (StringTable.Get(1511930633), string.Empty, string.Empty),
+                                     new Cell (StringTable.Get(1511930462), string.Empty, string.Empty),
+                                     new Cell (StringTable.Get(1511917972), string.Empty, string.Empty),
+                                     new Cell (StringTable.Get(1511917986), string.Empty, string.Empty)
                                      };
         Reorderer Filt = new Reorderer();
         LicenseRecord keepresult = null;
         int keepcols = -1; int trimrows = 0;
         keepresult = Filt.cpb(result, keepcols, trimrows, filarr);
 
-        keepresult.SetTitle(StringTable.czi(1511918312));
+        keepresult.SetTitle(StringTable.Get(1511918312));
         keepresult.priority = 1;
-        keepresult.SetCategory(StringTable.czi(1511918312));
+        keepresult.SetCategory(StringTable.Get(1511918312));
 
         return keepresult;
     }

@@ -37,65 +37,65 @@ public sealed class LayoutBuilder5
 		
 		// Position 0, first caption group, Depth 1. Nine rows: eight are the rows of set 1 in
 		// another order, and the fifth row appears only here.
-		row = new RecordSet(StringTable.czi(1511926430));
-		row.Identifier = StringTable.czi(1511926789);
+		row = new RecordSet(StringTable.Get(1511926430));
+		row.Identifier = StringTable.Get(1511926789);
 		row.Depth = 1;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		// This append makes position 0; three more sets must follow before the set that position 3
@@ -105,114 +105,114 @@ public sealed class LayoutBuilder5
 		// Position 1, Depth 0. Its eight rows are the reference for the next two sets: set 2
 		// repeats them row for row, and set 3 lists the first cell of each. An edit here needs the
 		// matching edit there, or the three stop lining up.
-		row = new RecordSet(StringTable.czi(1511926532));
-		row.Identifier = StringTable.czi(1511926912);
+		row = new RecordSet(StringTable.Get(1511926532));
+		row.Identifier = StringTable.Get(1511926912);
 		row.Depth = 0;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
 
 		// Position 2. The same eight rows as set 1, in the same order, each built with its own new
 		// LayoutNode and Cells rather than reusing set 1's objects.
-		row = new RecordSet(StringTable.czi(1511926581));
-		row.Identifier = StringTable.czi(1511926946);
+		row = new RecordSet(StringTable.Get(1511926581));
+		row.Identifier = StringTable.Get(1511926946);
 		row.Depth = 2;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
@@ -220,44 +220,44 @@ public sealed class LayoutBuilder5
 		// Position 3, and the source the two copy loops below read back. One cell per row, taken
 		// from the first cell of each of set 1's rows in order, so 8 rows. Only the first and last
 		// cells carry ayv = true.
-		row = new RecordSet(StringTable.czi(1511926622));
-		row.Identifier = StringTable.czi(1511926964);
+		row = new RecordSet(StringTable.Get(1511926622));
+		row.Identifier = StringTable.Get(1511926964);
 		row.Depth = 2;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		// Set before AddChild, like every flag in this file.
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), "");
+		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
@@ -269,9 +269,9 @@ public sealed class LayoutBuilder5
 		// Position 4: the rows of set 3 under Identifier 1511926991, marked expanded; caption and
 		// Depth match set 3. With set 3 as built, this adds 8 rows. If set 3 had no rows, the loop
 		// would not run and an empty set would still be appended.
-		row = new RecordSet(StringTable.czi(1511926663));
-		row.Caption = StringTable.czi(1511915569);
-		row.Identifier = StringTable.czi(1511926991);
+		row = new RecordSet(StringTable.Get(1511926663));
+		row.Caption = StringTable.Get(1511915569);
+		row.Identifier = StringTable.Get(1511926991);
 		row.Depth = 2;
 		row.SetIsExpanded(true);
 		// The source is position 3, not this set, which is not in Items until the append after the
@@ -288,9 +288,9 @@ public sealed class LayoutBuilder5
 		
 		// Position 5: set 3 again, marked selected under Identifier 1511927017. It reads position
 		// 3 too, not position 4, so it does not depend on the expanded copy just made.
-		row = new RecordSet(StringTable.czi(1511926678));
-		row.Caption = StringTable.czi(1511915569);
-		row.Identifier = StringTable.czi(1511927017);
+		row = new RecordSet(StringTable.Get(1511926678));
+		row.Caption = StringTable.Get(1511915569);
+		row.Identifier = StringTable.Get(1511927017);
 		row.Depth = 2;
 		row.SetIsSelected(true);
 		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
@@ -303,155 +303,155 @@ public sealed class LayoutBuilder5
 		// Position 6, second caption group. Five rows: the same five as set 7 below, in another
 		// order. Depth 18 and the label go on this set's own first row, which is a different row
 		// from the one that carries them in set 7.
-		row = new RecordSet(StringTable.czi(1511926693));
+		row = new RecordSet(StringTable.Get(1511926693));
 		row.Depth = 1;
-		row.Identifier = StringTable.czi(1511926789);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926789);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		// In every set, only one row gets depth 18 and the label. The other rows keep whatever
 		// LayoutNode gives them.
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		seq.label = StringTable.Get(1511927039);
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927231), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		// azg is set only on the first cell of this row, always to 4 wherever it appears, and
 		// before AddChild. The last cell of the row also passes through transit but gets nothing
 		// set.
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 7, Depth 0. Its five rows are repeated by set 8 and reduced to first cells by
 		// set 9, the same way set 1 feeds sets 2 and 3.
-		row = new RecordSet(StringTable.czi(1511926725));
+		row = new RecordSet(StringTable.Get(1511926725));
 		row.Depth = 0;
-		row.Identifier = StringTable.czi(1511926912);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926912);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		seq.label = StringTable.Get(1511927039);
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927231), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 8: the five rows of set 7 in the same order, including depth 18, the label and
 		// azg 4 on the first row.
-		row = new RecordSet(StringTable.czi(1511927108));
+		row = new RecordSet(StringTable.Get(1511927108));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		seq.label = StringTable.Get(1511927039);
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927231), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
@@ -459,32 +459,32 @@ public sealed class LayoutBuilder5
 		// Position 9: the first cell of each of set 7's rows, one per row, 5 rows. Depth 18 and
 		// the label stay on the first row. No cell here gets azg, not even the one that carries it
 		// in set 7.
-		row = new RecordSet(StringTable.czi(1511927131));
+		row = new RecordSet(StringTable.Get(1511927131));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		seq.label = StringTable.Get(1511927039);
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -492,163 +492,163 @@ public sealed class LayoutBuilder5
 
 		// Position 10, third caption group. The same five rows as set 11, in another order; depth
 		// 18 and the label sit on this set's own first row.
-		row = new RecordSet(StringTable.czi(1511927145));
+		row = new RecordSet(StringTable.Get(1511927145));
 		row.Depth = 1;
-		row.Identifier = StringTable.czi(1511926789);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926789);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927237), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927237), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 11, Depth 0, five rows. It is the source for sets 12 and 13, as set 7 is for 8
 		// and 9.
-		row = new RecordSet(StringTable.czi(1511927167));
+		row = new RecordSet(StringTable.Get(1511927167));
 		row.Depth = 0;
-		row.Identifier = StringTable.czi(1511926912);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926912);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927237), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927237), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 12: set 11's five rows in the same order, depth 18 and label included.
-		row = new RecordSet(StringTable.czi(1511927181));
+		row = new RecordSet(StringTable.Get(1511927181));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927237), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927237), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 13: first cells of set 11's rows, five single-cell rows, with depth 18 and the
 		// label on the first.
-		row = new RecordSet(StringTable.czi(1511927203));
+		row = new RecordSet(StringTable.Get(1511927203));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927237), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927237), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
@@ -656,83 +656,83 @@ public sealed class LayoutBuilder5
 		// Position 14, fourth caption group, which has no Depth 1 or Depth 0 set. Ten rows: the
 		// five rows of set 7 and the five of set 11, interleaved, 5 + 5 = 10. Each source set
 		// marks its own first row, but here only the first row keeps depth 18 and the label.
-		row = new RecordSet(StringTable.czi(1511927505));
+		row = new RecordSet(StringTable.Get(1511927505));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511915641);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511915641);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		seq.label = StringTable.Get(1511927039);
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927231), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927237), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927237), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
@@ -741,80 +741,80 @@ public sealed class LayoutBuilder5
 		// repeat set 3's cells and its two ayv flags and are marked not selectable. The last five
 		// are disabled with isEnabled = false. Not selectable and disabled are separate flags on
 		// separate rows; no row here gets both.
-		row = new RecordSet(StringTable.czi(1511927527));
+		row = new RecordSet(StringTable.Get(1511927527));
 		row.Depth = 2;
 		row.IsEnabled = true;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511915641);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511915641);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		transit = new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), "");
+		seq.label = StringTable.Get(1511927039);
+		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		seq.isSelectable = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.isSelectable = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		seq.isSelectable = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		seq.isSelectable = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		seq.isSelectable = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		seq.isSelectable = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
 		seq.isSelectable = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), "");
+		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		seq.isSelectable = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), ""));
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926882), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926882), "");
 		seq.AddChild(transit);
 		seq.isEnabled = false;
 		row.AddItem(seq);
@@ -823,133 +823,133 @@ public sealed class LayoutBuilder5
 
 		// Position 16, fifth caption group. Eighteen rows: set 2's eight rows followed by set 14's
 		// ten, both in their own order, so 8 + 10 = 18.
-		row = new RecordSet(StringTable.czi(1511927541));
+		row = new RecordSet(StringTable.Get(1511927541));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511926708);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511926708);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		// Index 8 of this set, the first row taken from set 14. It keeps that set's depth 18 and
 		// label and is the only marked row here; row 0 is not marked.
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		seq.label = StringTable.Get(1511927039);
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927231), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927237), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927237), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
@@ -957,70 +957,70 @@ public sealed class LayoutBuilder5
 		// Position 17, the source for the two copies at the end. It is set 15 without the depth,
 		// the label or the not-selectable flag: eight rows matching set 3, with ayv on the first
 		// and last, then the same five disabled rows, 13 in all.
-		row = new RecordSet(StringTable.czi(1511927580));
+		row = new RecordSet(StringTable.Get(1511927580));
 		row.Depth = 2;
 		row.IsEnabled = true;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511926708);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511926708);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), "");
+		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), ""));
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926882), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926882), "");
 		seq.AddChild(transit);
 		seq.isEnabled = false;
 		row.AddItem(seq);
@@ -1031,9 +1031,9 @@ public sealed class LayoutBuilder5
 		
 		// Position 18: set 17 marked expanded under Identifier 1511926991, with IsEnabled = true
 		// like its source; 13 rows with set 17 as built.
-		row = new RecordSet(StringTable.czi(1511927602));
-		row.Caption = StringTable.czi(1511926708);
-		row.Identifier = StringTable.czi(1511926991);
+		row = new RecordSet(StringTable.Get(1511927602));
+		row.Caption = StringTable.Get(1511926708);
+		row.Identifier = StringTable.Get(1511926991);
 		row.Depth = 2;
 		row.SetIsExpanded(true);
 		row.IsEnabled = true;
@@ -1048,9 +1048,9 @@ public sealed class LayoutBuilder5
 		
 		// Position 19, the last: set 17 marked selected under Identifier 1511927017. It reads
 		// position 17, not the expanded copy at 18.
-		row = new RecordSet(StringTable.czi(1511927635));
-		row.Caption = StringTable.czi(1511926708);
-		row.Identifier = StringTable.czi(1511927017);
+		row = new RecordSet(StringTable.Get(1511927635));
+		row.Caption = StringTable.Get(1511926708);
+		row.Identifier = StringTable.Get(1511927017);
 		row.Depth = 2;
 		row.SetIsSelected(true);
 		row.IsEnabled = true;
@@ -1079,176 +1079,176 @@ public sealed class LayoutBuilder5
 		
 		// Position 0, Depth 1, nine rows. Eight are set 1's rows in another order; the fifth row
 		// appears only here.
-		row = new RecordSet(StringTable.czi(1511926430));
-		row.Identifier = StringTable.czi(1511926789);
+		row = new RecordSet(StringTable.Get(1511926430));
+		row.Identifier = StringTable.Get(1511926789);
 		row.Depth = 1;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 1, Depth 0, eight rows. Set 2 repeats them and set 3 takes their first cells.
-		row = new RecordSet(StringTable.czi(1511926532));
-		row.Identifier = StringTable.czi(1511926912);
+		row = new RecordSet(StringTable.Get(1511926532));
+		row.Identifier = StringTable.Get(1511926912);
 		row.Depth = 0;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
 
 		// Position 2: set 1's eight rows again, same order, each rebuilt from new objects.
-		row = new RecordSet(StringTable.czi(1511926581));
-		row.Identifier = StringTable.czi(1511926946);
+		row = new RecordSet(StringTable.Get(1511926581));
+		row.Identifier = StringTable.Get(1511926946);
 		row.Depth = 2;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
@@ -1256,53 +1256,53 @@ public sealed class LayoutBuilder5
 		// Position 3, the copy source. First cells of set 1's eight rows, in order. Only the
 		// fourth cell carries ayv = true, so the copies at positions 4 and 5 carry one flagged
 		// cell, not two as in FillDefault.
-		row = new RecordSet(StringTable.czi(1511926622));
-		row.Identifier = StringTable.czi(1511926964);
+		row = new RecordSet(StringTable.Get(1511926622));
+		row.Identifier = StringTable.Get(1511926964);
 		row.Depth = 2;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		// Set before AddChild, so the row takes the cell flagged.
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		// Four sets now stored; record.Items.bfz(3) below reads this one.
 		record.Items.bfz(row);
 		
 		// Position 4: expanded copy of set 3 under Identifier 1511926991, 8 rows.
-		row = new RecordSet(StringTable.czi(1511926663));
-		row.Caption = StringTable.czi(1511915569);
-		row.Identifier = StringTable.czi(1511926991);
+		row = new RecordSet(StringTable.Get(1511926663));
+		row.Caption = StringTable.Get(1511915569);
+		row.Identifier = StringTable.Get(1511926991);
 		row.Depth = 2;
 		row.SetIsExpanded(true);
 		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
@@ -1316,9 +1316,9 @@ public sealed class LayoutBuilder5
 		
 		// Position 5: selected copy of set 3 under Identifier 1511927017. It reads position 3, not
 		// the expanded copy.
-		row = new RecordSet(StringTable.czi(1511926678));
-		row.Caption = StringTable.czi(1511915569);
-		row.Identifier = StringTable.czi(1511927017);
+		row = new RecordSet(StringTable.Get(1511926678));
+		row.Caption = StringTable.Get(1511915569);
+		row.Identifier = StringTable.Get(1511927017);
 		row.Depth = 2;
 		row.SetIsSelected(true);
 		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
@@ -1330,424 +1330,424 @@ public sealed class LayoutBuilder5
 
 		// Position 6, second caption group, Depth 1. The same five rows as set 7 in another order,
 		// with depth 18 and the label on this set's own first row.
-		row = new RecordSet(StringTable.czi(1511926693));
+		row = new RecordSet(StringTable.Get(1511926693));
 		row.Depth = 1;
-		row.Identifier = StringTable.czi(1511926789);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926789);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		seq.label = StringTable.Get(1511927039);
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		// azg 4 only on the first cell, before AddChild; the cell at the end of the row gets
 		// nothing.
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 7, Depth 0, five rows, source for sets 8 and 9.
-		row = new RecordSet(StringTable.czi(1511926725));
+		row = new RecordSet(StringTable.Get(1511926725));
 		row.Depth = 0;
-		row.Identifier = StringTable.czi(1511926912);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926912);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 8: set 7's five rows in the same order.
-		row = new RecordSet(StringTable.czi(1511927108));
+		row = new RecordSet(StringTable.Get(1511927108));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 9: first cells of set 7's five rows. No cell here carries azg or ayv.
-		row = new RecordSet(StringTable.czi(1511927131));
+		row = new RecordSet(StringTable.Get(1511927131));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
 
 		// Position 10, third caption group, Depth 1. Set 11's five rows in another order.
-		row = new RecordSet(StringTable.czi(1511927145));
+		row = new RecordSet(StringTable.Get(1511927145));
 		row.Depth = 1;
-		row.Identifier = StringTable.czi(1511926789);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926789);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 11, Depth 0, five rows, source for sets 12 and 13.
-		row = new RecordSet(StringTable.czi(1511927167));
+		row = new RecordSet(StringTable.Get(1511927167));
 		row.Depth = 0;
-		row.Identifier = StringTable.czi(1511926912);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926912);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 12: set 11's rows repeated, same order.
-		row = new RecordSet(StringTable.czi(1511927181));
+		row = new RecordSet(StringTable.Get(1511927181));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 13: first cells of set 11's five rows.
-		row = new RecordSet(StringTable.czi(1511927203));
+		row = new RecordSet(StringTable.Get(1511927203));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
 
 		// Position 14: ten rows, set 7's five and set 11's five interleaved. Depth 18 and the
 		// label sit on the first row only.
-		row = new RecordSet(StringTable.czi(1511927505));
+		row = new RecordSet(StringTable.Get(1511927505));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511915641);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511915641);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
@@ -1755,209 +1755,209 @@ public sealed class LayoutBuilder5
 		// Position 15: IsEnabled = true, 13 single-cell rows. The first eight are marked not
 		// selectable and hold cells built like set 3's, but with no ayv flag. The last five are
 		// disabled. Each row's flag is set before row.AddItem.
-		row = new RecordSet(StringTable.czi(1511927527));
+		row = new RecordSet(StringTable.Get(1511927527));
 		row.Depth = 2;
 		row.IsEnabled = true;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511915641);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511915641);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
 
 		// Position 16: set 2's eight rows followed by set 14's ten, 18 rows.
-		row = new RecordSet(StringTable.czi(1511927541));
+		row = new RecordSet(StringTable.Get(1511927541));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511926708);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511926708);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		// Index 8 of this set, the first of set 14's rows. It keeps depth 18 and the label and is
 		// the only marked row.
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
@@ -1965,76 +1965,76 @@ public sealed class LayoutBuilder5
 		// Position 17, source for sets 18 and 19. Eight single-cell rows with no ayv flag, then
 		// the same five disabled rows as set 15, 13 in all. It matches set 15 except for the
 		// depth, the label and the not-selectable flags.
-		row = new RecordSet(StringTable.czi(1511927580));
+		row = new RecordSet(StringTable.Get(1511927580));
 		row.Depth = 2;
 		row.IsEnabled = true;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511926708);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511926708);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		row.AddItem(seq);
-		
-		seq = new LayoutNode();
-		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		row.AddItem(seq);
+		
+		seq = new LayoutNode();
+		seq.isEnabled = false;
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		// 18 sets now stored, so record.Items.bfz(17) reads this one.
 		record.Items.bfz(row);
 		
 		// Position 18: expanded copy of set 17, IsEnabled = true, 13 rows.
-		row = new RecordSet(StringTable.czi(1511927602));
-		row.Caption = StringTable.czi(1511926708);
-		row.Identifier = StringTable.czi(1511926991);
+		row = new RecordSet(StringTable.Get(1511927602));
+		row.Caption = StringTable.Get(1511926708);
+		row.Identifier = StringTable.Get(1511926991);
 		row.Depth = 2;
 		row.SetIsExpanded(true);
 		row.IsEnabled = true;
@@ -2046,9 +2046,9 @@ public sealed class LayoutBuilder5
 		record.Items.bfz(row);
 		
 		// Position 19, the last: selected copy of set 17, read from position 17, not 18.
-		row = new RecordSet(StringTable.czi(1511927635));
-		row.Caption = StringTable.czi(1511926708);
-		row.Identifier = StringTable.czi(1511927017);
+		row = new RecordSet(StringTable.Get(1511927635));
+		row.Caption = StringTable.Get(1511926708);
+		row.Identifier = StringTable.Get(1511927017);
 		row.Depth = 2;
 		row.SetIsSelected(true);
 		row.IsEnabled = true;
@@ -2073,345 +2073,345 @@ public sealed class LayoutBuilder5
 		Cell transit;
 		
 		// Position 0, Depth 1, ten rows.
-		row = new RecordSet(StringTable.czi(1511926430));
-		row.Identifier = StringTable.czi(1511926789);
+		row = new RecordSet(StringTable.Get(1511926430));
+		row.Identifier = StringTable.Get(1511926789);
 		row.Depth = 1;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925980), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925980), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 1, Depth 0, fifteen rows. Set 2 repeats them and set 3 takes the first cell of
 		// each.
-		row = new RecordSet(StringTable.czi(1511926532));
-		row.Identifier = StringTable.czi(1511926912);
+		row = new RecordSet(StringTable.Get(1511926532));
+		row.Identifier = StringTable.Get(1511926912);
 		row.Depth = 0;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925793), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925793), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925980), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925980), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
 
 		// Position 2: set 1's fifteen rows, same order.
-		row = new RecordSet(StringTable.czi(1511926581));
-		row.Identifier = StringTable.czi(1511926946);
+		row = new RecordSet(StringTable.Get(1511926581));
+		row.Identifier = StringTable.Get(1511926946);
 		row.Depth = 2;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925793), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925793), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925980), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925980), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
 
 		// Position 3, the copy source: first cells of set 1's fifteen rows, in order. Only the
 		// fifth and twelfth cells carry ayv = true.
-		row = new RecordSet(StringTable.czi(1511926622));
-		row.Identifier = StringTable.czi(1511926964);
+		row = new RecordSet(StringTable.Get(1511926622));
+		row.Identifier = StringTable.Get(1511926964);
 		row.Depth = 2;
-		row.Caption = StringTable.czi(1511915569);
+		row.Caption = StringTable.Get(1511915569);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		// Flag set before AddChild.
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), "");
+		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925980), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925980), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		// Four sets now stored; record.Items.bfz(3) below reads this one.
 		record.Items.bfz(row);
 		
 		// Position 4: expanded copy of set 3, 15 rows.
-		row = new RecordSet(StringTable.czi(1511926663));
-		row.Caption = StringTable.czi(1511915569);
-		row.Identifier = StringTable.czi(1511926991);
+		row = new RecordSet(StringTable.Get(1511926663));
+		row.Caption = StringTable.Get(1511915569);
+		row.Identifier = StringTable.Get(1511926991);
 		row.Depth = 2;
 		row.SetIsExpanded(true);
 		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
@@ -2422,9 +2422,9 @@ public sealed class LayoutBuilder5
 		record.Items.bfz(row);
 		
 		// Position 5: selected copy of set 3, 15 rows, read from position 3.
-		row = new RecordSet(StringTable.czi(1511926678));
-		row.Caption = StringTable.czi(1511915569);
-		row.Identifier = StringTable.czi(1511927017);
+		row = new RecordSet(StringTable.Get(1511926678));
+		row.Caption = StringTable.Get(1511915569);
+		row.Identifier = StringTable.Get(1511927017);
 		row.Depth = 2;
 		row.SetIsSelected(true);
 		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
@@ -2436,527 +2436,527 @@ public sealed class LayoutBuilder5
 
 		// Position 6, second caption group, Depth 1. Five rows, each also found among set 7's ten.
 		// Depth 18 and the label are on this set's first row.
-		row = new RecordSet(StringTable.czi(1511926693));
+		row = new RecordSet(StringTable.Get(1511926693));
 		row.Depth = 1;
-		row.Identifier = StringTable.czi(1511926789);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926789);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		seq.label = StringTable.Get(1511927039);
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929142), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 7, Depth 0, ten rows, source for sets 8 and 9. Two rows here give their first
 		// cell azg 4: the one starting with 1511927046 and the one starting with 1511927258.
-		row = new RecordSet(StringTable.czi(1511926725));
+		row = new RecordSet(StringTable.Get(1511926725));
 		row.Depth = 0;
-		row.Identifier = StringTable.czi(1511926912);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926912);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927278), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927278), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927231), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		// Second row in this set with azg 4 on its first cell, set before AddChild; the last cell
 		// gets nothing.
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927258), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929142), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 8: set 7's ten rows in the same order.
-		row = new RecordSet(StringTable.czi(1511927108));
+		row = new RecordSet(StringTable.Get(1511927108));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927278), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927278), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927231), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927258), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929142), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 9: first cells of set 7's ten rows. None carries azg.
-		row = new RecordSet(StringTable.czi(1511927131));
+		row = new RecordSet(StringTable.Get(1511927131));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511915581);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511915581);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927278), StringTable.czi(1511926890), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927278), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927258), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929142), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
 
 		// Position 10, third caption group, Depth 1. Five rows, each also among set 11's ten.
-		row = new RecordSet(StringTable.czi(1511927145));
+		row = new RecordSet(StringTable.Get(1511927145));
 		row.Depth = 1;
-		row.Identifier = StringTable.czi(1511926789);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926789);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929982), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929982), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927264), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927264), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 11, Depth 0, ten rows, source for sets 12 and 13.
-		row = new RecordSet(StringTable.czi(1511927167));
+		row = new RecordSet(StringTable.Get(1511927167));
 		row.Depth = 0;
-		row.Identifier = StringTable.czi(1511926912);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926912);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511930546), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511930546), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929982), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929982), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927264), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927264), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920824), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925767), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925767), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 12: set 11's ten rows, same order.
-		row = new RecordSet(StringTable.czi(1511927181));
+		row = new RecordSet(StringTable.Get(1511927181));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511930546), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511930546), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929982), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929982), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927264), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927264), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920824), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925767), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925767), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
 		record.Items.bfz(row);
 
 		// Position 13: first cells of set 11's ten rows.
-		row = new RecordSet(StringTable.czi(1511927203));
+		row = new RecordSet(StringTable.Get(1511927203));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511915618);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511915618);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511930546), StringTable.czi(1511926843), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511930546), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929982), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929982), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927264), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927264), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920824), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -2964,155 +2964,155 @@ public sealed class LayoutBuilder5
 
 		// Position 14: twenty rows, set 7's ten and set 11's ten interleaved, 10 + 10 = 20. Only
 		// the first row keeps depth 18 and the label.
-		row = new RecordSet(StringTable.czi(1511927505));
+		row = new RecordSet(StringTable.Get(1511927505));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511915641);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511915641);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927278), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927278), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930546), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930546), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927231), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929982), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929982), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927258), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927264), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927264), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929142), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920824), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925767), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925767), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
@@ -3120,385 +3120,385 @@ public sealed class LayoutBuilder5
 		// Position 15: IsEnabled = true, 25 single-cell rows. Fifteen are not selectable, with ayv
 		// on the fifth and twelfth; the last ten are disabled. Depth 18 and the label are on the
 		// first row.
-		row = new RecordSet(StringTable.czi(1511927527));
+		row = new RecordSet(StringTable.Get(1511927527));
 		row.IsEnabled = true;
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511915641);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511915641);
 		
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
+		seq.label = StringTable.Get(1511927039);
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		transit = new Cell(StringTable.czi(1511925966), StringTable.czi(1511926874), "");
+		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926874), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		transit = new Cell(StringTable.czi(1511926525), StringTable.czi(1511926874), "");
+		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926874), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isSelectable = false;
-		seq.AddChild(new Cell(StringTable.czi(1511925980), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925980), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927278), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927278), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927258), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511929142), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
 
 		// Position 16: 35 rows. Fifteen opening rows come first, then set 14's twenty rows in the
 		// same order, so 15 + 20 = 35.
-		row = new RecordSet(StringTable.czi(1511927541));
+		row = new RecordSet(StringTable.Get(1511927541));
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926946);
-		row.Caption = StringTable.czi(1511926708);
+		row.Identifier = StringTable.Get(1511926946);
+		row.Caption = StringTable.Get(1511926708);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925793), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925793), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925980), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925980), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		// Index 15 of this set, the first of set 14's rows. It keeps depth 18 and the label and is
 		// the only marked row.
 		seq = new LayoutNode();
 		seq.depth = 18;
-		seq.label = StringTable.czi(1511927039);
-		seq.AddChild(new Cell(StringTable.czi(1511927278), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.label = StringTable.Get(1511927039);
+		seq.AddChild(new Cell(StringTable.Get(1511927278), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930546), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930546), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927101), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929909), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929909), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927074), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927080), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927080), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920818), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926906), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930380), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		transit = new Cell(StringTable.czi(1511927231), StringTable.czi(1511926843), "");
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929982), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929982), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926866), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927244), StringTable.czi(1511926866), "");
+		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926882), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925966), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511927258), StringTable.czi(1511926835), "");
+		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
 		transit.azg = 4;
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926890), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926843), ""));
-		transit = new Cell(StringTable.czi(1511920804), StringTable.czi(1511926835), "");
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
+		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511927264), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927264), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511929142), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511920824), StringTable.czi(1511926898), "");
+		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
 		seq.AddChild(transit);
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926874), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511925767), StringTable.czi(1511926898), ""));
-		seq.AddChild(new Cell(StringTable.czi(1511926525), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925767), StringTable.Get(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		record.Items.bfz(row);
@@ -3506,133 +3506,133 @@ public sealed class LayoutBuilder5
 		// Position 17, source for sets 18 and 19. Fifteen single-cell rows with ayv on the fifth
 		// and twelfth, then ten disabled rows, 25 in all. It matches set 15 except for the depth,
 		// the label and the not-selectable flags.
-		row = new RecordSet(StringTable.czi(1511927580));
+		row = new RecordSet(StringTable.Get(1511927580));
 		row.IsEnabled = true;
 		row.Depth = 2;
-		row.Identifier = StringTable.czi(1511926964);
-		row.Caption = StringTable.czi(1511926708);
+		row.Identifier = StringTable.Get(1511926964);
+		row.Caption = StringTable.Get(1511926708);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925801), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925801), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925942), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925950), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925935), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925935), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511925966), StringTable.czi(1511926874), "");
+		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926874), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926016), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926490), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926859), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926497), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926518), StringTable.czi(1511926866), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926866), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926648), StringTable.czi(1511926851), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926648), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		transit = new Cell(StringTable.czi(1511926525), StringTable.czi(1511926874), "");
+		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926874), "");
 		transit.ayv = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511926762), StringTable.czi(1511926898), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511930046), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
-		seq.AddChild(new Cell(StringTable.czi(1511925980), StringTable.czi(1511926843), ""));
-		row.AddItem(seq);
-		
-		seq = new LayoutNode();
-		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927278), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511925980), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927094), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927278), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511917495), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927046), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511917495), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511930589), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511926504), StringTable.czi(1511926890), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511930589), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927217), StringTable.czi(1511926843), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511929148), StringTable.czi(1511926882), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511927258), StringTable.czi(1511926835), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
 		seq = new LayoutNode();
 		seq.isEnabled = false;
-		seq.AddChild(new Cell(StringTable.czi(1511929142), StringTable.czi(1511926874), ""));
+		seq.AddChild(new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), ""));
+		row.AddItem(seq);
+		
+		seq = new LayoutNode();
+		seq.isEnabled = false;
+		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
 		// 18 sets now stored, so record.Items.bfz(17) below reads this one.
 		record.Items.bfz(row);
 		
 		// Position 18: expanded copy of set 17, IsEnabled = true, 25 rows.
-		row = new RecordSet(StringTable.czi(1511927602));
-		row.Caption = StringTable.czi(1511926708);
-		row.Identifier = StringTable.czi(1511926991);
+		row = new RecordSet(StringTable.Get(1511927602));
+		row.Caption = StringTable.Get(1511926708);
+		row.Identifier = StringTable.Get(1511926991);
 		row.Depth = 2;
 		row.SetIsExpanded(true);
 		row.IsEnabled = true;
@@ -3644,9 +3644,9 @@ public sealed class LayoutBuilder5
 		record.Items.bfz(row);
 		
 		// Position 19, the last: selected copy of set 17, 25 rows, read from position 17.
-		row = new RecordSet(StringTable.czi(1511927635));
-		row.Caption = StringTable.czi(1511926708);
-		row.Identifier = StringTable.czi(1511927017);
+		row = new RecordSet(StringTable.Get(1511927635));
+		row.Caption = StringTable.Get(1511926708);
+		row.Identifier = StringTable.Get(1511927017);
 		row.Depth = 2;
 		row.SetIsSelected(true);
 		row.IsEnabled = true;
@@ -3668,9 +3668,9 @@ public sealed class LayoutBuilder5
 		// The record is built, given priority 1 and categorized before the variant is checked. An
 		// out-of-range variant therefore still runs the LicenseRecord constructor and SetCategory,
 		// and that record is then dropped.
-		LicenseRecord controlFlow = new LicenseRecord(StringTable.czi(1511920838));
+		LicenseRecord controlFlow = new LicenseRecord(StringTable.Get(1511920838));
 		controlFlow.priority = 1;
-		controlFlow.SetCategory(StringTable.czi(1511920862));
+		controlFlow.SetCategory(StringTable.Get(1511920862));
 		
 		// Each branch runs the fill first and AddCommonAttributes second. Reversed,
 		// AddCommonAttributes would run before this builder has appended any set, and the twenty
@@ -3701,8 +3701,8 @@ public sealed class LayoutBuilder5
 		// Both cells are built once, outside the loops, and the same two instances go to every
 		// row. For variant 0 that is 169 rows and 338 AddAttribute calls with these two objects;
 		// for variant 2 it is 310 rows and 620 calls.
-		Cell transit = new Cell(StringTable.czi(1511925767), "", "");
-		Cell node = new Cell(StringTable.czi(1511925773), "", "");
+		Cell transit = new Cell(StringTable.Get(1511925767), "", "");
+		Cell node = new Cell(StringTable.Get(1511925773), "", "");
 		
 		// Here row counts sets and col counts the rows inside set row. Both bounds are read on
 		// each pass, but nothing in the body adds sets or rows, so they stay fixed. A set of 13

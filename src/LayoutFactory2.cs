@@ -33,11 +33,11 @@ public sealed class LayoutFactory2
     public LicenseRecord BuildLayout()
     {
         //set record
-        LicenseRecord record = new LicenseRecord(StringTable.czi(1511922919));
+        LicenseRecord record = new LicenseRecord(StringTable.Get(1511922919));
         record.revision = 1;
         record.SetMode(2);
         record.priority = 1;
-        record.SetCategory(StringTable.czi(1511922940));
+        record.SetCategory(StringTable.Get(1511922940));
 
         //first group
         record.Items.bfz(CreateSet(1511926430, 1511926445, 1511926479, 1, 0, 1, 2));
@@ -93,9 +93,9 @@ public sealed class LayoutFactory2
         // Each call builds its rows anew from Rows, so two sets naming the same index never share
         // a row object. An empty rowIndexes list gives an empty set, which lines 57 and 69 fill
         // afterwards.
-        RecordSet set = new RecordSet(StringTable.czi(nameId));
-        set.Identifier = StringTable.czi(identifierId);
-        set.Caption = StringTable.czi(captionId);
+        RecordSet set = new RecordSet(StringTable.Get(nameId));
+        set.Identifier = StringTable.Get(identifierId);
+        set.Caption = StringTable.Get(captionId);
         set.Depth = depth;
         foreach (int rowIndex in rowIndexes)
         {
@@ -113,7 +113,7 @@ public sealed class LayoutFactory2
         LayoutNode row = new LayoutNode();
         foreach (int cellId in cellIds)
         {
-            row.AddChild(new Cell(StringTable.czi(cellId), string.Empty, string.Empty));
+            row.AddChild(new Cell(StringTable.Get(cellId), string.Empty, string.Empty));
         }
         return row;
     }

@@ -54,9 +54,9 @@ public sealed class LayoutOrderer
             }
             
         }
-        Result.SetTitle(StringTable.czi(1511919007));
+        Result.SetTitle(StringTable.Get(1511919007));
         Result.priority = 1;
-        Result.SetCategory(StringTable.czi(1511919007));
+        Result.SetCategory(StringTable.Get(1511919007));
         return Result;
     }
 

@@ -9,12 +9,12 @@ public sealed class MatchedPairReportBuilder
     {
         ScoreFactory mat = new ScoreFactory();
         LicenseRecord result = mat.BuildScore();
-        Cell[] filarr = new Cell[6] {    new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
-                                  new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
-                                  new Cell(StringTable.czi(1511925787), string.Empty, string.Empty),
-				  new Cell (StringTable.czi(1511927258), string.Empty, string.Empty),
-		                  new Cell (StringTable.czi(1511927217), string.Empty, string.Empty),
-                                  new Cell (StringTable.czi(1511929142), string.Empty, string.Empty)
+        Cell[] filarr = new Cell[6] {    new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+                                  new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
+                                  new Cell(StringTable.Get(1511925787), string.Empty, string.Empty),
+				  new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
+		                  new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
+                                  new Cell (StringTable.Get(1511929142), string.Empty, string.Empty)
                                   };
 
         Reorderer Filt = new Reorderer();
@@ -29,7 +29,7 @@ public sealed class MatchedPairReportBuilder
                 LayoutNode row = (val).GetSelectedItem(add);
                 if (row.GetChildCount() >= 2)
                 {
-                    LayoutNode row2; if ((Reorderer.cpb(row, new string[] {  StringTable.czi(1511926525), StringTable.czi(1511926518)}, MatchMode.Prefix)))
+                    LayoutNode row2; if ((Reorderer.cpb(row, new string[] {  StringTable.Get(1511926525), StringTable.Get(1511926518)}, MatchMode.Prefix)))
                     {
                         row2 = Filt.cpb(row, -1);
                         Filt.cpb(row2, row);
@@ -37,7 +37,7 @@ public sealed class MatchedPairReportBuilder
                     }
                     else
                     {
-                        LayoutNode row3; if ((Reorderer.cpb(row, new string[] {  StringTable.czi(1511926518), StringTable.czi(1511926525) }, MatchMode.Prefix)))
+                        LayoutNode row3; if ((Reorderer.cpb(row, new string[] {  StringTable.Get(1511926518), StringTable.Get(1511926525) }, MatchMode.Prefix)))
                         {
                             row3 = Filt.cpb(row, -1);
                             Filt.cpb(row3, row);
@@ -47,9 +47,9 @@ public sealed class MatchedPairReportBuilder
                 }
             }
         }
-        result2.SetTitle(StringTable.czi(1511943566));
+        result2.SetTitle(StringTable.Get(1511943566));
         result2.priority = 1;
-        result2.SetCategory(StringTable.czi(1511943566));
+        result2.SetCategory(StringTable.Get(1511943566));
         return result2;
     }
 }

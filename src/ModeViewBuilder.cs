@@ -38,9 +38,9 @@ public sealed class ModeViewBuilder
             Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs,fileOption);
         }
         // Unlike the other builders, the title and category use different string ids.
-        Result.SetTitle(StringTable.czi(1511919133));
+        Result.SetTitle(StringTable.Get(1511919133));
         Result.priority = 1;
-        Result.SetCategory(StringTable.czi(1511919157));
+        Result.SetCategory(StringTable.Get(1511919157));
 
         return Result;
     }

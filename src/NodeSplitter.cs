@@ -21,7 +21,7 @@ public sealed class NodeSplitter
 		LicenseRecord source = factory.BuildScore();
 
 		Cell[] cells = new Cell[1];
-		cells[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
+		cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
 
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
@@ -42,8 +42,8 @@ public sealed class NodeSplitter
 					LayoutNode first = node;
 					LayoutNode forward, backward;
 					string[] forwardKeys = new string[2];
-					forwardKeys[0] = StringTable.czi(1511926525);
-					forwardKeys[1] = StringTable.czi(1511926518);
+					forwardKeys[0] = StringTable.Get(1511926525);
+					forwardKeys[1] = StringTable.Get(1511926518);
 					if (Reorderer.cpb(first, forwardKeys, MatchMode.Ordered))
 					{
 						forward = reorderer.cpb(node, -1);
@@ -58,8 +58,8 @@ public sealed class NodeSplitter
 						// the first order never reaches this check.
 						LayoutNode second = node;
 						string[] backwardKeys = new string[2];
-						backwardKeys[0] = StringTable.czi(1511926518);
-						backwardKeys[1] = StringTable.czi(1511926525);
+						backwardKeys[0] = StringTable.Get(1511926518);
+						backwardKeys[1] = StringTable.Get(1511926525);
 						if (Reorderer.cpb(second, backwardKeys, MatchMode.Ordered))
 						{
 							backward = reorderer.cpb(node, -1);
@@ -72,9 +72,9 @@ public sealed class NodeSplitter
 		}
 
 		// Title and category come from the same table entry.
-		result.SetTitle(StringTable.czi(1511942304));
+		result.SetTitle(StringTable.Get(1511942304));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511942304));
+		result.SetCategory(StringTable.Get(1511942304));
 		return result;
 	}
 }

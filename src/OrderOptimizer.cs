@@ -6,10 +6,10 @@ public sealed class OrderOptimizer {
 		ScoreBuilder2 scoreBuilder = new ScoreBuilder2();
 		LicenseRecord source = scoreBuilder.BuildScore();
 		Cell[] cells = new Cell[4];
-		cells[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
-		cells[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
-		cells[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
-		cells[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
+		cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+		cells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+		cells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+		cells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		int columns = 4;
@@ -26,8 +26,8 @@ public sealed class OrderOptimizer {
 					LayoutNode thirdClone;
 					LayoutNode fourthClone;
 					string[] firstPattern = new string[2];
-					firstPattern[0] = StringTable.czi(1511926859);
-					firstPattern[1] = StringTable.czi(1511926762);
+					firstPattern[0] = StringTable.Get(1511926859);
+					firstPattern[1] = StringTable.Get(1511926762);
 					if (Reorderer.cpb(firstCheck, firstPattern, MatchMode.Exact)) {
 						firstClone = reorderer.cpb(node, -1);
 						reorderer.cpb(firstClone, node);
@@ -36,8 +36,8 @@ public sealed class OrderOptimizer {
 					else {
 						LayoutNode secondCheck = node;
 						string[] secondPattern = new string[2];
-						secondPattern[0] = StringTable.czi(1511926762);
-						secondPattern[1] = StringTable.czi(1511926859);
+						secondPattern[0] = StringTable.Get(1511926762);
+						secondPattern[1] = StringTable.Get(1511926859);
 						if (Reorderer.cpb(secondCheck, secondPattern, MatchMode.Exact)) {
 							secondClone = reorderer.cpb(node, -1);
 							reorderer.cpb(secondClone, node);
@@ -46,8 +46,8 @@ public sealed class OrderOptimizer {
 						else {
 							LayoutNode thirdCheck = node;
 							string[] thirdPattern = new string[2];
-							thirdPattern[0] = StringTable.czi(1511926497);
-							thirdPattern[1] = StringTable.czi(1511930046);
+							thirdPattern[0] = StringTable.Get(1511926497);
+							thirdPattern[1] = StringTable.Get(1511930046);
 							if (Reorderer.cpb(thirdCheck, thirdPattern, MatchMode.Exact)) {
 								thirdClone = reorderer.cpb(node, -1);
 								reorderer.cpb(thirdClone, node);
@@ -56,8 +56,8 @@ public sealed class OrderOptimizer {
 							else {
 								LayoutNode fourthCheck = node;
 								string[] fourthPattern = new string[2];
-								fourthPattern[0] = StringTable.czi(1511930046);
-								fourthPattern[1] = StringTable.czi(1511926497);
+								fourthPattern[0] = StringTable.Get(1511930046);
+								fourthPattern[1] = StringTable.Get(1511926497);
 								if (Reorderer.cpb(fourthCheck, fourthPattern, MatchMode.Exact)) {
 									fourthClone = reorderer.cpb(node, -1);
 									reorderer.cpb(fourthClone, node);
@@ -69,9 +69,9 @@ public sealed class OrderOptimizer {
 				}
 			}
 		}
-		result.SetTitle(StringTable.czi(1511944062));
+		result.SetTitle(StringTable.Get(1511944062));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511944062));
+		result.SetCategory(StringTable.Get(1511944062));
 		return result;
 	}
 }

@@ -5,10 +5,10 @@ public sealed class PairedRecordBuilderB
         ScoreFactory x1autochartistusinghadgerjob = new ScoreFactory();
         LicenseRecord isTimeFrameM15 = x1autochartistusinghadgerjob.BuildScore();
         Cell[] parameters = new Cell[4];
-        parameters[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty); ;
+        parameters[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty); ;
         Reorderer pricemanager = new Reorderer();
         LicenseRecord datamap = null;
         int sizenumberofsymbols = 8;
@@ -28,37 +28,37 @@ public sealed class PairedRecordBuilderB
                     LayoutNode tempprice1_4;
                     LayoutNode tempprice1_5;
                     LayoutNode tempprice1_6;
-                    if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511926648), StringTable.czi(1511926762)},MatchMode.CurrentAndDayBeforeCurrent))
+                    if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926648), StringTable.Get(1511926762)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_1 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_1, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_1, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511926762), StringTable.czi(1511926648)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926762), StringTable.Get(1511926648)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_2 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_2, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_2, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511926518), StringTable.czi(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926518), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_3 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_3, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_3, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511926525), StringTable.czi(1511926518)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926525), StringTable.Get(1511926518)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_4 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_4, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_4, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511926525), StringTable.czi(1511930046)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926525), StringTable.Get(1511930046)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_5 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_5, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_5, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511930046), StringTable.czi(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511930046), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_6 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_6, tempprice);
@@ -67,9 +67,9 @@ public sealed class PairedRecordBuilderB
                 }
             }
         }
-        datamap.SetTitle(StringTable.czi(1511946873));
+        datamap.SetTitle(StringTable.Get(1511946873));
         datamap.priority = 1;
-        datamap.SetCategory(StringTable.czi(1511946873));
+        datamap.SetCategory(StringTable.Get(1511946873));
         return datamap;
     }
 

@@ -7,12 +7,12 @@ public sealed class PairedReorderReportBuilder
     {
         SongFactory3 mat = new SongFactory3();
         LicenseRecord result = mat.BuildSong();
-        Cell[] filarr = new Cell[6] {    new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
-                                  new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
-                                  new Cell(StringTable.czi(1511925787), string.Empty, string.Empty),
-				  new Cell (StringTable.czi(1511927258), string.Empty, string.Empty),
-		                  new Cell (StringTable.czi(1511927217), string.Empty, string.Empty),
-                                  new Cell (StringTable.czi(1511929142), string.Empty, string.Empty)
+        Cell[] filarr = new Cell[6] {    new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+                                  new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
+                                  new Cell(StringTable.Get(1511925787), string.Empty, string.Empty),
+				  new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
+		                  new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
+                                  new Cell (StringTable.Get(1511929142), string.Empty, string.Empty)
                                   };
 
         Reorderer Filt = new Reorderer();
@@ -27,7 +27,7 @@ public sealed class PairedReorderReportBuilder
                 LayoutNode row = (val).GetSelectedItem(add);
                 if (row.GetChildCount() >= 2)
                 {
-                    LayoutNode row2; if ((Reorderer.cpb(row, new string[] {  StringTable.czi(1511926497), StringTable.czi(1511925980)}, MatchMode.Prefix)))
+                    LayoutNode row2; if ((Reorderer.cpb(row, new string[] {  StringTable.Get(1511926497), StringTable.Get(1511925980)}, MatchMode.Prefix)))
                     {
                         row2 = Filt.cpb(row, -1);
                         Filt.cpb(row2, row);
@@ -35,33 +35,33 @@ public sealed class PairedReorderReportBuilder
                     }
                     else
                     {
-                        LayoutNode row3; if ((Reorderer.cpb(row, new string[] {  StringTable.czi(1511925980), StringTable.czi(1511926497) }, MatchMode.Prefix)))
+                        LayoutNode row3; if ((Reorderer.cpb(row, new string[] {  StringTable.Get(1511925980), StringTable.Get(1511926497) }, MatchMode.Prefix)))
                         {
                             row3 = Filt.cpb(row, -1);
                             Filt.cpb(row3, row);
                             (val).ReplaceItem(row3, add);
                         }
                         else { 
-			    LayoutNode row4; if((Reorderer.cpb (row,new string[] {StringTable.czi(1511926859),StringTable.czi(1511930046)},MatchMode.Prefix))){
+			    LayoutNode row4; if((Reorderer.cpb (row,new string[] {StringTable.Get(1511926859),StringTable.Get(1511930046)},MatchMode.Prefix))){
 				    row4 = Filt.cpb(row, -1);
 				    Filt.cpb(row4, row);
 				    (val).ReplaceItem(row4, add);
 				    }
 				else{ 
-		  		LayoutNode row5; if((Reorderer.cpb (row,new string[] {StringTable.czi(1511930046),StringTable.czi(1511926859)},MatchMode.Prefix))){
+		  		LayoutNode row5; if((Reorderer.cpb (row,new string[] {StringTable.Get(1511930046),StringTable.Get(1511926859)},MatchMode.Prefix))){
 		  			row5 = Filt.cpb(row, -1);
 					Filt.cpb(row5, row);
 				   	(val).ReplaceItem(row5, add);
 				    }
 				else
 				{
-		  		LayoutNode row6; 	if((Reorderer.cpb (row,new string[] {StringTable.czi(1511926518),StringTable.czi(1511930002)},MatchMode.Prefix))){
+		  		LayoutNode row6; 	if((Reorderer.cpb (row,new string[] {StringTable.Get(1511926518),StringTable.Get(1511930002)},MatchMode.Prefix))){
 		  			row6 = Filt.cpb(row, -1);
 					Filt.cpb(row6, row);
 					(val).ReplaceItem(row6, add);
 				    }
 				else{
-		  		LayoutNode row7; if((Reorderer.cpb (row,new string[] { StringTable.czi(1511930002),StringTable.czi(1511926518)},MatchMode.Prefix))){
+		  		LayoutNode row7; if((Reorderer.cpb (row,new string[] { StringTable.Get(1511930002),StringTable.Get(1511926518)},MatchMode.Prefix))){
 		  			row7 = Filt.cpb(row, -1);
 					Filt.cpb(row7, row);
 					(val).ReplaceItem(row7, add);
@@ -74,9 +74,9 @@ public sealed class PairedReorderReportBuilder
                 }
             }
         }
-        result2.SetTitle(StringTable.czi(1511942235));
+        result2.SetTitle(StringTable.Get(1511942235));
         result2.priority = 1;
-        result2.SetCategory(StringTable.czi(1511942235));
+        result2.SetCategory(StringTable.Get(1511942235));
         return result2;
     }
 

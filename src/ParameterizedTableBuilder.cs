@@ -5,12 +5,12 @@ public sealed class ParameterizedTableBuilder
         ScheduleBuilder2 x128second = new ScheduleBuilder2();
         LicenseRecord datamap = x128second.Create(atype);
         Cell[] parameters = new Cell[6];
-        parameters[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty); ;
-        parameters[4] = new Cell(StringTable.czi(1511927217), string.Empty, string.Empty); ;
-        parameters[5] = new Cell(StringTable.czi(1511929142), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        parameters[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
+        parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
+        parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
 
         Reorderer pricemanager = new Reorderer();
         LicenseRecord datamap1 = null;
@@ -30,9 +30,9 @@ public sealed class ParameterizedTableBuilder
         }
 
 
-        datamap1.SetTitle(StringTable.czi(1511946969));
+        datamap1.SetTitle(StringTable.Get(1511946969));
         datamap1.priority = 1;
-        datamap1.SetCategory(StringTable.czi(1511946992));
+        datamap1.SetCategory(StringTable.Get(1511946992));
         return datamap1;
     }
 

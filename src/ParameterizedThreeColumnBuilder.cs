@@ -5,9 +5,9 @@ public sealed class ParameterizedThreeColumnBuilder
         ChartBuilder x128btempcostaveragingsystembasedon = new ChartBuilder();
         LicenseRecord datamap = x128btempcostaveragingsystembasedon.CreateChart(atype);
         Cell[] parameters = new Cell[3];
-        parameters[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
 
         Reorderer pricemanager = new Reorderer();
         LicenseRecord datamap1 = null;
@@ -26,9 +26,9 @@ public sealed class ParameterizedThreeColumnBuilder
             datamap1 = pricemanager.cpb(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
         }
 
-        datamap1.SetTitle(StringTable.czi(1511947522));
+        datamap1.SetTitle(StringTable.Get(1511947522));
         datamap1.priority = 1;
-        datamap1.SetCategory(StringTable.czi(1511947545));
+        datamap1.SetCategory(StringTable.Get(1511947545));
         return datamap1;
     }
 

@@ -9,9 +9,9 @@ public sealed class PeriodSelectBuilder
         CompositionFactory sScene = new CompositionFactory();
         LicenseRecord Black = sScene.CreateComposition(nPeriod);
         Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
+        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
 
         Reorderer sPlacements = new Reorderer();
         LicenseRecord Colored = null;
@@ -32,9 +32,9 @@ public sealed class PeriodSelectBuilder
             Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
         }
 
-        Colored.SetTitle(StringTable.czi(1511916250));
+        Colored.SetTitle(StringTable.Get(1511916250));
         Colored.priority = 1;
-        Colored.SetCategory(StringTable.czi(1511916274));
+        Colored.SetCategory(StringTable.Get(1511916274));
         return Colored;
     }
 }

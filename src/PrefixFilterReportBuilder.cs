@@ -8,10 +8,10 @@ public sealed class PrefixFilterReportBuilder
     {
         EdgeLabelNormalizer mat = new EdgeLabelNormalizer();
         Reorderer Filt = new Reorderer();
-        Cell[] filarr = new Cell[4] { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty), 
-				     new Cell (StringTable.czi(1511925773), string.Empty, string.Empty), 
-				     new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-				     new Cell (StringTable.czi(1511927258), string.Empty, string.Empty)
+        Cell[] filarr = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
+				     new Cell (StringTable.Get(1511925773), string.Empty, string.Empty), 
+				     new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     }; 
         LicenseRecord matrix = mat.LowerCaseFirstLetterNodes();
         LicenseRecord result = Filt.cpb(matrix, 2, 1, filarr);
@@ -19,7 +19,7 @@ public sealed class PrefixFilterReportBuilder
         {
             for (int col = 0; col < (result.Items.bfz(row)).GetSelectedCount(); col++)
             {
-                if ((((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925942))) || (((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925801)))){
+                if ((((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
                         LayoutNode row19 = (((result.Items.bfz(row)).GetItem(col)));
                         LayoutNode row2 = Filt.cpb(row19, -1);
                         Filt.cpb(row2, row19);
@@ -27,9 +27,9 @@ public sealed class PrefixFilterReportBuilder
                     }
             }
         }
-        result.SetTitle(StringTable.czi(1511943600));
+        result.SetTitle(StringTable.Get(1511943600));
         result.priority = 1;
-        result.SetCategory(StringTable.czi(1511943600));
+        result.SetCategory(StringTable.Get(1511943600));
         return result;
     }
 
@@ -37,10 +37,10 @@ public sealed class PrefixFilterReportBuilder
     {
         EdgeLabelNormalizer mat = new EdgeLabelNormalizer();
         Reorderer Filt = new Reorderer();
-        Cell[] filarr = new Cell[4] { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty), 
-				     new Cell (StringTable.czi(1511925773), string.Empty, string.Empty), 
-				     new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-				     new Cell (StringTable.czi(1511927258), string.Empty, string.Empty)
+        Cell[] filarr = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
+				     new Cell (StringTable.Get(1511925773), string.Empty, string.Empty), 
+				     new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     }; 
         LicenseRecord matrix = mat.ReattachFirstLetterNodes();
         LicenseRecord result = Filt.cpb(matrix, 2, 1, filarr);
@@ -48,7 +48,7 @@ public sealed class PrefixFilterReportBuilder
         {
             for (int col = 0; col < (result.Items.bfz(row)).GetSelectedCount(); col++)
             {
-                if ((((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925942))) || (((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925801)))){
+                if ((((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
                         LayoutNode row19 = (((result.Items.bfz(row)).GetItem(col)));
                         LayoutNode row2 = Filt.cpb(row19, -1);
                         Filt.cpb(row2, row19);
@@ -56,9 +56,9 @@ public sealed class PrefixFilterReportBuilder
                     }
             }
         }
-        result.SetTitle(StringTable.czi(1511943622));
+        result.SetTitle(StringTable.Get(1511943622));
         result.priority = 1;
-        result.SetCategory(StringTable.czi(1511943622));
+        result.SetCategory(StringTable.Get(1511943622));
         return result;
     }
 
@@ -66,10 +66,10 @@ public sealed class PrefixFilterReportBuilder
     {
         EdgeLabelNormalizer mat = new EdgeLabelNormalizer();
         Reorderer Filt = new Reorderer();
-        Cell[] filarr = new Cell[4] { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty), 
-				     new Cell (StringTable.czi(1511925773), string.Empty, string.Empty), 
-				     new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-				     new Cell (StringTable.czi(1511927258), string.Empty, string.Empty)
+        Cell[] filarr = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
+				     new Cell (StringTable.Get(1511925773), string.Empty, string.Empty), 
+				     new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     }; 
         LicenseRecord matrix = mat.ReattachFirstLetterNodesAlt();
         LicenseRecord result = Filt.cpb(matrix, 2, 1, filarr);
@@ -77,7 +77,7 @@ public sealed class PrefixFilterReportBuilder
         {
             for (int col = 0; col < (result.Items.bfz(row)).GetSelectedCount(); col++)
             {
-                if ((((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925942))) || (((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.czi(1511925801)))){
+                if ((((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
                         LayoutNode row19 = (((result.Items.bfz(row)).GetItem(col)));
                         LayoutNode row2 = Filt.cpb(row19, -1);
                         Filt.cpb(row2, row19);
@@ -85,9 +85,9 @@ public sealed class PrefixFilterReportBuilder
                     }
             }
         }
-        result.SetTitle(StringTable.czi(1511943636));
+        result.SetTitle(StringTable.Get(1511943636));
         result.priority = 1;
-        result.SetCategory(StringTable.czi(1511943636));
+        result.SetCategory(StringTable.Get(1511943636));
         return result;
     }
     

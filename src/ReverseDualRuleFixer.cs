@@ -9,11 +9,11 @@ public sealed class ReverseDualRuleFixer
         PatternBuilder sScene = new PatternBuilder();
         LicenseRecord Black = sScene.BuildScore();
         Cell[] RunTypes = new Cell[5];
-        RunTypes[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-        RunTypes[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-        RunTypes[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
+        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        RunTypes[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        RunTypes[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
 
         Reorderer sPlacements = new Reorderer();
         LicenseRecord Colored = null;
@@ -32,7 +32,7 @@ public sealed class ReverseDualRuleFixer
                 if (pFromOneRow.GetChildCount() >= 2)
                 {
                     LayoutNode pFromList = pFromOneRow;
-                    string[] tCompare = { StringTable.czi(1511926859), StringTable.czi(1511930046) };
+                    string[] tCompare = { StringTable.Get(1511926859), StringTable.Get(1511930046) };
                     if (Reorderer.containsTypes(pFromList, tCompare, MatchMode.Sequence))
                     {
                         LayoutNode pTemp = null;
@@ -45,7 +45,7 @@ public sealed class ReverseDualRuleFixer
                     else
                     {
                         LayoutNode pFromList2 = pFromOneRow;
-                        string[] tCompare2 = { StringTable.czi(1511930046), StringTable.czi(1511926859) };
+                        string[] tCompare2 = { StringTable.Get(1511930046), StringTable.Get(1511926859) };
                         if (Reorderer.containsTypes(pFromList2, tCompare2, MatchMode.Sequence))
                         {
                             LayoutNode pTemp2 = null;
@@ -60,9 +60,9 @@ public sealed class ReverseDualRuleFixer
             }
         }
 
-        Colored.SetTitle(StringTable.czi(1511942783));
+        Colored.SetTitle(StringTable.Get(1511942783));
         Colored.priority = 1;
-        Colored.SetCategory(StringTable.czi(1511942783));
+        Colored.SetCategory(StringTable.Get(1511942783));
         return Colored;
     }
 }

@@ -10,9 +10,9 @@ public sealed class SecondaryLayoutBuilder
 		SongBuilder songBuilder = new SongBuilder();
 		LicenseRecord source = songBuilder.BuildSong();
 		Cell[] array = new Cell[3];
-		array[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
-		array[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
+		array[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+		array[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+		array[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		int firstLimit = 9;
@@ -30,16 +30,16 @@ public sealed class SecondaryLayoutBuilder
 				}
 				if (Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511926648),
-					StringTable.czi(1511926762),
-					StringTable.czi(1511925980),
-					StringTable.czi(1511930067)
+					StringTable.Get(1511926648),
+					StringTable.Get(1511926762),
+					StringTable.Get(1511925980),
+					StringTable.Get(1511930067)
 				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511930067),
-					StringTable.czi(1511925980),
-					StringTable.czi(1511926762),
-					StringTable.czi(1511926648)
+					StringTable.Get(1511930067),
+					StringTable.Get(1511925980),
+					StringTable.Get(1511926762),
+					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -48,16 +48,16 @@ public sealed class SecondaryLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511926518),
-					StringTable.czi(1511926525),
-					StringTable.czi(1511930046),
-					StringTable.czi(1511930002)
+					StringTable.Get(1511926518),
+					StringTable.Get(1511926525),
+					StringTable.Get(1511930046),
+					StringTable.Get(1511930002)
 				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511930002),
-					StringTable.czi(1511930046),
-					StringTable.czi(1511926525),
-					StringTable.czi(1511926518)
+					StringTable.Get(1511930002),
+					StringTable.Get(1511930046),
+					StringTable.Get(1511926525),
+					StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -66,16 +66,16 @@ public sealed class SecondaryLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511926497),
-					StringTable.czi(1511926648),
-					StringTable.czi(1511926762),
-					StringTable.czi(1511925980)
+					StringTable.Get(1511926497),
+					StringTable.Get(1511926648),
+					StringTable.Get(1511926762),
+					StringTable.Get(1511925980)
 				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511925980),
-					StringTable.czi(1511926762),
-					StringTable.czi(1511926648),
-					StringTable.czi(1511926497)
+					StringTable.Get(1511925980),
+					StringTable.Get(1511926762),
+					StringTable.Get(1511926648),
+					StringTable.Get(1511926497)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -84,16 +84,16 @@ public sealed class SecondaryLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511926525),
-					StringTable.czi(1511930046),
-					StringTable.czi(1511930002),
-					StringTable.czi(1511930074)
+					StringTable.Get(1511926525),
+					StringTable.Get(1511930046),
+					StringTable.Get(1511930002),
+					StringTable.Get(1511930074)
 				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511930074),
-					StringTable.czi(1511930002),
-					StringTable.czi(1511930046),
-					StringTable.czi(1511926525)
+					StringTable.Get(1511930074),
+					StringTable.Get(1511930002),
+					StringTable.Get(1511930046),
+					StringTable.Get(1511926525)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -102,16 +102,16 @@ public sealed class SecondaryLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511926859),
-					StringTable.czi(1511926518),
-					StringTable.czi(1511926525),
-					StringTable.czi(1511930046)
+					StringTable.Get(1511926859),
+					StringTable.Get(1511926518),
+					StringTable.Get(1511926525),
+					StringTable.Get(1511930046)
 				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
 				{
-					StringTable.czi(1511930046),
-					StringTable.czi(1511926525),
-					StringTable.czi(1511926518),
-					StringTable.czi(1511926859)
+					StringTable.Get(1511930046),
+					StringTable.Get(1511926525),
+					StringTable.Get(1511926518),
+					StringTable.Get(1511926859)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -126,14 +126,14 @@ public sealed class SecondaryLayoutBuilder
 			for (int l = 0; l < records.GetSelectedCount(); l++)
 			{
 				LayoutNode node = records.GetSelectedItem(l);
-				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 				reorderer.cpb(wrapped, node);
 				records.ReplaceItem(wrapped, l);
 			}
 		}
-		result.SetTitle(StringTable.czi(1511947759));
+		result.SetTitle(StringTable.Get(1511947759));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511947759));
+		result.SetCategory(StringTable.Get(1511947759));
 		return result;
 	}
 }

@@ -16,10 +16,10 @@ public sealed class SequencePassFour
 		LicenseRecord source = builder.BuildDocument();
 		
 		Cell[] nvPart = new Cell[4];
-		nvPart[0] = new Cell(StringTable.czi(1511929982), "", "");
-		nvPart[1] = new Cell(StringTable.czi(1511927264), "", "");
-		nvPart[2] = new Cell(StringTable.czi(1511930380), "", "");
-		nvPart[3] = new Cell(StringTable.czi(1511930633), "", "");
+		nvPart[0] = new Cell(StringTable.Get(1511929982), "", "");
+		nvPart[1] = new Cell(StringTable.Get(1511927264), "", "");
+		nvPart[2] = new Cell(StringTable.Get(1511930380), "", "");
+		nvPart[3] = new Cell(StringTable.Get(1511930633), "", "");
 
 		
 		Reorderer reorderer = new Reorderer();
@@ -42,50 +42,50 @@ public sealed class SequencePassFour
 					// The first matching pair wins, so pair order decides the rule applied. Each
 					// pair is followed by its reverse, which is checked only when the forward pair
 					// failed.
-					if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926648), StringTable.czi(1511925980)}, MatchMode.Contains))
+					if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511925980)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						// This runs before ReplaceItem, while the old entry is still at index j.
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511925980), StringTable.czi(1511926648)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926518), StringTable.czi(1511930046)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930046), StringTable.czi(1511926518)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926518)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926497), StringTable.czi(1511926762)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926762), StringTable.czi(1511926497)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926525), StringTable.czi(1511930002)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511930002)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930002), StringTable.czi(1511926525)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930002), StringTable.Get(1511926525)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
@@ -96,9 +96,9 @@ public sealed class SequencePassFour
 		}
 
 		// Title and category share one string, and priority 1 is the top priority.
-		result.SetTitle(StringTable.czi(1511946685));
+		result.SetTitle(StringTable.Get(1511946685));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511946685));
+		result.SetCategory(StringTable.Get(1511946685));
 		
 		return result;
 	}

@@ -18,10 +18,10 @@ public sealed class SequencePassOne
 		// These are the four category entries the regrouping is built around, passed in this
 		// order. Pass Three and Pass Four use the same four.
 		Cell[] nvPart = new Cell[4];
-		nvPart[0] = new Cell(StringTable.czi(1511929982), "", "");
-		nvPart[1] = new Cell(StringTable.czi(1511927264), "", "");
-		nvPart[2] = new Cell(StringTable.czi(1511930380), "", "");
-		nvPart[3] = new Cell(StringTable.czi(1511930633), "", "");
+		nvPart[0] = new Cell(StringTable.Get(1511929982), "", "");
+		nvPart[1] = new Cell(StringTable.Get(1511927264), "", "");
+		nvPart[2] = new Cell(StringTable.Get(1511930380), "", "");
+		nvPart[3] = new Cell(StringTable.Get(1511930633), "", "");
 
 		
 		Reorderer reorderer = new Reorderer();
@@ -49,62 +49,62 @@ public sealed class SequencePassOne
 					// The chain stops at the first list that matches, so list order decides which
 					// rule wins. Each list is followed by its reverse, which is tried only when
 					// the forward list did not match. Every branch performs the same swap.
-					if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926648), StringTable.czi(1511926762), StringTable.czi(1511925980), StringTable.czi(1511930067)}, MatchMode.Contains))
+					if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980), StringTable.Get(1511930067)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						// This runs before ReplaceItem, while the old entry still sits at index j.
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930067), StringTable.czi(1511925980), StringTable.czi(1511926762), StringTable.czi(1511926648)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930067), StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926518), StringTable.czi(1511926525), StringTable.czi(1511930046), StringTable.czi(1511930002)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046), StringTable.Get(1511930002)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930002), StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926518)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930002), StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926497), StringTable.czi(1511926648), StringTable.czi(1511926762), StringTable.czi(1511925980)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511925980), StringTable.czi(1511926762), StringTable.czi(1511926648), StringTable.czi(1511926497)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926525), StringTable.czi(1511930046), StringTable.czi(1511930002), StringTable.czi(1511930074)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511930046), StringTable.Get(1511930002), StringTable.Get(1511930074)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930074), StringTable.czi(1511930002), StringTable.czi(1511930046), StringTable.czi(1511926525)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930074), StringTable.Get(1511930002), StringTable.Get(1511930046), StringTable.Get(1511926525)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926859), StringTable.czi(1511926518), StringTable.czi(1511926525), StringTable.czi(1511930046)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926518), StringTable.czi(1511926859)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
@@ -126,16 +126,16 @@ public sealed class SequencePassOne
 			for (int j=0; j<recordSet.GetSelectedCount(); j++)
 			{
 				LayoutNode node = recordSet.GetSelectedItem(j);
-				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), "", ""), new Cell(StringTable.czi(1511925980), "", ""));
+				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
 				reorderer.cpb(swapped, node);
 				recordSet.ReplaceItem(swapped, j);
 			}
 		}
 
 		// Title and category get the same string, and priority 1 is the top priority.
-		result.SetTitle(StringTable.czi(1511946662));
+		result.SetTitle(StringTable.Get(1511946662));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511946662));
+		result.SetCategory(StringTable.Get(1511946662));
 		
 		return result;
 	}

@@ -16,10 +16,10 @@ public sealed class SequencePassSix
 		LicenseRecord source = builder.BuildRecordSet();
 		
 		Cell[] nvPart = new Cell[4];
-		nvPart[0] = new Cell(StringTable.czi(1511925767), "", "");
-		nvPart[1] = new Cell(StringTable.czi(1511925773), "", "");
-		nvPart[2] = new Cell(StringTable.czi(1511925787), "", "");
-		nvPart[3] = new Cell(StringTable.czi(1511927258), "", "");
+		nvPart[0] = new Cell(StringTable.Get(1511925767), "", "");
+		nvPart[1] = new Cell(StringTable.Get(1511925773), "", "");
+		nvPart[2] = new Cell(StringTable.Get(1511925787), "", "");
+		nvPart[3] = new Cell(StringTable.Get(1511927258), "", "");
 
 		
 		Reorderer reorderer = new Reorderer();
@@ -42,25 +42,25 @@ public sealed class SequencePassSix
 				{
 					// The first matching list wins, and each list is followed by its reverse,
 					// which is tried only when the forward list did not match.
-					if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926762), StringTable.czi(1511926648), StringTable.czi(1511926518), StringTable.czi(1511926859)}, MatchMode.Contains))
+					if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926518), StringTable.Get(1511926859)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926859), StringTable.czi(1511926518), StringTable.czi(1511926648), StringTable.czi(1511926762)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926648), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926497), StringTable.czi(1511926648), StringTable.czi(1511926525), StringTable.czi(1511930046)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926648), StringTable.czi(1511926497)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926648), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
@@ -80,7 +80,7 @@ public sealed class SequencePassSix
 			for (int j=0; j<recordSet.GetSelectedCount(); j++)
 			{
 				LayoutNode node = recordSet.GetSelectedItem(j);
-				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), "", ""), new Cell(StringTable.czi(1511925980), "", ""));
+				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
 				reorderer.cpb(swapped, node);
 				recordSet.ReplaceItem(swapped, j);
 			}
@@ -88,9 +88,9 @@ public sealed class SequencePassSix
 
 		
 		// Title and category share one string, and priority 1 is the top priority.
-		result.SetTitle(StringTable.czi(1511920437));
+		result.SetTitle(StringTable.Get(1511920437));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511920437));
+		result.SetCategory(StringTable.Get(1511920437));
 		
 		return result;
 	}

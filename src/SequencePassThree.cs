@@ -16,10 +16,10 @@ public sealed class SequencePassThree
 		LicenseRecord source = builder.CreateSong();
 
 		Cell[] nvPart = new Cell[4];
-		nvPart[0] = new Cell(StringTable.czi(1511929982), "", "");
-		nvPart[1] = new Cell(StringTable.czi(1511927264), "", "");
-		nvPart[2] = new Cell(StringTable.czi(1511930380), "", "");
-		nvPart[3] = new Cell(StringTable.czi(1511930633), "", "");
+		nvPart[0] = new Cell(StringTable.Get(1511929982), "", "");
+		nvPart[1] = new Cell(StringTable.Get(1511927264), "", "");
+		nvPart[2] = new Cell(StringTable.Get(1511930380), "", "");
+		nvPart[3] = new Cell(StringTable.Get(1511930633), "", "");
 
 		
 		Reorderer reorderer = new Reorderer();
@@ -41,37 +41,37 @@ public sealed class SequencePassThree
 				{
 					// The first matching pair wins, and each pair is followed by its reverse,
 					// which is tried only if the forward pair did not match.
-					if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926648), StringTable.czi(1511930046)}, MatchMode.Contains))
+					if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511930046), StringTable.czi(1511926648)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926518), StringTable.czi(1511926762)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926762), StringTable.czi(1511926518)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926518)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511926525), StringTable.czi(1511925980)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511925980)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.czi(1511925980), StringTable.czi(1511926525)}, MatchMode.Contains))
+					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926525)}, MatchMode.Contains))
 					{
 						LayoutNode swapped = reorderer.cpb(node, -1);
 						reorderer.cpb(swapped, node);
@@ -82,9 +82,9 @@ public sealed class SequencePassThree
 		}
 
 		// Title and category share one string, and priority 1 is the top priority.
-		result.SetTitle(StringTable.czi(1511946720));
+		result.SetTitle(StringTable.Get(1511946720));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511946720));
+		result.SetCategory(StringTable.Get(1511946720));
 		
 		return result;
 	}

@@ -12,8 +12,8 @@ public sealed class ShortLayoutBuilder
 		LayoutBuilder7 layoutBuilder = new LayoutBuilder7();
 		LicenseRecord source = layoutBuilder.BuildLayout();
 		Cell[] array = new Cell[2];
-		array[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
+		array[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		array[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		int firstLimit = -2;
@@ -27,7 +27,7 @@ public sealed class ShortLayoutBuilder
 				LayoutNode node = records.GetSelectedItem(j);
 				if (node.GetChildCount() < 3)
 				{
-					if (node.GetChildCount() == 1 && node.GetChild(0).azj().Equals(StringTable.czi(1511925801)))
+					if (node.GetChildCount() == 1 && node.GetChild(0).azj().Equals(StringTable.Get(1511925801)))
 					{
 						LayoutNode reordered = reorderer.cpb(node, 1);
 						reorderer.cpb(reordered, node);
@@ -36,7 +36,7 @@ public sealed class ShortLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511925801), StringTable.czi(1511925935), StringTable.czi(1511926016)
+					StringTable.Get(1511925801), StringTable.Get(1511925935), StringTable.Get(1511926016)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, 1);
@@ -45,7 +45,7 @@ public sealed class ShortLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511926016), StringTable.czi(1511925935), StringTable.czi(1511925801)
+					StringTable.Get(1511926016), StringTable.Get(1511925935), StringTable.Get(1511925801)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, 1);
@@ -54,7 +54,7 @@ public sealed class ShortLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511925793), StringTable.czi(1511925950), StringTable.czi(1511925966)
+					StringTable.Get(1511925793), StringTable.Get(1511925950), StringTable.Get(1511925966)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, 1);
@@ -63,7 +63,7 @@ public sealed class ShortLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[3]
 				{
-					StringTable.czi(1511925966), StringTable.czi(1511925950), StringTable.czi(1511925793)
+					StringTable.Get(1511925966), StringTable.Get(1511925950), StringTable.Get(1511925793)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, 1);
@@ -78,14 +78,14 @@ public sealed class ShortLayoutBuilder
 			for (int l = 0; l < records.GetSelectedCount(); l++)
 			{
 				LayoutNode node = records.GetSelectedItem(l);
-				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 				reorderer.cpb(wrapped, node);
 				records.ReplaceItem(wrapped, l);
 			}
 		}
-		result.SetTitle(StringTable.czi(1511937602));
+		result.SetTitle(StringTable.Get(1511937602));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511937602));
+		result.SetCategory(StringTable.Get(1511937602));
 		return result;
 	}
 }

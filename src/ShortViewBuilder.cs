@@ -22,9 +22,9 @@ public sealed class ShortViewBuilder
         int indexLevel = 7;
         int indexPartial = 4;
         Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs);
-        Result.SetTitle(StringTable.czi(1511940161));
+        Result.SetTitle(StringTable.Get(1511940161));
         Result.priority = 1;
-        Result.SetCategory(StringTable.czi(1511940161));
+        Result.SetCategory(StringTable.Get(1511940161));
 
         return Result;
     }

@@ -22,9 +22,9 @@ public sealed class SingleColumnViewBuilder
         int indexLevel =5;
         int indexPartial =3;
         Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs);
-        Result.SetTitle(StringTable.czi(1511921431));
+        Result.SetTitle(StringTable.Get(1511921431));
         Result.priority = 1;
-        Result.SetCategory(StringTable.czi(1511921431));
+        Result.SetCategory(StringTable.Get(1511921431));
 
         return Result;
     }

@@ -9,11 +9,11 @@ public sealed class SingleRuleFixer
         LexiconBuilder sScenario = new LexiconBuilder();
         LicenseRecord Black = sScenario.BuildLexicon();
         Cell[] RunTypes = new Cell[5];
-        RunTypes[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-        RunTypes[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-        RunTypes[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
+        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        RunTypes[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        RunTypes[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
 
         Reorderer sPlacements = new Reorderer();
         LicenseRecord Colored = null;
@@ -32,7 +32,7 @@ public sealed class SingleRuleFixer
                 if (pFromOneRow.GetChildCount() >= 2)
                 {
                     LayoutNode pFromList = pFromOneRow;
-                    string[] tCompare = { StringTable.czi(1511926518), StringTable.czi(1511926762) };
+                    string[] tCompare = { StringTable.Get(1511926518), StringTable.Get(1511926762) };
                     if (Reorderer.containsTypes(pFromList, tCompare, MatchMode.Sequence))
                     {
                         LayoutNode pTemp = null;
@@ -46,9 +46,9 @@ public sealed class SingleRuleFixer
             }
         }
 
-        Colored.SetTitle(StringTable.czi(1511942701));
+        Colored.SetTitle(StringTable.Get(1511942701));
         Colored.priority = 1;
-        Colored.SetCategory(StringTable.czi(1511942701));
+        Colored.SetCategory(StringTable.Get(1511942701));
         return Colored;
     }
 }

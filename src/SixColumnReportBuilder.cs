@@ -6,12 +6,12 @@ public sealed class SixColumnReportBuilder
         ScoreBuilder2 x1backupofautochartist = new ScoreBuilder2();
         LicenseRecord isTimeFrameM30 = x1backupofautochartist.BuildScore();
         Cell[] parameters = new Cell[6];
-        parameters[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty); ;
-        parameters[4] = new Cell(StringTable.czi(1511927217), string.Empty, string.Empty); ;
-        parameters[5] = new Cell(StringTable.czi(1511929142), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        parameters[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
+        parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
+        parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
         Reorderer pricemanager = new Reorderer();
         LicenseRecord datamap = null;
         int sizenumberofsymbols = 6;
@@ -31,37 +31,37 @@ public sealed class SixColumnReportBuilder
                     LayoutNode tempprice1_4;
                     LayoutNode tempprice1_5;
                     LayoutNode tempprice1_6;
-                    if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511926497), StringTable.czi(1511930046)},MatchMode.CurrentAndDayBeforeCurrent))
+                    if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926497), StringTable.Get(1511930046)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_1 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_1, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_1, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511930046), StringTable.czi(1511926497)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511930046), StringTable.Get(1511926497)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_2 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_2, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_2, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511926518), StringTable.czi(1511925980)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926518), StringTable.Get(1511925980)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_3 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_3, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_3, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511925980), StringTable.czi(1511926518)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511925980), StringTable.Get(1511926518)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_4 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_4, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_4, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511926859), StringTable.czi(1511926762)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926859), StringTable.Get(1511926762)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_5 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_5, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_5, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.czi(1511926762), StringTable.czi(1511926859)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926762), StringTable.Get(1511926859)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
                         tempprice1_6 = pricemanager.cpb(tempprice, -1);
                         pricemanager.cpb(tempprice1_6, tempprice);
@@ -70,9 +70,9 @@ public sealed class SixColumnReportBuilder
                 }
             }
         }
-        datamap.SetTitle(StringTable.czi(1511947385));
+        datamap.SetTitle(StringTable.Get(1511947385));
         datamap.priority = 1;
-        datamap.SetCategory(StringTable.czi(1511947385));
+        datamap.SetCategory(StringTable.Get(1511947385));
         return datamap;
     }
 

@@ -9,12 +9,12 @@ public sealed class SixRuleFixer
         TemplateFactory sScene = new TemplateFactory();
         LicenseRecord Black = sScene.CreateTemplate();
         Cell[] RunTypes = new Cell[6];
-        RunTypes[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-        RunTypes[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-        RunTypes[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
-        RunTypes[5] = new Cell(StringTable.czi(1511917972), string.Empty, string.Empty);
+        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        RunTypes[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        RunTypes[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        RunTypes[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
 
         Reorderer sPlacements = new Reorderer();
         LicenseRecord Colored = null;
@@ -24,13 +24,13 @@ public sealed class SixRuleFixer
 
         string[][] tRules =
         {
-            new string[] { StringTable.czi(1511926525), StringTable.czi(1511926762) },
-            new string[] { StringTable.czi(1511926762), StringTable.czi(1511926525) },
-            new string[] { StringTable.czi(1511926648), StringTable.czi(1511926525) },
-            new string[] { StringTable.czi(1511926525), StringTable.czi(1511926648) },
-            new string[] { StringTable.czi(1511926762), StringTable.czi(1511930046) },
-            new string[] { StringTable.czi(1511930046), StringTable.czi(1511926762) },
-            new string[] { StringTable.czi(1511925980), StringTable.czi(1511930046) }
+            new string[] { StringTable.Get(1511926525), StringTable.Get(1511926762) },
+            new string[] { StringTable.Get(1511926762), StringTable.Get(1511926525) },
+            new string[] { StringTable.Get(1511926648), StringTable.Get(1511926525) },
+            new string[] { StringTable.Get(1511926525), StringTable.Get(1511926648) },
+            new string[] { StringTable.Get(1511926762), StringTable.Get(1511930046) },
+            new string[] { StringTable.Get(1511930046), StringTable.Get(1511926762) },
+            new string[] { StringTable.Get(1511925980), StringTable.Get(1511930046) }
         };
 
         for (int i = 0; i < Colored.GetItemCount(); i++)
@@ -58,9 +58,9 @@ public sealed class SixRuleFixer
             }
         }
 
-        Colored.SetTitle(StringTable.czi(1511941581));
+        Colored.SetTitle(StringTable.Get(1511941581));
         Colored.priority = 1;
-        Colored.SetCategory(StringTable.czi(1511941581));
+        Colored.SetCategory(StringTable.Get(1511941581));
         return Colored;
     }
 }

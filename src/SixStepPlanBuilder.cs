@@ -68,9 +68,9 @@ public sealed class SixStepPlanBuilder
         }
 
         //STEP3: 発言分析の行と繋げる
-        ROW_list_L.SetTitle(StringTable.czi(1511943491));
+        ROW_list_L.SetTitle(StringTable.Get(1511943491));
         ROW_list_L.priority = 1;
-        ROW_list_L.SetCategory(StringTable.czi(1511943491));
+        ROW_list_L.SetCategory(StringTable.Get(1511943491));
 
         return ROW_list_L;
     }

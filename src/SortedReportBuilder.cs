@@ -4,11 +4,11 @@ public sealed class SortedReportBuilder
     {
         DocumentBuilder mat = new DocumentBuilder();
         LicenseRecord result = mat.BuildDocument();
-        Cell[] filarr = new Cell[5] { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
-                                  new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
-                                  new Cell(StringTable.czi(1511925787), string.Empty, string.Empty),
-				  new Cell (StringTable.czi(1511927258), string.Empty, string.Empty),
-		                  new Cell (StringTable.czi(1511927217), string.Empty, string.Empty)
+        Cell[] filarr = new Cell[5] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+                                  new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
+                                  new Cell(StringTable.Get(1511925787), string.Empty, string.Empty),
+				  new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
+		                  new Cell (StringTable.Get(1511927217), string.Empty, string.Empty)
                                 };
         Reorderer Filt = new Reorderer();
         LicenseRecord keepresult = null;
@@ -21,20 +21,20 @@ public sealed class SortedReportBuilder
                 {
                     LayoutNode row = (val).GetSelectedItem(add);
                     LayoutNode row2, row3; 
-                    if (row.GetChildCount() >= 2) { if ((Reorderer.cpb(row, new string[] { StringTable.czi (1511925935), StringTable.czi(1511925942)}, MatchMode.Prefix)))
+                    if (row.GetChildCount() >= 2) { if ((Reorderer.cpb(row, new string[] { StringTable.Get (1511925935), StringTable.Get(1511925942)}, MatchMode.Prefix)))
                         {
                             row2 = Filt.cpb(row, 1);
                             Filt.cpb(row2, row);
                             (val).ReplaceItem(row2, add);
                         }
-                        else if ((Reorderer .cpb(row , new string[] { StringTable.czi(1511925942), StringTable.czi(1511925935) }, MatchMode.Prefix)))
+                        else if ((Reorderer .cpb(row , new string[] { StringTable.Get(1511925942), StringTable.Get(1511925935) }, MatchMode.Prefix)))
                         {
                             row3 = Filt.cpb(row, 1);
                             Filt.cpb(row3, row);
                             (val).ReplaceItem(row3, add);
                         }
                     }
-                    else if (row.GetChildCount() == 1) { if  (Reorderer.cpb(   row, new string[] { StringTable.czi(1511925950)}, MatchMode.Prefix))
+                    else if (row.GetChildCount() == 1) { if  (Reorderer.cpb(   row, new string[] { StringTable.Get(1511925950)}, MatchMode.Prefix))
                         {
                             LayoutNode row4 = Filt.cpb(row, 1);
                             Filt.cpb(row4, row);
@@ -45,9 +45,9 @@ public sealed class SortedReportBuilder
             }
         
 
-        keepresult.SetTitle(StringTable.czi(1511960101));
+        keepresult.SetTitle(StringTable.Get(1511960101));
         keepresult.priority = 1;
-        keepresult.SetCategory(StringTable.czi(1511960101));
+        keepresult.SetCategory(StringTable.Get(1511960101));
         return keepresult;
     }
 }

@@ -74,9 +74,9 @@ public sealed class SortedViewBuilder
                 ItemInLayout.ReplaceItem(Box_B, j);
             }
         }
-        Result.SetTitle(StringTable.czi(1511921453));
+        Result.SetTitle(StringTable.Get(1511921453));
         Result.priority = 1;
-        Result.SetCategory(StringTable.czi(1511921453));
+        Result.SetCategory(StringTable.Get(1511921453));
 
         return Result;
     }

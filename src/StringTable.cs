@@ -20,11 +20,6 @@ public static class StringTable
 		return id.ToString();
 	}
 
-	public static string czi(int id)
-	{
-		return Get(id);
-	}
-
 	public static string Decode(int id)
 	{
 		return Get(id);

@@ -8,13 +8,13 @@ public sealed class SupplierReportBuilder
         SongBuilder mat = new SongBuilder();
         LicenseRecord result = mat.BuildSong();
 
-        Cell[] filarr = new Cell[7] {    new Cell(StringTable.czi(1511929982), string.Empty, string.Empty),
-                                     new Cell (StringTable.czi(1511927264), string.Empty, string.Empty ),
-                                     new Cell (StringTable.czi(1511930380), string.Empty, string.Empty),
-                                     new Cell (StringTable.czi(1511930633), string.Empty, string.Empty),
-                                     new Cell (StringTable.czi(1511930462), string.Empty, string.Empty),
-                                     new Cell (StringTable.czi(1511917972), string.Empty, string.Empty ),
-                                     new Cell (StringTable.czi(1511917986), string.Empty, string.Empty )
+        Cell[] filarr = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
+                                     new Cell (StringTable.Get(1511927264), string.Empty, string.Empty ),
+                                     new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
+                                     new Cell (StringTable.Get(1511930633), string.Empty, string.Empty),
+                                     new Cell (StringTable.Get(1511930462), string.Empty, string.Empty),
+                                     new Cell (StringTable.Get(1511917972), string.Empty, string.Empty ),
+                                     new Cell (StringTable.Get(1511917986), string.Empty, string.Empty )
                                      };
         Reorderer Filt = new Reorderer();
         LicenseRecord keepresult = null;
@@ -22,9 +22,9 @@ public sealed class SupplierReportBuilder
         keepresult = Filt.cpb(result, keepcols, trimrows, filarr);
 
 
-        keepresult.SetTitle(StringTable.czi(1511918290));
+        keepresult.SetTitle(StringTable.Get(1511918290));
         keepresult.priority = 1;
-        keepresult.SetCategory(StringTable.czi(1511918290));
+        keepresult.SetCategory(StringTable.Get(1511918290));
         return keepresult;
     }
 }

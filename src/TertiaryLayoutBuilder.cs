@@ -10,12 +10,12 @@ public sealed class TertiaryLayoutBuilder
 		LexiconBuilder lexiconBuilder = new LexiconBuilder();
 		LicenseRecord source = lexiconBuilder.BuildLexicon();
 		Cell[] array = new Cell[6];
-		array[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
-		array[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
-		array[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
-		array[4] = new Cell(StringTable.czi(1511927217), string.Empty, string.Empty);
-		array[5] = new Cell(StringTable.czi(1511929142), string.Empty, string.Empty);
+		array[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+		array[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+		array[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+		array[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
+		array[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty);
+		array[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		int firstLimit = 6;
@@ -33,7 +33,7 @@ public sealed class TertiaryLayoutBuilder
 				}
 				if (Reorderer.cpb(node, new string[2]
 				{
-					StringTable.czi(1511926648), StringTable.czi(1511930046)
+					StringTable.Get(1511926648), StringTable.Get(1511930046)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -42,7 +42,7 @@ public sealed class TertiaryLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[2]
 				{
-					StringTable.czi(1511930046), StringTable.czi(1511926648)
+					StringTable.Get(1511930046), StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -51,7 +51,7 @@ public sealed class TertiaryLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[2]
 				{
-					StringTable.czi(1511926518), StringTable.czi(1511926762)
+					StringTable.Get(1511926518), StringTable.Get(1511926762)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -60,7 +60,7 @@ public sealed class TertiaryLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[2]
 				{
-					StringTable.czi(1511926762), StringTable.czi(1511926518)
+					StringTable.Get(1511926762), StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -69,7 +69,7 @@ public sealed class TertiaryLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[2]
 				{
-					StringTable.czi(1511926525), StringTable.czi(1511925980)
+					StringTable.Get(1511926525), StringTable.Get(1511925980)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -78,7 +78,7 @@ public sealed class TertiaryLayoutBuilder
 				}
 				else if (Reorderer.cpb(node, new string[2]
 				{
-					StringTable.czi(1511925980), StringTable.czi(1511926525)
+					StringTable.Get(1511925980), StringTable.Get(1511926525)
 				}, MatchMode.Exact))
 				{
 					LayoutNode reordered = reorderer.cpb(node, -1);
@@ -87,9 +87,9 @@ public sealed class TertiaryLayoutBuilder
 				}
 			}
 		}
-		result.SetTitle(StringTable.czi(1511947270));
+		result.SetTitle(StringTable.Get(1511947270));
 		result.priority = 1;
-		result.SetCategory(StringTable.czi(1511947270));
+		result.SetCategory(StringTable.Get(1511947270));
 		return result;
 	}
 }

@@ -5,13 +5,13 @@ public sealed class ThreeColumnTableBuilder
         FilteredPhraseBuilder x128indicatorstrategybackup = new FilteredPhraseBuilder();
         Reorderer pricemanager = new Reorderer();
         Cell[] parameters = new Cell[3];
-        parameters[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
         LicenseRecord datamap = pricemanager.cpb(x128indicatorstrategybackup.BuildFilteredA(), 1, 0, parameters);
-        datamap.SetTitle(StringTable.czi(1511947461));
+        datamap.SetTitle(StringTable.Get(1511947461));
         datamap.priority = 1;
-        datamap.SetCategory(StringTable.czi(1511947461));
+        datamap.SetCategory(StringTable.Get(1511947461));
         return datamap;
     }
 
@@ -21,13 +21,13 @@ public sealed class ThreeColumnTableBuilder
         FilteredPhraseBuilder x129indicatorstrategybackup = new FilteredPhraseBuilder();
         Reorderer pricemanager = new Reorderer();
         Cell[] parameters = new Cell[3];
-        parameters[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
         LicenseRecord datamap = pricemanager.cpb(x129indicatorstrategybackup.BuildFilteredB(), 1, 0, parameters);
-        datamap.SetTitle(StringTable.czi(1511947482));
+        datamap.SetTitle(StringTable.Get(1511947482));
         datamap.priority = 1;
-        datamap.SetCategory(StringTable.czi(1511947482));
+        datamap.SetCategory(StringTable.Get(1511947482));
         return datamap;
     }
 
@@ -37,13 +37,13 @@ public sealed class ThreeColumnTableBuilder
         FilteredPhraseBuilder x130indicatorstrategybackup = new FilteredPhraseBuilder();
         Reorderer pricemanager = new Reorderer();
         Cell[] parameters = new Cell[3];
-        parameters[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty); ;
+        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
         LicenseRecord datamap = pricemanager.cpb(x130indicatorstrategybackup.BuildFilteredC(), 1, 0, parameters);
-        datamap.SetTitle(StringTable.czi(1511947503));
+        datamap.SetTitle(StringTable.Get(1511947503));
         datamap.priority = 1;
-        datamap.SetCategory(StringTable.czi(1511947503));
+        datamap.SetCategory(StringTable.Get(1511947503));
         return datamap;
     }
 

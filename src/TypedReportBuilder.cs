@@ -12,10 +12,10 @@ public sealed class TypedReportBuilder
         LicenseRecord result = mat.Create(alterType);
         
     
-            Cell[] filarr = new Cell[4] { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty), 
-				     new Cell (StringTable.czi(1511925773), string.Empty, string.Empty), 
-				     new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-				     new Cell (StringTable.czi(1511927258), string.Empty, string.Empty)
+            Cell[] filarr = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
+				     new Cell (StringTable.Get(1511925773), string.Empty, string.Empty), 
+				     new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     };
 
             Reorderer Filt = new Reorderer();
@@ -25,9 +25,9 @@ public sealed class TypedReportBuilder
             else if (alterType == 1)keepresult = Filt.cpb(result, keepcols, trimrows, filarr, alterType);
             else if (alterType == 2)keepresult = Filt.cpb(result, keepcols, trimrows, filarr, alterType);
 
-            keepresult.SetTitle(StringTable.czi(1511943656));
+            keepresult.SetTitle(StringTable.Get(1511943656));
             keepresult.priority = 1;
-            keepresult.SetCategory(StringTable.czi(1511943680));
+            keepresult.SetCategory(StringTable.Get(1511943680));
         return keepresult;
     }
 }

@@ -20,13 +20,13 @@ public sealed class CompactTreeFactory
         // The same seven keys are used by the Alternate, Plain, Linked and Scattered factories.
         // Only the source builder and the title key differ between them.
         Cell[] cells = new Cell[7];
-        cells[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-        cells[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
-        cells[5] = new Cell(StringTable.czi(1511917972), string.Empty, string.Empty);
-        cells[6] = new Cell(StringTable.czi(1511917986), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        cells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        cells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+        cells[6] = new Cell(StringTable.Get(1511917986), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
         // Every seven-cell factory passes -1 and 0 here, and every four-cell factory passes 4 and
@@ -37,12 +37,12 @@ public sealed class CompactTreeFactory
             iStart, iCount, cells);
 
         // Title and category are always set from the same key.
-        result.SetTitle(StringTable.czi(1511917080));
+        result.SetTitle(StringTable.Get(1511917080));
         // Every factory in this file sets priority to 1, so none of these trees ranks above the
         // others.
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511917080));
+        result.SetCategory(StringTable.Get(1511917080));
 
         return result;
     }
@@ -69,10 +69,10 @@ public sealed class ReorderedTreeFactory
         LicenseRecord source = builder.BuildGrammar();
         // These four keys are shared by every four-cell factory in this file.
         Cell[] cells = new Cell[4];
-        cells[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -102,9 +102,9 @@ public sealed class ReorderedTreeFactory
                     // do the same work. Because of else-if, at most one branch runs per node.
                     if (Reorderer.cpb(node, new string[]
                     { 
-                        StringTable.czi(1511926497), 
-                        StringTable.czi(1511926525),
-                        StringTable.czi(1511930046)
+                        StringTable.Get(1511926497), 
+                        StringTable.Get(1511926525),
+                        StringTable.Get(1511930046)
                     }, MatchMode.Exact))
                     {
                         // A new node is built from the original, then linked with it by the next
@@ -120,9 +120,9 @@ public sealed class ReorderedTreeFactory
                     else if (Reorderer.cpb(node, 
                         new string[] 
                     { 
-                        StringTable.czi(1511930046), 
-                        StringTable.czi(1511926525),
-                        StringTable.czi(1511926497)
+                        StringTable.Get(1511930046), 
+                        StringTable.Get(1511926525),
+                        StringTable.Get(1511926497)
                     }, MatchMode.Exact))
                     {
                         LayoutNode reordered = reorderer.cpb(node, -1);
@@ -147,8 +147,8 @@ public sealed class ReorderedTreeFactory
                 // All wrapping factories in this file use the same two wrap keys.
                 LayoutNode wrapped = 
                     reorderer.cpb(item, 
-                    new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), 
-                    new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                    new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
+                    new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
                 // Mirrors the reorder step: the original is passed in after the wrapper is built
                 // and before the wrapper replaces it at index z.
@@ -158,10 +158,10 @@ public sealed class ReorderedTreeFactory
             }
         }
 
-        result.SetTitle(StringTable.czi(1511943776));
+        result.SetTitle(StringTable.Get(1511943776));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511943776));
+        result.SetCategory(StringTable.Get(1511943776));
 
         return result;
     }
@@ -183,13 +183,13 @@ public sealed class AlternateTreeFactory
         PatternCatalogBuilder builder = new PatternCatalogBuilder();
         LicenseRecord source = builder.BuildCatalog();
         Cell[] cells = new Cell[7];
-        cells[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-        cells[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
-        cells[5] = new Cell(StringTable.czi(1511917972), string.Empty, string.Empty);
-        cells[6] = new Cell(StringTable.czi(1511917986), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        cells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        cells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+        cells[6] = new Cell(StringTable.Get(1511917986), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -198,10 +198,10 @@ public sealed class AlternateTreeFactory
         result = reorderer.cpb(source, 
             iStart, iCount, cells);
 
-        result.SetTitle(StringTable.czi(1511917121));
+        result.SetTitle(StringTable.Get(1511917121));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511917121));
+        result.SetCategory(StringTable.Get(1511917121));
 
         return result;
     }
@@ -225,10 +225,10 @@ public sealed class ReverseOrderTreeFactory
         SheetBuilder builder = new SheetBuilder();
         LicenseRecord source = builder.Build();
         Cell[] cells = new Cell[4];
-        cells[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -255,10 +255,10 @@ public sealed class ReverseOrderTreeFactory
                     // tree's sequences, with one extra key in the middle.
                     if (Reorderer.cpb(node, new string[] 
                     { 
-                        StringTable.czi(1511926497), 
-                        StringTable.czi(1511926518), 
-                        StringTable.czi(1511926525), 
-                        StringTable.czi(1511930046)
+                        StringTable.Get(1511926497), 
+                        StringTable.Get(1511926518), 
+                        StringTable.Get(1511926525), 
+                        StringTable.Get(1511930046)
 
                     }, MatchMode.Exact))
                     {
@@ -270,10 +270,10 @@ public sealed class ReverseOrderTreeFactory
                     }
                     else if (Reorderer.cpb(node, new string[] 
                     { 
-                        StringTable.czi(1511930046), 
-                        StringTable.czi(1511926525),
-                        StringTable.czi(1511926518), 
-                        StringTable.czi(1511926497)
+                        StringTable.Get(1511930046), 
+                        StringTable.Get(1511926525),
+                        StringTable.Get(1511926518), 
+                        StringTable.Get(1511926497)
 
                     }, MatchMode.Exact))
                     {
@@ -284,10 +284,10 @@ public sealed class ReverseOrderTreeFactory
                     }
                     else if (Reorderer.cpb(node, new string[] 
                     { 
-                        StringTable.czi(1511926859),
-                        StringTable.czi(1511926497),
-                        StringTable.czi(1511926648), 
-                        StringTable.czi(1511926762)
+                        StringTable.Get(1511926859),
+                        StringTable.Get(1511926497),
+                        StringTable.Get(1511926648), 
+                        StringTable.Get(1511926762)
 
                     }, MatchMode.Exact))
                     {
@@ -298,10 +298,10 @@ public sealed class ReverseOrderTreeFactory
                     }
                     else if (Reorderer.cpb(node, new string[] 
                     { 
-                        StringTable.czi(1511926762),
-                        StringTable.czi(1511926648),
-                        StringTable.czi(1511926497),
-                        StringTable.czi(1511926859)
+                        StringTable.Get(1511926762),
+                        StringTable.Get(1511926648),
+                        StringTable.Get(1511926497),
+                        StringTable.Get(1511926859)
 
                     }, MatchMode.Exact))
                     {
@@ -326,8 +326,8 @@ public sealed class ReverseOrderTreeFactory
 
                 LayoutNode wrapped = 
                     reorderer.cpb(item, 
-                    new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), 
-                    new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                    new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
+                    new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
                 reorderer.cpb(wrapped, item);
                 recordSet.ReplaceItem(wrapped, z);
@@ -335,10 +335,10 @@ public sealed class ReverseOrderTreeFactory
             }
         }
 
-        result.SetTitle(StringTable.czi(1511943805));
+        result.SetTitle(StringTable.Get(1511943805));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511943805));
+        result.SetCategory(StringTable.Get(1511943805));
 
         return result;
     }
@@ -359,10 +359,10 @@ public sealed class RotatedTreeFactory
         SchemaBuilder builder = new SchemaBuilder();
         LicenseRecord source = builder.BuildSchema();
         Cell[] cells = new Cell[4];
-        cells[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -387,10 +387,10 @@ public sealed class RotatedTreeFactory
                     // matching sequences from both pairs is only reordered by the first.
                     if (Reorderer.cpb(node, 
                         new string[] { 
-                        StringTable.czi(1511926497), 
-                        StringTable.czi(1511926648), 
-                        StringTable.czi(1511926762), 
-                        StringTable.czi(1511930046)
+                        StringTable.Get(1511926497), 
+                        StringTable.Get(1511926648), 
+                        StringTable.Get(1511926762), 
+                        StringTable.Get(1511930046)
                     }, MatchMode.Exact))
                     {
                         LayoutNode reordered = reorderer.cpb(node, -1);
@@ -401,10 +401,10 @@ public sealed class RotatedTreeFactory
                     }
                     else if (Reorderer.cpb(node, new string[] 
                     { 
-                        StringTable.czi(1511930046), 
-                        StringTable.czi(1511926762),
-                        StringTable.czi(1511926648), 
-                        StringTable.czi(1511926497)
+                        StringTable.Get(1511930046), 
+                        StringTable.Get(1511926762),
+                        StringTable.Get(1511926648), 
+                        StringTable.Get(1511926497)
                     }, MatchMode.Exact))
                     {
                         LayoutNode reordered = reorderer.cpb(node, -1);
@@ -414,10 +414,10 @@ public sealed class RotatedTreeFactory
                     }
                     else if (Reorderer.cpb(node, new string[] 
                     { 
-                        StringTable.czi(1511926859),
-                        StringTable.czi(1511926518),
-                        StringTable.czi(1511926525), 
-                        StringTable.czi(1511926762)
+                        StringTable.Get(1511926859),
+                        StringTable.Get(1511926518),
+                        StringTable.Get(1511926525), 
+                        StringTable.Get(1511926762)
 
                     }, MatchMode.Exact))
                     {
@@ -428,10 +428,10 @@ public sealed class RotatedTreeFactory
                     }
                     else if (Reorderer.cpb(node, new string[] 
                     { 
-                        StringTable.czi(1511926762),
-                        StringTable.czi(1511926525),
-                        StringTable.czi(1511926518),
-                        StringTable.czi(1511926859)
+                        StringTable.Get(1511926762),
+                        StringTable.Get(1511926525),
+                        StringTable.Get(1511926518),
+                        StringTable.Get(1511926859)
 
                     }, MatchMode.Exact))
                     {
@@ -455,8 +455,8 @@ public sealed class RotatedTreeFactory
 
                 LayoutNode wrapped = 
                     reorderer.cpb(item, 
-                    new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), 
-                    new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                    new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
+                    new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
                 reorderer.cpb(wrapped, item);
                 recordSet.ReplaceItem(wrapped, z);
@@ -464,10 +464,10 @@ public sealed class RotatedTreeFactory
             }
         }
 
-        result.SetTitle(StringTable.czi(1511943857));
+        result.SetTitle(StringTable.Get(1511943857));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511943857));
+        result.SetCategory(StringTable.Get(1511943857));
 
         return result;
     }
@@ -489,13 +489,13 @@ public sealed class PlainTreeFactory
         ScoreBuilder2 builder = new ScoreBuilder2();
         LicenseRecord source = builder.BuildScore();
         Cell[] cells = new Cell[7];
-        cells[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-        cells[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
-        cells[5] = new Cell(StringTable.czi(1511917972), string.Empty, string.Empty);
-        cells[6] = new Cell(StringTable.czi(1511917986), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        cells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        cells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+        cells[6] = new Cell(StringTable.Get(1511917986), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -504,10 +504,10 @@ public sealed class PlainTreeFactory
         result = reorderer.cpb(source, 
             iStart, iCount, cells);
 
-        result.SetTitle(StringTable.czi(1511917203));
+        result.SetTitle(StringTable.Get(1511917203));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511917203));
+        result.SetCategory(StringTable.Get(1511917203));
 
         return result;
     }
@@ -530,13 +530,13 @@ public sealed class LinkedTreeFactory
         PatternBuilder builder = new PatternBuilder();
         LicenseRecord source = builder.BuildScore();
         Cell[] cells = new Cell[7];
-        cells[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-        cells[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
-        cells[5] = new Cell(StringTable.czi(1511917972), string.Empty, string.Empty);
-        cells[6] = new Cell(StringTable.czi(1511917986), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        cells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        cells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+        cells[6] = new Cell(StringTable.Get(1511917986), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -545,10 +545,10 @@ public sealed class LinkedTreeFactory
         result = reorderer.cpb(source, 
             iStart, iCount, cells);
 
-        result.SetTitle(StringTable.czi(1511917162));
+        result.SetTitle(StringTable.Get(1511917162));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511917162));
+        result.SetCategory(StringTable.Get(1511917162));
 
         return result;
     }
@@ -570,10 +570,10 @@ public sealed class ShuffledTreeFactory
         SequenceBuilder3 builder = new SequenceBuilder3();
         LicenseRecord source = builder.Build();
         Cell[] cells = new Cell[4];
-        cells[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -598,10 +598,10 @@ public sealed class ShuffledTreeFactory
                     // but has a different key in the third position.
                     if (Reorderer.cpb(node, 
                         new string[] { 
-                        StringTable.czi(1511926497), 
-                        StringTable.czi(1511926648), 
-                        StringTable.czi(1511926525), 
-                        StringTable.czi(1511930046)
+                        StringTable.Get(1511926497), 
+                        StringTable.Get(1511926648), 
+                        StringTable.Get(1511926525), 
+                        StringTable.Get(1511930046)
 
                     }, MatchMode.Exact))
                     {
@@ -613,10 +613,10 @@ public sealed class ShuffledTreeFactory
                     }
                     else if (Reorderer.cpb(node, 
                         new string[] { 
-                        StringTable.czi(1511930046), 
-                        StringTable.czi(1511926525),
-                        StringTable.czi(1511926648), 
-                        StringTable.czi(1511926497)
+                        StringTable.Get(1511930046), 
+                        StringTable.Get(1511926525),
+                        StringTable.Get(1511926648), 
+                        StringTable.Get(1511926497)
 
                     }, MatchMode.Exact))
                     {
@@ -627,10 +627,10 @@ public sealed class ShuffledTreeFactory
                     }
                     else if (Reorderer.cpb(node, 
                         new string[] { 
-                        StringTable.czi(1511926859),
-                        StringTable.czi(1511926518),
-                        StringTable.czi(1511926648), 
-                        StringTable.czi(1511926762)
+                        StringTable.Get(1511926859),
+                        StringTable.Get(1511926518),
+                        StringTable.Get(1511926648), 
+                        StringTable.Get(1511926762)
 
                     }, MatchMode.Exact))
                     {
@@ -641,10 +641,10 @@ public sealed class ShuffledTreeFactory
                     }
                     else if (Reorderer.cpb(node, 
                         new string[] { 
-                        StringTable.czi(1511926762),
-                        StringTable.czi(1511926648),
-                        StringTable.czi(1511926518),
-                        StringTable.czi(1511926859)
+                        StringTable.Get(1511926762),
+                        StringTable.Get(1511926648),
+                        StringTable.Get(1511926518),
+                        StringTable.Get(1511926859)
 
                     }, MatchMode.Exact))
                     {
@@ -669,8 +669,8 @@ public sealed class ShuffledTreeFactory
 
                 LayoutNode wrapped = 
                     reorderer.cpb(item, 
-                    new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), 
-                    new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                    new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
+                    new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
                 reorderer.cpb(wrapped, item);
                 recordSet.ReplaceItem(wrapped, z);
@@ -678,10 +678,10 @@ public sealed class ShuffledTreeFactory
             }
         }
 
-        result.SetTitle(StringTable.czi(1511943828));
+        result.SetTitle(StringTable.Get(1511943828));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511943828));
+        result.SetCategory(StringTable.Get(1511943828));
 
         return result;
     }
@@ -703,13 +703,13 @@ public sealed class ScatteredTreeFactory
         DocumentBuilder builder = new DocumentBuilder();
         LicenseRecord source = builder.BuildDocument();
         Cell[] cells = new Cell[7];
-        cells[0] = new Cell(StringTable.czi(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511930380), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511930633), string.Empty, string.Empty);
-        cells[4] = new Cell(StringTable.czi(1511930462), string.Empty, string.Empty);
-        cells[5] = new Cell(StringTable.czi(1511917972), string.Empty, string.Empty);
-        cells[6] = new Cell(StringTable.czi(1511917986), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        cells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        cells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+        cells[6] = new Cell(StringTable.Get(1511917986), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -718,10 +718,10 @@ public sealed class ScatteredTreeFactory
         result = reorderer.cpb(source, 
             iStart, iCount, cells);
 
-        result.SetTitle(StringTable.czi(1511917237));
+        result.SetTitle(StringTable.Get(1511917237));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511917237));
+        result.SetCategory(StringTable.Get(1511917237));
 
         return result;
     }
@@ -743,10 +743,10 @@ public sealed class OrderedTreeFactory
         DocumentFactory7 builder = new DocumentFactory7();
         LicenseRecord source = builder.BuildDocument();
         Cell[] cells = new Cell[4];
-        cells[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -772,10 +772,10 @@ public sealed class OrderedTreeFactory
                     // not been wrapped yet.
                     if (Reorderer.cpb(node, 
                         new string[] { 
-                        StringTable.czi(1511926497), 
-                        StringTable.czi(1511926648), 
-                        StringTable.czi(1511926762), 
-                        StringTable.czi(1511925980)
+                        StringTable.Get(1511926497), 
+                        StringTable.Get(1511926648), 
+                        StringTable.Get(1511926762), 
+                        StringTable.Get(1511925980)
 
                     }, MatchMode.Exact))
                     {
@@ -787,10 +787,10 @@ public sealed class OrderedTreeFactory
                     }
                     else if (Reorderer.cpb(node, 
                         new string[] { 
-                        StringTable.czi(1511925980), 
-                        StringTable.czi(1511926762),
-                        StringTable.czi(1511926648), 
-                        StringTable.czi(1511926497)
+                        StringTable.Get(1511925980), 
+                        StringTable.Get(1511926762),
+                        StringTable.Get(1511926648), 
+                        StringTable.Get(1511926497)
 
                     }, MatchMode.Exact))
                     {
@@ -801,10 +801,10 @@ public sealed class OrderedTreeFactory
                     }
                     else if (Reorderer.cpb(node, 
                         new string[] { 
-                        StringTable.czi(1511926859),
-                        StringTable.czi(1511926518),
-                        StringTable.czi(1511926525), 
-                        StringTable.czi(1511930046)
+                        StringTable.Get(1511926859),
+                        StringTable.Get(1511926518),
+                        StringTable.Get(1511926525), 
+                        StringTable.Get(1511930046)
 
                     }, MatchMode.Exact))
                     {
@@ -815,10 +815,10 @@ public sealed class OrderedTreeFactory
                     }
                     else if (Reorderer.cpb(node, 
                         new string[] { 
-                        StringTable.czi(1511930046),
-                        StringTable.czi(1511926525),
-                        StringTable.czi(1511926518),
-                        StringTable.czi(1511926859)
+                        StringTable.Get(1511930046),
+                        StringTable.Get(1511926525),
+                        StringTable.Get(1511926518),
+                        StringTable.Get(1511926859)
 
                     }, MatchMode.Exact))
                     {
@@ -843,8 +843,8 @@ public sealed class OrderedTreeFactory
 
                 LayoutNode wrapped = 
                     reorderer.cpb(item, 
-                    new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), 
-                    new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                    new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
+                    new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
                 reorderer.cpb(wrapped, item);
                 recordSet.ReplaceItem(wrapped, z);
@@ -852,10 +852,10 @@ public sealed class OrderedTreeFactory
             }
         }
 
-        result.SetTitle(StringTable.czi(1511943886));
+        result.SetTitle(StringTable.Get(1511943886));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511943886));
+        result.SetCategory(StringTable.Get(1511943886));
 
         return result;
     }
@@ -877,10 +877,10 @@ public sealed class PairedTreeFactory
         ChartFactory builder = new ChartFactory();
         LicenseRecord source = builder.Build();
         Cell[] cells = new Cell[4];
-        cells[0] = new Cell(StringTable.czi(1511925767), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.czi(1511925773), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.czi(1511925787), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.czi(1511927258), string.Empty, string.Empty);
+        cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+        cells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+        cells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+        cells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
@@ -906,7 +906,7 @@ public sealed class PairedTreeFactory
                     // Two forward/reverse pairs are tested. The first pair takes precedence over
                     // the second when a node could match both.
                     if (Reorderer.cpb(node, 
-                        new string[] { StringTable.czi(1511926518), StringTable.czi(1511930046) }, 
+                        new string[] { StringTable.Get(1511926518), StringTable.Get(1511930046) }, 
                         MatchMode.Exact))
                     {
                         // A match is handled the same way as elsewhere: build from the original,
@@ -918,7 +918,7 @@ public sealed class PairedTreeFactory
 
                     }
                     else if (Reorderer.cpb(node, 
-                             new string[] { StringTable.czi(1511930046), StringTable.czi(1511926518) }, MatchMode.Exact))
+                             new string[] { StringTable.Get(1511930046), StringTable.Get(1511926518) }, MatchMode.Exact))
                     {
                         LayoutNode reordered = reorderer.cpb(node, -1);
 
@@ -926,8 +926,8 @@ public sealed class PairedTreeFactory
                         records.ReplaceItem(reordered, m);
                     }
                     else if (Reorderer.cpb(node, 
-                        new string[] { StringTable.czi(1511926497), 
-                    StringTable.czi(1511926762)}, MatchMode.Exact))
+                        new string[] { StringTable.Get(1511926497), 
+                    StringTable.Get(1511926762)}, MatchMode.Exact))
                     {
                         LayoutNode reordered = reorderer.cpb(node, -1);
 
@@ -935,8 +935,8 @@ public sealed class PairedTreeFactory
                         records.ReplaceItem(reordered, m);
                     }
                     else if (Reorderer.cpb(node, 
-                        new string[] { StringTable.czi(1511926762),
-                    StringTable.czi(1511926497)}, MatchMode.Exact))
+                        new string[] { StringTable.Get(1511926762),
+                    StringTable.Get(1511926497)}, MatchMode.Exact))
                     {
                         LayoutNode reordered = reorderer.cpb(node, -1);
 
@@ -947,10 +947,10 @@ public sealed class PairedTreeFactory
             }
         }
 
-        result.SetTitle(StringTable.czi(1511943909));
+        result.SetTitle(StringTable.Get(1511943909));
         result.priority = 1;
 
-        result.SetCategory(StringTable.czi(1511943909));
+        result.SetCategory(StringTable.Get(1511943909));
 
         return result;
     }

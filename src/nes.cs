@@ -9,9 +9,9 @@ public sealed class GridBuilderOne
 	{
         LayoutBuilder7 datacontext = new LayoutBuilder7();
         LicenseRecord el13 = datacontext.BuildLayout();
-		Cell[] uiid = { new Cell (StringTable.czi(1511929982), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927264), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511930380), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
@@ -25,13 +25,13 @@ public sealed class GridBuilderOne
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926497) }, MatchMode.Sequence))
+                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
 						LayoutNode ipb1 = scr.cpb(item, -1);
 						scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511926497), StringTable.czi(1511926525), StringTable.czi(1511930046) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
@@ -46,14 +46,14 @@ public sealed class GridBuilderOne
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
                 scr.cpb(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
-        el1.SetTitle(StringTable.czi(1511916370));
+        el1.SetTitle(StringTable.Get(1511916370));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511916370));
+        el1.SetCategory(StringTable.Get(1511916370));
 		return el1;
 	}
 }
@@ -68,34 +68,34 @@ public sealed class BasicGridBuilders
 	{
 		PrimaryLayoutBuilder simulationb1 = new PrimaryLayoutBuilder();
 		Reorderer scr = new Reorderer();
-		Cell[] uiid = { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927258), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927217), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511929142), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
         LicenseRecord el1 = scr.cpb(simulationb1.BuildPrimaryLayout(), 1, 0, uiid);
-        el1.SetTitle(StringTable.czi(1511943088));
+        el1.SetTitle(StringTable.Get(1511943088));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511943088));
+        el1.SetCategory(StringTable.Get(1511943088));
 		return el1;
 	}
 	public LicenseRecord BuildBetaGrid()
 	{
 		SecondaryLayoutBuilder simulationb1 = new SecondaryLayoutBuilder();
 		Reorderer scr = new Reorderer();
-		Cell[] uiid = { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927258), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927217), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511929142), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
         LicenseRecord el1 = scr.cpb(simulationb1.BuildSecondaryLayout(), 1, 0, uiid);
-        el1.SetTitle(StringTable.czi(1511943109));
+        el1.SetTitle(StringTable.Get(1511943109));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511943109));
+        el1.SetCategory(StringTable.Get(1511943109));
 		return el1;
 	}
 
@@ -103,17 +103,17 @@ public sealed class BasicGridBuilders
 	{
 		TertiaryLayoutBuilder simulationb1 = new TertiaryLayoutBuilder();
 		Reorderer scr = new Reorderer();
-		Cell[] uiid = { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927258), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927217), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511929142), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
         LicenseRecord el1 = scr.cpb(simulationb1.BuildTertiaryLayout(), 1, 0, uiid);
-        el1.SetTitle(StringTable.czi(1511943130));
+        el1.SetTitle(StringTable.Get(1511943130));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511943130));
+        el1.SetCategory(StringTable.Get(1511943130));
 		return el1;
 	}
 }
@@ -128,9 +128,9 @@ public sealed class GridBuilderTwo
 	{
         RecordSetFactory datacontext = new RecordSetFactory();
         LicenseRecord el13 = datacontext.BuildRecordSet();
-		Cell[] uiid = { new Cell (StringTable.czi(1511929982), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927264), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511930380), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
@@ -144,25 +144,25 @@ public sealed class GridBuilderTwo
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.czi(1511926762), StringTable.czi(1511926648), StringTable.czi(1511926518), StringTable.czi(1511926859) }, MatchMode.Sequence))
+                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
                     {
 						LayoutNode ipb1 = scr.cpb(item, -1);
 						scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511926859), StringTable.czi(1511926518), StringTable.czi(1511926648), StringTable.czi(1511926762) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511926497), StringTable.czi(1511926648), StringTable.czi(1511926525), StringTable.czi(1511930046) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926648), StringTable.czi(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
@@ -177,14 +177,14 @@ public sealed class GridBuilderTwo
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
                 scr.cpb(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
-        el1.SetTitle(StringTable.czi(1511916422));
+        el1.SetTitle(StringTable.Get(1511916422));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511916422));
+        el1.SetCategory(StringTable.Get(1511916422));
 		return el1;
 	}
 }
@@ -199,12 +199,12 @@ public sealed class IndexedGridBuilder
 	{
 		ScenarioBuilder simulationb1 = new ScenarioBuilder();
         LicenseRecord el1 = simulationb1.Create(type);
-		Cell[] uiid = { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927258), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927217), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511929142), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el11 = null;
@@ -220,9 +220,9 @@ public sealed class IndexedGridBuilder
         {
             el11 = scr.cpb(el1, 1, 0, uiid, type);
         }
-        el11.SetTitle(StringTable.czi(1511943149));
+        el11.SetTitle(StringTable.Get(1511943149));
         el11.priority = 1;
-        el11.SetCategory(StringTable.czi(1511943172));
+        el11.SetCategory(StringTable.Get(1511943172));
 		return el11;
 	}
 }
@@ -237,12 +237,12 @@ public sealed class GridBuilderThree
 	{
         RibbonFactory datacontext = new RibbonFactory();
         LicenseRecord el13 = datacontext.BuildRibbon();
-		Cell[] uiid = { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927258), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927217), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511929142), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
@@ -256,25 +256,25 @@ public sealed class GridBuilderThree
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.czi(1511926497), StringTable.czi(1511926648), StringTable.czi(1511926762) }, MatchMode.Sequence))
+                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
 						LayoutNode ipb1 = scr.cpb(item, -1);
 						scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511926762), StringTable.czi(1511926648), StringTable.czi(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926518) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511926518), StringTable.czi(1511926525), StringTable.czi(1511930046) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
@@ -289,14 +289,14 @@ public sealed class GridBuilderThree
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
                 scr.cpb(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
-        el1.SetTitle(StringTable.czi(1511943216));
+        el1.SetTitle(StringTable.Get(1511943216));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511943216));
+        el1.SetCategory(StringTable.Get(1511943216));
 		return el1;
 	}
 }
@@ -311,9 +311,9 @@ public sealed class GridBuilderFour
 	{
         SongBuilder datacontext = new SongBuilder();
         LicenseRecord el13 = datacontext.BuildSong();
-		Cell[] uiid = { new Cell (StringTable.czi(1511929982), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927264), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511930380), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
@@ -327,25 +327,25 @@ public sealed class GridBuilderFour
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.czi(1511926859), StringTable.czi(1511926518), StringTable.czi(1511926525), StringTable.czi(1511930046) }, MatchMode.Sequence))
+                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
 						LayoutNode ipb1 = scr.cpb(item, -1);
 						scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511930046), StringTable.czi(1511926525), StringTable.czi(1511926518), StringTable.czi(1511926859) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511926497), StringTable.czi(1511926648), StringTable.czi(1511926762), StringTable.czi(1511925980) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511925980), StringTable.czi(1511926762), StringTable.czi(1511926648), StringTable.czi(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
@@ -360,14 +360,14 @@ public sealed class GridBuilderFour
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
                 scr.cpb(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
-        el1.SetTitle(StringTable.czi(1511916472));
+        el1.SetTitle(StringTable.Get(1511916472));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511916472));
+        el1.SetCategory(StringTable.Get(1511916472));
 		return el1;
 	}
 }
@@ -382,9 +382,9 @@ public sealed class GridBuilderFive
 	{
         ScoreBuilder datacontext = new ScoreBuilder();
         LicenseRecord el13 = datacontext.BuildScore();
-		Cell[] uiid = { new Cell (StringTable.czi(1511929982), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927264), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511930380), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
@@ -398,25 +398,25 @@ public sealed class GridBuilderFive
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.czi(1511926762), StringTable.czi(1511926525), StringTable.czi(1511926518), StringTable.czi(1511926859) }, MatchMode.Sequence))
+                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
                     {
 						LayoutNode ipb1 = scr.cpb(item, -1);
 						scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511926859), StringTable.czi(1511926518), StringTable.czi(1511926525), StringTable.czi(1511926762) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511926497), StringTable.czi(1511926648), StringTable.czi(1511926762), StringTable.czi(1511930046) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511930046), StringTable.czi(1511926762), StringTable.czi(1511926648), StringTable.czi(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
@@ -431,14 +431,14 @@ public sealed class GridBuilderFive
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.czi(1511925973), string.Empty, string.Empty), new Cell(StringTable.czi(1511925980), string.Empty, string.Empty));
+                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
                 scr.cpb(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
-        el1.SetTitle(StringTable.czi(1511916451));
+        el1.SetTitle(StringTable.Get(1511916451));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511916451));
+        el1.SetCategory(StringTable.Get(1511916451));
 		return el1;
 	}
 }
@@ -453,19 +453,19 @@ public sealed class SixCellGridBuilder
 	{
         ProjectFactory2 datacontext = new ProjectFactory2();
         LicenseRecord el13 = datacontext.BuildProject();
-		Cell[] uiid = { new Cell (StringTable.czi(1511925767), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925773), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511925787), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927258), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927217), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511929142), string.Empty, string.Empty),
+		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
         el1 = scr.cpb(el13, 6, 3, uiid);
-        el1.SetTitle(StringTable.czi(1511943195));
+        el1.SetTitle(StringTable.Get(1511943195));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511943195));
+        el1.SetCategory(StringTable.Get(1511943195));
 		return el1;
 	}
 }
@@ -481,9 +481,9 @@ public sealed class ShortGridBuilder
 	{
         DocumentFactory8 datacontext = new DocumentFactory8();
         LicenseRecord el13 = datacontext.BuildDocument();
-        Cell[] uiid = { new Cell (StringTable.czi(1511929982), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511927264), string.Empty, string.Empty),
-		new Cell (StringTable.czi(1511930380), string.Empty, string.Empty),
+        Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
+		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
@@ -497,13 +497,13 @@ public sealed class ShortGridBuilder
                 if (item.GetChildCount() >= 2)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.czi(1511926497), StringTable.czi(1511926762) }, MatchMode.Sequence))
+                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
 						LayoutNode ipb1 = scr.cpb(item, -1);
 						scr.cpb(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.czi(1511926762), StringTable.czi(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
                         LayoutNode ipb1 = scr.cpb(item, -1);
                         scr.cpb(ipb1, item);
@@ -512,9 +512,9 @@ public sealed class ShortGridBuilder
                 }
             }
         }
-        el1.SetTitle(StringTable.czi(1511916503));
+        el1.SetTitle(StringTable.Get(1511916503));
         el1.priority = 1;
-        el1.SetCategory(StringTable.czi(1511916503));
+        el1.SetCategory(StringTable.Get(1511916503));
         return el1;
 	}
 }

@@ -6,7 +6,7 @@ public sealed class NameOrderBuilderA {
     public LicenseRecord BuildNameOrder() {
         PatternCatalogBuilder tmpTrackDescription = new PatternCatalogBuilder();
         LicenseRecord tmpTrackTvPlTreeNode = tmpTrackDescription.BuildCatalog();
-        Cell[] xArray = new Cell[5] { new Cell(StringTable.czi(1511925767), string.Empty, string.Empty), new Cell(StringTable.czi(1511925773), string.Empty, string.Empty), new Cell(StringTable.czi(1511925787), string.Empty, string.Empty), new Cell(StringTable.czi(1511927258), string.Empty, string.Empty), new Cell(StringTable.czi(1511927217), string.Empty, string.Empty) };
+        Cell[] xArray = new Cell[5] { new Cell(StringTable.Get(1511925767), string.Empty, string.Empty), new Cell(StringTable.Get(1511925773), string.Empty, string.Empty), new Cell(StringTable.Get(1511925787), string.Empty, string.Empty), new Cell(StringTable.Get(1511927258), string.Empty, string.Empty), new Cell(StringTable.Get(1511927217), string.Empty, string.Empty) };
         Reorderer tmpTTLMN_ = new Reorderer();
         LicenseRecord tmpATL1RTN = null;
         int AnimPlayMPART_CURR = -1;
@@ -19,14 +19,14 @@ public sealed class NameOrderBuilderA {
                 LayoutNode replacesrc;
                 if (c_layer.GetChildCount() >= 2) {
                     LayoutNode src = c_layer;
-                    string[] xArray1 = new string[2] { StringTable.czi(1511925950), StringTable.czi(1511925935) };
+                    string[] xArray1 = new string[2] { StringTable.Get(1511925950), StringTable.Get(1511925935) };
                     if (Reorderer.cpb(src, xArray1, MatchMode.Exact)) {
                         replacesrc = tmpTTLMN_.cpb(c_layer, 1);
                         tmpTTLMN_.cpb(replacesrc, c_layer);
                         c_track.ReplaceItem(replacesrc, v_wid1ab1LyrCount);
                     } else {
                         LayoutNode src2 = c_layer;
-                        string[] xArray2 = new string[2] { StringTable.czi(1511925935), StringTable.czi(1511925950) };
+                        string[] xArray2 = new string[2] { StringTable.Get(1511925935), StringTable.Get(1511925950) };
                         LayoutNode c_target;
                         if (Reorderer.cpb(src2, xArray2, MatchMode.Exact)) {
                             c_target = tmpTTLMN_.cpb(c_layer, 1);
@@ -34,7 +34,7 @@ public sealed class NameOrderBuilderA {
                             c_track.ReplaceItem(c_target, v_wid1ab1LyrCount);
                         } else {
                             LayoutNode src3 = c_layer;
-                            string[] xArray3 = new string[2] { StringTable.czi(1511925942), StringTable.czi(1511925950) };
+                            string[] xArray3 = new string[2] { StringTable.Get(1511925942), StringTable.Get(1511925950) };
                             LayoutNode c_layer_New;
                             if (Reorderer.cpb(src3, xArray3, MatchMode.Exact)) {
                                 c_layer_New = tmpTTLMN_.cpb(c_layer, 1);
@@ -45,7 +45,7 @@ public sealed class NameOrderBuilderA {
                     }
                 } else if (c_layer.GetChildCount() == 1) {
                     LayoutNode dsrc = c_layer;
-                    string[] xArray4 = new string[1] { StringTable.czi(1511925950) };
+                    string[] xArray4 = new string[1] { StringTable.Get(1511925950) };
                     if (Reorderer.cpb(dsrc, xArray4, MatchMode.Exact)) {
                         LayoutNode new_v = tmpTTLMN_.cpb(c_layer, 1);
                         tmpTTLMN_.cpb(new_v, c_layer);
@@ -55,9 +55,9 @@ public sealed class NameOrderBuilderA {
             }
         }
 
-        tmpATL1RTN.SetTitle(StringTable.czi(1511959990));
+        tmpATL1RTN.SetTitle(StringTable.Get(1511959990));
         tmpATL1RTN.priority = 1;
-        tmpATL1RTN.SetCategory(StringTable.czi(1511959990));
+        tmpATL1RTN.SetCategory(StringTable.Get(1511959990));
         return tmpATL1RTN;
     }
 }
@@ -71,7 +71,7 @@ public sealed class NameOrderBuilderB {
         PatternBuilder tmpTrack = new PatternBuilder();
         LicenseRecord tmpTL = tmpTrack.BuildScore();
 
-        Cell[] xArray = new Cell[5] { new Cell(StringTable.czi(1511925767), string.Empty, string.Empty), new Cell(StringTable.czi(1511925773), string.Empty, string.Empty), new Cell(StringTable.czi(1511925787), string.Empty, string.Empty), new Cell(StringTable.czi(1511927258), string.Empty, string.Empty), new Cell(StringTable.czi(1511927217), string.Empty, string.Empty) };
+        Cell[] xArray = new Cell[5] { new Cell(StringTable.Get(1511925767), string.Empty, string.Empty), new Cell(StringTable.Get(1511925773), string.Empty, string.Empty), new Cell(StringTable.Get(1511925787), string.Empty, string.Empty), new Cell(StringTable.Get(1511927258), string.Empty, string.Empty), new Cell(StringTable.Get(1511927217), string.Empty, string.Empty) };
         Reorderer tmpTTLMN_ = new Reorderer();
         LicenseRecord rtnTTL = null;
         int AnimPlayMPART_CURR = -1;
@@ -83,14 +83,14 @@ public sealed class NameOrderBuilderB {
                 LayoutNode c_layer = c_track.GetSelectedItem(lyrcount);
                 if (c_layer.GetChildCount() >= 2) {
                     LayoutNode src = c_layer;
-                    string[] opts = new string[2] { StringTable.czi(1511925793), StringTable.czi(1511926016) };
+                    string[] opts = new string[2] { StringTable.Get(1511925793), StringTable.Get(1511926016) };
                     if (Reorderer.cpb(src, opts, MatchMode.Exact)) {
                         LayoutNode neu = tmpTTLMN_.cpb(c_layer, 1);
                         tmpTTLMN_.cpb(neu, c_layer);
                         c_track.ReplaceItem(neu, lyrcount);
                     } else {
                         LayoutNode src2 = c_layer;
-                        string[] opts2 = new string[2] { StringTable.czi(1511926016), StringTable.czi(1511925793) };
+                        string[] opts2 = new string[2] { StringTable.Get(1511926016), StringTable.Get(1511925793) };
                         if (Reorderer.cpb(src2, opts2, MatchMode.Exact)) {
                             LayoutNode neu2 = tmpTTLMN_.cpb(c_layer, 1);
                             tmpTTLMN_.cpb(neu2, c_layer);
@@ -99,7 +99,7 @@ public sealed class NameOrderBuilderB {
                     }
                 } else if (c_layer.GetChildCount() == 1) {
                     LayoutNode src3 = c_layer;
-                    string[] opts3 = new string[1] { StringTable.czi(1511925950) };
+                    string[] opts3 = new string[1] { StringTable.Get(1511925950) };
                     if (Reorderer.cpb(src3, opts3, MatchMode.Exact)) {
                         LayoutNode neu3 = tmpTTLMN_.cpb(c_layer, 1);
                         tmpTTLMN_.cpb(neu3, c_layer);
@@ -109,9 +109,9 @@ public sealed class NameOrderBuilderB {
             }
         }
 
-        rtnTTL.SetTitle(StringTable.czi(1511960024));
+        rtnTTL.SetTitle(StringTable.Get(1511960024));
         rtnTTL.priority = 1;
-        rtnTTL.SetCategory(StringTable.czi(1511960024));
+        rtnTTL.SetCategory(StringTable.Get(1511960024));
         return rtnTTL;
     }
 }
@@ -125,7 +125,7 @@ public sealed class NameOrderBuilderC {
         ScoreBuilder2 tmpHP = new ScoreBuilder2();
         LicenseRecord tmpTL = tmpHP.BuildScore();
 
-        Cell[] xArray = new Cell[5] { new Cell(StringTable.czi(1511925767), string.Empty, string.Empty), new Cell(StringTable.czi(1511925773), string.Empty, string.Empty), new Cell(StringTable.czi(1511925787), string.Empty, string.Empty), new Cell(StringTable.czi(1511927258), string.Empty, string.Empty), new Cell(StringTable.czi(1511927217), string.Empty, string.Empty) };
+        Cell[] xArray = new Cell[5] { new Cell(StringTable.Get(1511925767), string.Empty, string.Empty), new Cell(StringTable.Get(1511925773), string.Empty, string.Empty), new Cell(StringTable.Get(1511925787), string.Empty, string.Empty), new Cell(StringTable.Get(1511927258), string.Empty, string.Empty), new Cell(StringTable.Get(1511927217), string.Empty, string.Empty) };
         Reorderer tmpTTLMN_ = new Reorderer();
         LicenseRecord rtnTTL = null;
         int AnimPlayMPART_CURR = -1;
@@ -137,14 +137,14 @@ public sealed class NameOrderBuilderC {
                 LayoutNode c_layer = c_track.GetSelectedItem(lyrcount);
                 if (c_layer.GetChildCount() >= 2) {
                     LayoutNode src = c_layer;
-                    string[] opts = new string[2] { StringTable.czi(1511925793), StringTable.czi(1511925966) };
+                    string[] opts = new string[2] { StringTable.Get(1511925793), StringTable.Get(1511925966) };
                     if (Reorderer.cpb(src, opts, MatchMode.Exact)) {
                         LayoutNode neu = tmpTTLMN_.cpb(c_layer, 1);
                         tmpTTLMN_.cpb(neu, c_layer);
                         c_track.ReplaceItem(neu, lyrcount);
                     } else {
                         LayoutNode src2 = c_layer;
-                        string[] opts2 = new string[2] { StringTable.czi(1511925966), StringTable.czi(1511925793) };
+                        string[] opts2 = new string[2] { StringTable.Get(1511925966), StringTable.Get(1511925793) };
                         if (Reorderer.cpb(src2, opts2, MatchMode.Exact)) {
                             LayoutNode neu2 = tmpTTLMN_.cpb(c_layer, 1);
                             tmpTTLMN_.cpb(neu2, c_layer);
@@ -155,9 +155,9 @@ public sealed class NameOrderBuilderC {
             }
         }
 
-        rtnTTL.SetTitle(StringTable.czi(1511960066));
+        rtnTTL.SetTitle(StringTable.Get(1511960066));
         rtnTTL.priority = 1;
-        rtnTTL.SetCategory(StringTable.czi(1511960066));
+        rtnTTL.SetCategory(StringTable.Get(1511960066));
         return rtnTTL;
     }
 }
