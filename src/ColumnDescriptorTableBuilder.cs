@@ -59,7 +59,7 @@ public sealed class ColumnDescriptorTableBuilder
             pRow.AddItem(tTemplate.GetItemAt(0).GetItem(nFixedCount + i));
         }
 
-        tTable.Items.bfz(pRow);
+        tTable.Items.AddItem(pRow);
         return tTable;
     }
 }

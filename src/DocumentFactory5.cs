@@ -17,7 +17,7 @@ public sealed class DocumentFactory5 {
 
     /// <summary>
     /// Builds the whole record from nothing on every call: 29 units in a fixed order, each passed
-    /// to bfz right after its last row. Within the shown units, Identifier and Depth always travel
+    /// to AddItem right after its last row. Within the shown units, Identifier and Depth always travel
     /// together: 1511927750 and 1511927798 with Depth 1, 1511923731 with Depth 0, and 1511923752
     /// with Depth 2. Keeping that pairing matters when adding a unit to a group.
     /// </summary>
@@ -84,7 +84,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926648));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Same Caption key as the unit above. Its three rows are the closing triples of that unit,
         // in the same order: 859 518 525 is the end of the first row above.
@@ -107,7 +107,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926648));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Same rows and order as the unit above. Only the Identifier key and Depth 0 differ.
         unit = new RecordSet(StringTable.Get(1511926581));
@@ -129,7 +129,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926648));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Same rows and order again, with Identifier 1511923752 and Depth 2.
         unit = new RecordSet(StringTable.Get(1511926622));
@@ -151,7 +151,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926648));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511926663));
         unit.Identifier = StringTable.Get(1511927750);
@@ -193,7 +193,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926859));
         row.AddChild(NewCell(1511926518));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511926678));
         unit.Identifier = StringTable.Get(1511927798);
@@ -214,7 +214,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926859));
         row.AddChild(NewCell(1511926518));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Same three triples as the unit above, with the second and third rows swapped.
         unit = new RecordSet(StringTable.Get(1511926693));
@@ -236,7 +236,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926490));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511926725));
         unit.Identifier = StringTable.Get(1511923752);
@@ -257,7 +257,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926490));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Caption 1511927440 starts a group with no ten-child unit. Its six rows are the three
         // rows of the 1511926479 group followed by the three of the 1511926637 group.
@@ -298,7 +298,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926859));
         row.AddChild(NewCell(1511926518));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Same six rows as the unit above in a different order, with none locked.
         unit = new RecordSet(StringTable.Get(1511927131));
@@ -335,7 +335,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926490));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927145));
         unit.Identifier = StringTable.Get(1511927750);
@@ -377,7 +377,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926490));
         row.AddChild(NewCell(1511925966));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927167));
         unit.Identifier = StringTable.Get(1511927798);
@@ -398,7 +398,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926490));
         row.AddChild(NewCell(1511925966));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927181));
         unit.Identifier = StringTable.Get(1511923731);
@@ -419,7 +419,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926490));
         row.AddChild(NewCell(1511925966));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927203));
         unit.Identifier = StringTable.Get(1511923752);
@@ -440,7 +440,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926490));
         row.AddChild(NewCell(1511925966));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // In this unit, and in the units built later that hold locked rows, every third row is
         // locked and the row right after it has depth 5. The rows come in runs of three taken from
@@ -501,7 +501,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926490));
         row.AddChild(NewCell(1511925966));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Same nine rows as the unit above in a different order, with none locked or indented.
         unit = new RecordSet(StringTable.Get(1511927527));
@@ -553,7 +553,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926490));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927541));
         unit.Identifier = StringTable.Get(1511927750);
@@ -595,7 +595,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926490));
         row.AddChild(NewCell(1511926497));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927580));
         unit.Identifier = StringTable.Get(1511927798);
@@ -616,7 +616,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926490));
         row.AddChild(NewCell(1511926497));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927602));
         unit.Identifier = StringTable.Get(1511923731);
@@ -637,7 +637,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926859));
         row.AddChild(NewCell(1511926016));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927635));
         unit.Identifier = StringTable.Get(1511923752);
@@ -658,7 +658,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926859));
         row.AddChild(NewCell(1511926016));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Twelve rows in four runs of three; the locked and depth-5 pattern repeats after each
         // run.
@@ -732,7 +732,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926490));
         row.AddChild(NewCell(1511926497));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Same twelve rows as the unit above in a different order, with none locked or indented.
         unit = new RecordSet(StringTable.Get(1511927671));
@@ -799,7 +799,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926490));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927685));
         unit.Identifier = StringTable.Get(1511927750);
@@ -834,7 +834,7 @@ public sealed class DocumentFactory5 {
         row = new LayoutNode();
         row.AddChild(NewCell(1511925935));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511927707));
         unit.Identifier = StringTable.Get(1511927798);
@@ -853,7 +853,7 @@ public sealed class DocumentFactory5 {
         row = new LayoutNode();
         row.AddChild(NewCell(1511925935));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511923773));
         unit.Identifier = StringTable.Get(1511923731);
@@ -872,7 +872,7 @@ public sealed class DocumentFactory5 {
         row = new LayoutNode();
         row.AddChild(NewCell(1511925935));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         unit = new RecordSet(StringTable.Get(1511923795));
         unit.Identifier = StringTable.Get(1511923752);
@@ -891,7 +891,7 @@ public sealed class DocumentFactory5 {
         row = new LayoutNode();
         row.AddChild(NewCell(1511925935));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Fifteen rows in five runs. The last run comes from the 1511927616 group and ends with
         // that group's single-cell row, so the final run of this unit has only one three-cell row
@@ -981,7 +981,7 @@ public sealed class DocumentFactory5 {
         row = new LayoutNode();
         row.AddChild(NewCell(1511925935));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // Fourteen rows: the three-cell rows of the unit above in a different order, without its
         // single-cell row. This is the unit at index 27 that the final unit copies.
@@ -1059,7 +1059,7 @@ public sealed class DocumentFactory5 {
         row.AddChild(NewCell(1511926497));
         row.AddChild(NewCell(1511926490));
         unit.AddItem(row);
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
 
         // The final unit gets no rows of its own. Its Caption matches the two units above; its
         // Identifier key is used nowhere else in this record; and it is the only unit set selected
@@ -1071,23 +1071,23 @@ public sealed class DocumentFactory5 {
         unit.Depth = 2;
         unit.SetIsSelected(true);
         unit.IsEnabled = true;
-        // Counting from zero the units passed to bfz above, 27 is the unit built just before this
+        // Counting from zero the units passed to AddItem above, 27 is the unit built just before this
         // one. It has fourteen three-cell rows and none locked or indented. The position is a
         // fixed number, so adding, removing or reordering any earlier unit changes which rows end
         // up here. The count is read while this unit is still outside record.Items, because
-        // bfz(unit) runs only after the loop.
-        for (int index = 0; index < record.Items.bfz(27).GetItemCount(); index++) {
+        // AddItem(unit) runs only after the loop.
+        for (int index = 0; index < record.Items.GetItem(27).GetItemCount(); index++) {
             // The source unit is looked up by position on every pass, once for the loop bound and
             // once here. Both lookups must land on the same unit for the copied rows to match the
             // count.
-            row = record.Items.bfz(27).GetItem(index);
+            row = record.Items.GetItem(27).GetItem(index);
             // Each row goes through LayoutNode.Clone instead of being added as the instance taken
             // from unit 27, which that unit already holds.
             unit.AddItem(LayoutNode.Clone(row));
         }
         // This runs after the loop, so this unit is never its own copy source, and it lands after
         // index 27.
-        record.Items.bfz(unit);
+        record.Items.AddItem(unit);
         return record;
     }
 }

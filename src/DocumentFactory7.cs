@@ -33,7 +33,7 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(CreateNode(separator, 1511926859, 1511926497, 1511926518, SeparatorMark, 1511926859, 1511926518, SeparatorMark, 1511926859, 1511926518, 1511926525, SeparatorMark, 1511925801, 1511925950, 1511925966, 1511926490));
         recordSet.AddItem(CreateNode(separator, 1511926859, 1511926490, 1511926016, SeparatorMark, 1511926859, 1511926016, SeparatorMark, 1511926859, 1511926016, 1511925935, SeparatorMark, 1511926518, 1511926859, 1511926016, 1511925935));
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511926859, 1511926497, SeparatorMark, 1511926490, 1511926497, SeparatorMark, 1511926490, 1511926497, 1511926648, SeparatorMark, 1511926490, 1511926497, 1511926648, 1511926762));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // The groups that share a caption id follow a fixed pattern. Identifier 1511924695 gets
         // depth 1, 1511924718 gets depth 0 and 1511924741 gets depth 2, and each holds the four-id
@@ -42,44 +42,44 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(CreateNode(separator, 1511925801, 1511925950, 1511925966, 1511926490));
         recordSet.AddItem(CreateNode(separator, 1511926518, 1511926859, 1511926016, 1511925935));
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511926497, 1511926648, 1511926762));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511926581, 1511924718, 1511926479, 0);
         recordSet.AddItem(CreateNode(separator, 1511925801, 1511925950, 1511925966, 1511926490));
         recordSet.AddItem(CreateNode(separator, 1511926518, 1511926859, 1511926016, 1511925935));
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511926497, 1511926648, 1511926762));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511926622, 1511924741, 1511926479, 2);
         recordSet.AddItem(CreateNode(separator, 1511925801, 1511925950, 1511925966, 1511926490));
         recordSet.AddItem(CreateNode(separator, 1511926518, 1511926859, 1511926016, 1511925935));
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511926497, 1511926648, 1511926762));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511926663, 1511924650, 1511926637, 1);
         recordSet.AddItem(CreateNode(separator, 1511925935, 1511925966, 1511926016, SeparatorMark, 1511925935, 1511926016, SeparatorMark, 1511925935, 1511926016, 1511926859, SeparatorMark, 1511925935, 1511926016, 1511926859, 1511926518));
         recordSet.AddItem(CreateNode(separator, 1511926648, 1511926518, 1511926497, SeparatorMark, 1511926648, 1511926497, SeparatorMark, 1511926648, 1511926497, 1511926490, SeparatorMark, 1511926762, 1511926648, 1511926497, 1511926490));
         recordSet.AddItem(CreateNode(separator, 1511926016, 1511926490, 1511926859, SeparatorMark, 1511926016, 1511926859, SeparatorMark, 1511926016, 1511926859, 1511926518, SeparatorMark, 1511926016, 1511926859, 1511926518, 1511926525));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511926678, 1511924695, 1511926637, 1);
         recordSet.AddItem(CreateNode(separator, 1511925935, 1511926016, 1511926859, 1511926518));
         recordSet.AddItem(CreateNode(separator, 1511926762, 1511926648, 1511926497, 1511926490));
         recordSet.AddItem(CreateNode(separator, 1511926016, 1511926859, 1511926518, 1511926525));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // This group holds the same three runs as the group above, but in a different order.
         recordSet = CreateRecordSet(1511926693, 1511924718, 1511926637, 0);
         recordSet.AddItem(CreateNode(separator, 1511925935, 1511926016, 1511926859, 1511926518));
         recordSet.AddItem(CreateNode(separator, 1511926016, 1511926859, 1511926518, 1511926525));
         recordSet.AddItem(CreateNode(separator, 1511926762, 1511926648, 1511926497, 1511926490));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511926725, 1511924741, 1511926637, 2);
         recordSet.AddItem(CreateNode(separator, 1511925935, 1511926016, 1511926859, 1511926518));
         recordSet.AddItem(CreateNode(separator, 1511926016, 1511926859, 1511926518, 1511926525));
         recordSet.AddItem(CreateNode(separator, 1511926762, 1511926648, 1511926497, 1511926490));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // The mixed groups repeat the runs from earlier captions. After each locked node comes a
         // depth-5 node. There is one such pair here, two in the group at 115, three at 173 and
@@ -98,7 +98,7 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(node);
         recordSet.AddItem(CreateNode(separator, 1511926762, 1511926648, 1511926497, 1511926490));
         recordSet.AddItem(CreateNode(separator, 1511926016, 1511926859, 1511926518, 1511926525));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // The depth-2 group after each mixed group lists the four-id runs seen so far. It holds 6
         // items here, then 9, 12 and 14 in the later ones.
@@ -109,31 +109,31 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(CreateNode(separator, 1511926016, 1511926859, 1511926518, 1511926525));
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511926497, 1511926648, 1511926762));
         recordSet.AddItem(CreateNode(separator, 1511926762, 1511926648, 1511926497, 1511926490));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927145, 1511924650, 1511927463, 1);
         recordSet.AddItem(CreateNode(separator, 1511926016, 1511925966, 1511925935, SeparatorMark, 1511926016, 1511925935, SeparatorMark, 1511926016, 1511925935, 1511925942, SeparatorMark, 1511926859, 1511926016, 1511925935, 1511925942));
         recordSet.AddItem(CreateNode(separator, 1511925942, 1511925950, 1511925935, SeparatorMark, 1511925942, 1511925935, SeparatorMark, 1511925942, 1511925935, 1511926016, SeparatorMark, 1511925942, 1511925935, 1511926016, 1511926859));
         recordSet.AddItem(CreateNode(separator, 1511926497, 1511926859, 1511926490, SeparatorMark, 1511926497, 1511926490, SeparatorMark, 1511926497, 1511926490, 1511925966, SeparatorMark, 1511926648, 1511926497, 1511926490, 1511925966));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927167, 1511924695, 1511927463, 1);
         recordSet.AddItem(CreateNode(separator, 1511926859, 1511926016, 1511925935, 1511925942));
         recordSet.AddItem(CreateNode(separator, 1511925942, 1511925935, 1511926016, 1511926859));
         recordSet.AddItem(CreateNode(separator, 1511926648, 1511926497, 1511926490, 1511925966));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927181, 1511924718, 1511927463, 0);
         recordSet.AddItem(CreateNode(separator, 1511925942, 1511925935, 1511926016, 1511926859));
         recordSet.AddItem(CreateNode(separator, 1511926859, 1511926016, 1511925935, 1511925942));
         recordSet.AddItem(CreateNode(separator, 1511926648, 1511926497, 1511926490, 1511925966));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927203, 1511924741, 1511927463, 2);
         recordSet.AddItem(CreateNode(separator, 1511925942, 1511925935, 1511926016, 1511926859));
         recordSet.AddItem(CreateNode(separator, 1511926859, 1511926016, 1511925935, 1511925942));
         recordSet.AddItem(CreateNode(separator, 1511926648, 1511926497, 1511926490, 1511925966));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927505, 1511924695, 1511927474, 1);
         recordSet.AddItem(CreateNode(separator, 1511925801, 1511925950, 1511925966, 1511926490));
@@ -155,7 +155,7 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(node);
         recordSet.AddItem(CreateNode(separator, 1511925942, 1511925935, 1511926016, 1511926859));
         recordSet.AddItem(CreateNode(separator, 1511926648, 1511926497, 1511926490, 1511925966));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927527, 1511924741, 1511927474, 2);
         recordSet.AddItem(CreateNode(separator, 1511925801, 1511925950, 1511925966, 1511926490));
@@ -167,31 +167,31 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(CreateNode(separator, 1511926016, 1511926859, 1511926518, 1511926525));
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511926497, 1511926648, 1511926762));
         recordSet.AddItem(CreateNode(separator, 1511926762, 1511926648, 1511926497, 1511926490));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927541, 1511924650, 1511927494, 1);
         recordSet.AddItem(CreateNode(separator, 1511926518, 1511926497, 1511926859, SeparatorMark, 1511926518, 1511926859, SeparatorMark, 1511926518, 1511926859, 1511926016, SeparatorMark, 1511926525, 1511926518, 1511926859, 1511926016));
         recordSet.AddItem(CreateNode(separator, 1511925966, 1511925935, 1511925950, SeparatorMark, 1511925966, 1511925950, SeparatorMark, 1511925966, 1511925950, 1511925801, SeparatorMark, 1511926490, 1511925966, 1511925950, 1511925801));
         recordSet.AddItem(CreateNode(separator, 1511925966, 1511926016, 1511926490, SeparatorMark, 1511925966, 1511926490, SeparatorMark, 1511925966, 1511926490, 1511926497, SeparatorMark, 1511925966, 1511926490, 1511926497, 1511926648));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927580, 1511924695, 1511927494, 1);
         recordSet.AddItem(CreateNode(separator, 1511926525, 1511926518, 1511926859, 1511926016));
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511925966, 1511925950, 1511925801));
         recordSet.AddItem(CreateNode(separator, 1511925966, 1511926490, 1511926497, 1511926648));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927602, 1511924718, 1511927494, 0);
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511925966, 1511925950, 1511925801));
         recordSet.AddItem(CreateNode(separator, 1511925966, 1511926490, 1511926497, 1511926648));
         recordSet.AddItem(CreateNode(separator, 1511926525, 1511926518, 1511926859, 1511926016));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927635, 1511924741, 1511927494, 2);
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511925966, 1511925950, 1511925801));
         recordSet.AddItem(CreateNode(separator, 1511925966, 1511926490, 1511926497, 1511926648));
         recordSet.AddItem(CreateNode(separator, 1511926525, 1511926518, 1511926859, 1511926016));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927649, 1511924695, 1511927563, 1);
         recordSet.AddItem(CreateNode(separator, 1511925801, 1511925950, 1511925966, 1511926490));
@@ -221,7 +221,7 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(node);
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511925966, 1511925950, 1511925801));
         recordSet.AddItem(CreateNode(separator, 1511925966, 1511926490, 1511926497, 1511926648));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927671, 1511924741, 1511927563, 2);
         recordSet.AddItem(CreateNode(separator, 1511925801, 1511925950, 1511925966, 1511926490));
@@ -236,7 +236,7 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(CreateNode(separator, 1511926525, 1511926518, 1511926859, 1511926016));
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511926497, 1511926648, 1511926762));
         recordSet.AddItem(CreateNode(separator, 1511926762, 1511926648, 1511926497, 1511926490));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927685, 1511924650, 1511927616, 1);
         recordSet.AddItem(CreateNode(separator, 1511925950, 1511925935, 1511925966, SeparatorMark, 1511925950, 1511925966, SeparatorMark, 1511925950, 1511925966, 1511926490, SeparatorMark, 1511925950, 1511925966, 1511926490, 1511926497));
@@ -244,25 +244,25 @@ public sealed class DocumentFactory7 {
         // A single id gives a node with one Cell and no separator. This shorter third item is
         // repeated in every group under this caption.
         recordSet.AddItem(CreateNode(separator, 1511925935));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511927707, 1511924695, 1511927616, 1);
         recordSet.AddItem(CreateNode(separator, 1511925950, 1511925966, 1511926490, 1511926497));
         recordSet.AddItem(CreateNode(separator, 1511926497, 1511926490, 1511925966, 1511925950));
         recordSet.AddItem(CreateNode(separator, 1511925935));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511923773, 1511924718, 1511927616, 0);
         recordSet.AddItem(CreateNode(separator, 1511925950, 1511925966, 1511926490, 1511926497));
         recordSet.AddItem(CreateNode(separator, 1511926497, 1511926490, 1511925966, 1511925950));
         recordSet.AddItem(CreateNode(separator, 1511925935));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511923795, 1511924741, 1511927616, 2);
         recordSet.AddItem(CreateNode(separator, 1511925950, 1511925966, 1511926490, 1511926497));
         recordSet.AddItem(CreateNode(separator, 1511926497, 1511926490, 1511925966, 1511925950));
         recordSet.AddItem(CreateNode(separator, 1511925935));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511923809, 1511924695, 1511926708, 1);
         recordSet.AddItem(CreateNode(separator, 1511925801, 1511925950, 1511925966, 1511926490));
@@ -300,7 +300,7 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(node);
         recordSet.AddItem(CreateNode(separator, 1511926497, 1511926490, 1511925966, 1511925950));
         recordSet.AddItem(CreateNode(separator, 1511925935));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = CreateRecordSet(1511923831, 1511924741, 1511926708, 2);
         recordSet.AddItem(CreateNode(separator, 1511925801, 1511925950, 1511925966, 1511926490));
@@ -317,7 +317,7 @@ public sealed class DocumentFactory7 {
         recordSet.AddItem(CreateNode(separator, 1511926525, 1511926518, 1511926859, 1511926016));
         recordSet.AddItem(CreateNode(separator, 1511926490, 1511926497, 1511926648, 1511926762));
         recordSet.AddItem(CreateNode(separator, 1511926762, 1511926648, 1511926497, 1511926490));
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // This group is built directly instead of through CreateRecordSet because it also calls
         // SetIsSelected and sets IsEnabled, which no other group does. Its caption id matches the
@@ -332,14 +332,14 @@ public sealed class DocumentFactory7 {
         // 27. The index depends on that add order, so adding, removing or reordering any earlier
         // group changes which group gets copied. This loop must also run after that group has been
         // added.
-        for (int index = 0; index < record.Items.bfz(27).GetItemCount(); index++) {
+        for (int index = 0; index < record.Items.GetItem(27).GetItemCount(); index++) {
             // The source group gets 14 items above, so the review set receives 14 clones. The
             // count is read again on every pass, and nothing in this loop adds to the source
             // group.
-            node = record.Items.bfz(27).GetItem(index);
+            node = record.Items.GetItem(27).GetItem(index);
             recordSet.AddItem(LayoutNode.Clone(node));
         }
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
         return record;
     }
 

@@ -14,16 +14,16 @@ public sealed class FilteredTableBuilder
         parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
         parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
         LicenseRecord datamap = pricemanager.cpb(x1ayrtakh4preampling.cqz(), 1, 0, parameters);
-        for (int i = 0; i < datamap.Items.bfz(); i++)
+        for (int i = 0; i < datamap.Items.GetItemCount(); i++)
         {
-            for (int m = 0; m < datamap.Items.bfz(i).GetSelectedCount(); m++)
+            for (int m = 0; m < datamap.Items.GetItem(i).GetSelectedCount(); m++)
             {
-                if (datamap.Items.bfz(i).GetItem(m).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))
+                if (datamap.Items.GetItem(i).GetItem(m).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))
                 {
-                    LayoutNode tempprice = datamap.Items.bfz(i).GetItem(m);
+                    LayoutNode tempprice = datamap.Items.GetItem(i).GetItem(m);
                     LayoutNode tempprice1 = pricemanager.cpb(tempprice, -1);
                     pricemanager.cpb(tempprice1, tempprice);
-                    datamap.Items.bfz(i).ReplaceItem(tempprice1, m);
+                    datamap.Items.GetItem(i).ReplaceItem(tempprice1, m);
                 }
             }
         }

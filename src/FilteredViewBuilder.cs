@@ -23,21 +23,21 @@ public sealed class FilteredViewBuilder
         IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
         IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
         LicenseRecord Result = sGenerator.cpb(rsOut.BuildPrimaryPlan(), 1, 1, IOs);
-        for (int i = 0; i < Result.Items.bfz(); i++)
+        for (int i = 0; i < Result.Items.GetItemCount(); i++)
         {
-            for (int j = 0; j < Result.Items.bfz(i).GetSelectedCount(); j++)
+            for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
             {
                 // The test is on the first character of the first child's text, ignoring case, so
                 // text starting with "C" or "p" both qualify. That text must not be empty, or
                 // Substring throws ArgumentOutOfRangeException.
-                if (Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
+                if (Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
                 {
-                    LayoutNode CurrentIS = Result.Items.bfz(i).GetItem(j);
+                    LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
                     // The rebuilt node replaces the original at the same index j, so the loop goes
                     // on over the same positions.
                     LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
                     sGenerator.cpb(IsTake, CurrentIS);
-                    Result.Items.bfz(i).ReplaceItem(IsTake, j);
+                    Result.Items.GetItem(i).ReplaceItem(IsTake, j);
                 }
             }
         }
@@ -64,16 +64,16 @@ public sealed class FilteredViewBuilder
         IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
         IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
         LicenseRecord Result = sGenerator.cpb(rsOut.BuildSecondaryPlan(), 1, 1, IOs);
-        for (int i = 0; i < Result.Items.bfz(); i++)
+        for (int i = 0; i < Result.Items.GetItemCount(); i++)
         {
-            for (int j = 0; j < Result.Items.bfz(i).GetSelectedCount(); j++)
+            for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
+                if (Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
                 {
-                    LayoutNode CurrentIS = Result.Items.bfz(i).GetItem(j);
+                    LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
                     LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
                     sGenerator.cpb(IsTake, CurrentIS);
-                    Result.Items.bfz(i).ReplaceItem(IsTake, j);
+                    Result.Items.GetItem(i).ReplaceItem(IsTake, j);
                 }
             }
         }
@@ -99,16 +99,16 @@ public sealed class FilteredViewBuilder
         IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
         IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
         LicenseRecord Result = sGenerator.cpb(rsOut.BuildTertiaryPlan(), 1, 1, IOs);
-        for (int i = 0; i < Result.Items.bfz(); i++)
+        for (int i = 0; i < Result.Items.GetItemCount(); i++)
         {
-            for (int j = 0; j < Result.Items.bfz(i).GetSelectedCount(); j++)
+            for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
+                if (Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
                 {
-                    LayoutNode CurrentIS = Result.Items.bfz(i).GetItem(j);
+                    LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
                     LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
                     sGenerator.cpb(IsTake, CurrentIS);
-                    Result.Items.bfz(i).ReplaceItem(IsTake, j);
+                    Result.Items.GetItem(i).ReplaceItem(IsTake, j);
                 }
             }
         }

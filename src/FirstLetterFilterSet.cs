@@ -16,17 +16,17 @@ public sealed class FirstLetterFilterSet
         RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         LicenseRecord Colored = sPlacements.Recolorize_Scenario(tPlans.BuildPrimaryPlan(), 3, 2, RunTypes);
 
-        for (int i = 0; i < Colored.Items.bfz(); i++)
+        for (int i = 0; i < Colored.Items.GetItemCount(); i++)
         {
-            for (int j = 0; j < Colored.Items.bfz(i).GetSelectedCount(); j++)
+            for (int j = 0; j < Colored.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
-                    || Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
+                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
-                    LayoutNode pFromList = Colored.Items.bfz(i).GetItem(j);
+                    LayoutNode pFromList = Colored.Items.GetItem(i).GetItem(j);
                     LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
                     sPlacements.copyPlacement(pTemp, pFromList);
-                    Colored.Items.bfz(i).ReplaceItem(pTemp, j);
+                    Colored.Items.GetItem(i).ReplaceItem(pTemp, j);
                 }
             }
         }
@@ -47,17 +47,17 @@ public sealed class FirstLetterFilterSet
         RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         LicenseRecord Colored = sPlacements.Recolorize_Scenario(tPlans.BuildSecondaryPlan(), 3, 2, RunTypes);
 
-        for (int i = 0; i < Colored.Items.bfz(); i++)
+        for (int i = 0; i < Colored.Items.GetItemCount(); i++)
         {
-            for (int j = 0; j < Colored.Items.bfz(i).GetSelectedCount(); j++)
+            for (int j = 0; j < Colored.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
-                    || Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
+                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
-                    LayoutNode pFromList = Colored.Items.bfz(i).GetItem(j);
+                    LayoutNode pFromList = Colored.Items.GetItem(i).GetItem(j);
                     LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
                     sPlacements.copyPlacement(pTemp, pFromList);
-                    Colored.Items.bfz(i).ReplaceItem(pTemp, j);
+                    Colored.Items.GetItem(i).ReplaceItem(pTemp, j);
                 }
             }
         }
@@ -78,17 +78,17 @@ public sealed class FirstLetterFilterSet
         RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         LicenseRecord Colored = sPlacements.Recolorize_Scenario(tPlans.BuildTertiaryPlan(), 3, 2, RunTypes);
 
-        for (int i = 0; i < Colored.Items.bfz(); i++)
+        for (int i = 0; i < Colored.Items.GetItemCount(); i++)
         {
-            for (int j = 0; j < Colored.Items.bfz(i).GetSelectedCount(); j++)
+            for (int j = 0; j < Colored.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
-                    || Colored.Items.bfz(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
+                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
-                    LayoutNode pFromList = Colored.Items.bfz(i).GetItem(j);
+                    LayoutNode pFromList = Colored.Items.GetItem(i).GetItem(j);
                     LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
                     sPlacements.copyPlacement(pTemp, pFromList);
-                    Colored.Items.bfz(i).ReplaceItem(pTemp, j);
+                    Colored.Items.GetItem(i).ReplaceItem(pTemp, j);
                 }
             }
         }

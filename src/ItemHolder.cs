@@ -47,11 +47,6 @@ public sealed class ItemHolder
 		AddItem(S);
 	}
 
-	public void bfz(RecordSet S)
-	{
-		AddItem(S);
-	}
-
 	public RecordSet Get(int ElementNumber)
 	{
 		return GetItem(ElementNumber);
@@ -67,22 +62,12 @@ public sealed class ItemHolder
 		return GetItem(ElementNumber);
 	}
 
-	public RecordSet bfz(int ElementNumber)
-	{
-		return GetItem(ElementNumber);
-	}
-
 	public int GetCount()
 	{
 		return GetItemCount();
 	}
 
 	public int Count()
-	{
-		return GetItemCount();
-	}
-
-	public int bfz()
 	{
 		return GetItemCount();
 	}

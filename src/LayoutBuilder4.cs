@@ -1,6 +1,6 @@
 /// <summary>
 /// Builds one fixed document of 33 record sets. Later sets reach earlier ones only by their
-/// position in document.Items, so the order in which sets are passed to bfz is part of the data.
+/// position in document.Items, so the order in which sets are passed to AddItem is part of the data.
 /// Many sets also rebuild, cell by cell, rows that earlier sets already hold. Changing a symbol in
 /// one row therefore means finding every set that repeats that row.
 /// </summary>
@@ -52,7 +52,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set0.AddItem(node);
 		// This must remain the first set appended, because set8 reads it back as index 0.
-		document.Items.bfz(set0);
+		document.Items.AddItem(set0);
 		// Holds set0's three rows in reverse order, built again as new nodes rather than copied.
 		// An edit to a row in set0 must be repeated here.
 		RecordSet set1 = new RecordSet(StringTable.Get(1511926532));
@@ -76,7 +76,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511929909), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set1.AddItem(node);
-		document.Items.bfz(set1);
+		document.Items.AddItem(set1);
 		// Repeats set1's rows in the same order, again as new nodes. set1 and set2 must be kept
 		// identical by hand.
 		RecordSet set2 = new RecordSet(StringTable.Get(1511926581));
@@ -100,7 +100,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511929909), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set2.AddItem(node);
-		document.Items.bfz(set2);
+		document.Items.AddItem(set2);
 		// Each row holds a single cell: the first cell of the matching row in set2, in the same
 		// order. A row added to, removed from or reordered in set2 needs the same change here.
 		RecordSet set3 = new RecordSet(StringTable.Get(1511926622));
@@ -116,7 +116,7 @@ public sealed class LayoutBuilder4
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set3.AddItem(node);
-		document.Items.bfz(set3);
+		document.Items.AddItem(set3);
 		// Appended fifth, so it is index 4 for the copy into set8.
 		RecordSet set4 = new RecordSet(StringTable.Get(1511926663));
 		set4.Caption = StringTable.Get(1511926637);
@@ -137,7 +137,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set4.AddItem(node);
-		document.Items.bfz(set4);
+		document.Items.AddItem(set4);
 		// Holds set4's three rows in the order second, first, third, built as new nodes.
 		RecordSet set5 = new RecordSet(StringTable.Get(1511926678));
 		set5.Caption = StringTable.Get(1511926637);
@@ -158,7 +158,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set5.AddItem(node);
-		document.Items.bfz(set5);
+		document.Items.AddItem(set5);
 		// Repeats set5's rows in the same order. set5 and set6 must match by hand.
 		RecordSet set6 = new RecordSet(StringTable.Get(1511926693));
 		set6.Caption = StringTable.Get(1511926637);
@@ -179,7 +179,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set6.AddItem(node);
-		document.Items.bfz(set6);
+		document.Items.AddItem(set6);
 		// One cell per row, taken from the first cell of each set6 row in the same order.
 		RecordSet set7 = new RecordSet(StringTable.Get(1511926725));
 		set7.Caption = StringTable.Get(1511926637);
@@ -194,7 +194,7 @@ public sealed class LayoutBuilder4
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926906), string.Empty, string.Empty));
 		set7.AddItem(node);
-		document.Items.bfz(set7);
+		document.Items.AddItem(set7);
 		// set8 holds no rows of its own. It is filled from set0 and then set4, giving 3 + 3 = 6
 		// rows, and set15 later reads it as index 8.
 		RecordSet set8 = new RecordSet(StringTable.Get(1511927108));
@@ -203,18 +203,18 @@ public sealed class LayoutBuilder4
 		set8.Depth = 1;
 		// GetItemCount is evaluated on every pass. It stays fixed because only set8 grows inside
 		// the loop. Rows are appended in source order, so set0's three rows come first.
-		for (int i = 0; i < document.Items.bfz(0).GetItemCount(); i++)
+		for (int i = 0; i < document.Items.GetItem(0).GetItemCount(); i++)
 		{
-			set8.AddItem(document.Items.bfz(0).GetItem(i));
+			set8.AddItem(document.Items.GetItem(0).GetItem(i));
 		}
 		// Index 4 is set4 only while exactly four sets precede it in document.Items.
-		for (int j = 0; j < document.Items.bfz(4).GetItemCount(); j++)
+		for (int j = 0; j < document.Items.GetItem(4).GetItemCount(); j++)
 		{
-			set8.AddItem(document.Items.bfz(4).GetItem(j));
+			set8.AddItem(document.Items.GetItem(4).GetItem(j));
 		}
 		// Must be appended ninth, because set15 reads index 8. It has to go in after both sources
 		// are read, since the loops above take whatever rows set0 and set4 hold at that moment.
-		document.Items.bfz(set8);
+		document.Items.AddItem(set8);
 		// Holds the same six rows as set2 and set6 together, interleaved in its own order and
 		// built as new nodes. The order is set2's first row, set6's first, set2's second, set6's
 		// second, set6's third, then set2's third.
@@ -254,7 +254,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511929909), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set9.AddItem(node);
-		document.Items.bfz(set9);
+		document.Items.AddItem(set9);
 		// One cell per row: the first cell of each set9 row in the same order, giving six rows.
 		RecordSet set10 = new RecordSet(StringTable.Get(1511927145));
 		set10.Caption = StringTable.Get(1511927440);
@@ -278,7 +278,7 @@ public sealed class LayoutBuilder4
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set10.AddItem(node);
-		document.Items.bfz(set10);
+		document.Items.AddItem(set10);
 		// Appended as the twelfth set, so it is index 11 for the copy into set15.
 		RecordSet set11 = new RecordSet(StringTable.Get(1511927167));
 		set11.Caption = StringTable.Get(1511927463);
@@ -299,7 +299,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set11.AddItem(node);
-		document.Items.bfz(set11);
+		document.Items.AddItem(set11);
 		// set11's three rows in the order third, first, second.
 		RecordSet set12 = new RecordSet(StringTable.Get(1511927181));
 		set12.Caption = StringTable.Get(1511927463);
@@ -320,7 +320,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set12.AddItem(node);
-		document.Items.bfz(set12);
+		document.Items.AddItem(set12);
 		// Repeats set12's rows in the same order. The two sets must be edited together.
 		RecordSet set13 = new RecordSet(StringTable.Get(1511927203));
 		set13.Caption = StringTable.Get(1511927463);
@@ -341,7 +341,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set13.AddItem(node);
-		document.Items.bfz(set13);
+		document.Items.AddItem(set13);
 		// One cell per row, taken from the first cell of each set13 row in order.
 		RecordSet set14 = new RecordSet(StringTable.Get(1511927505));
 		set14.Caption = StringTable.Get(1511927463);
@@ -356,7 +356,7 @@ public sealed class LayoutBuilder4
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		set14.AddItem(node);
-		document.Items.bfz(set14);
+		document.Items.AddItem(set14);
 		// Filled from set8 and then set11: 6 + 3 = 9 rows. set8 already holds set0 and set4, so
 		// set15 ends up with the rows of set0, set4 and set11 in that order. A change to what set8
 		// copies carries into this set too.
@@ -365,17 +365,17 @@ public sealed class LayoutBuilder4
 		set15.Identifier = StringTable.Get(1511926789);
 		set15.Depth = 1;
 		// Index 8 resolves to set8 only while eight sets precede it.
-		for (int k = 0; k < document.Items.bfz(8).GetItemCount(); k++)
+		for (int k = 0; k < document.Items.GetItem(8).GetItemCount(); k++)
 		{
-			set15.AddItem(document.Items.bfz(8).GetItem(k));
+			set15.AddItem(document.Items.GetItem(8).GetItem(k));
 		}
 		// Index 11 resolves to set11.
-		for (int l = 0; l < document.Items.bfz(11).GetItemCount(); l++)
+		for (int l = 0; l < document.Items.GetItem(11).GetItemCount(); l++)
 		{
-			set15.AddItem(document.Items.bfz(11).GetItem(l));
+			set15.AddItem(document.Items.GetItem(11).GetItem(l));
 		}
 		// Appended sixteenth, so set22 reads it as index 15.
-		document.Items.bfz(set15);
+		document.Items.AddItem(set15);
 		// Holds nine rows: set9's six and set13's three, interleaved, all built as new nodes. The
 		// worked count is 6 + 3 = 9, matching set15.
 		RecordSet set16 = new RecordSet(StringTable.Get(1511927541));
@@ -429,7 +429,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511929909), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set16.AddItem(node);
-		document.Items.bfz(set16);
+		document.Items.AddItem(set16);
 		// One cell per row, taken from the first cell of each of set16's nine rows in the same
 		// order.
 		RecordSet set17 = new RecordSet(StringTable.Get(1511927580));
@@ -463,7 +463,7 @@ public sealed class LayoutBuilder4
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set17.AddItem(node);
-		document.Items.bfz(set17);
+		document.Items.AddItem(set17);
 		// Appended nineteenth, so it is index 18 for the copy into set22.
 		RecordSet set18 = new RecordSet(StringTable.Get(1511927602));
 		set18.Caption = StringTable.Get(1511927494);
@@ -498,7 +498,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set18.AddItem(node);
-		document.Items.bfz(set18);
+		document.Items.AddItem(set18);
 		// set18's three rows in the order third, first, second.
 		RecordSet set19 = new RecordSet(StringTable.Get(1511927635));
 		set19.Caption = StringTable.Get(1511927494);
@@ -527,7 +527,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set19.AddItem(node);
-		document.Items.bfz(set19);
+		document.Items.AddItem(set19);
 		// Repeats set19's rows in the same order.
 		RecordSet set20 = new RecordSet(StringTable.Get(1511927649));
 		set20.Caption = StringTable.Get(1511927494);
@@ -556,7 +556,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set20.AddItem(node);
-		document.Items.bfz(set20);
+		document.Items.AddItem(set20);
 		// One cell per row, taken from the first cell of each set20 row in order.
 		RecordSet set21 = new RecordSet(StringTable.Get(1511927671));
 		set21.Caption = StringTable.Get(1511927494);
@@ -571,7 +571,7 @@ public sealed class LayoutBuilder4
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
 		set21.AddItem(node);
-		document.Items.bfz(set21);
+		document.Items.AddItem(set21);
 		// Filled from set15 and then set18: 9 + 3 = 12 rows. Through the earlier copies, these are
 		// the rows of set0, set4, set11 and set18.
 		RecordSet set22 = new RecordSet(StringTable.Get(1511927685));
@@ -579,16 +579,16 @@ public sealed class LayoutBuilder4
 		set22.Caption = StringTable.Get(1511926708);
 		set22.Depth = 1;
 		// Index 15 resolves to set15 and index 18 to set18, both by append order.
-		for (int m = 0; m < document.Items.bfz(15).GetItemCount(); m++)
+		for (int m = 0; m < document.Items.GetItem(15).GetItemCount(); m++)
 		{
-			set22.AddItem(document.Items.bfz(15).GetItem(m));
+			set22.AddItem(document.Items.GetItem(15).GetItem(m));
 		}
-		for (int n = 0; n < document.Items.bfz(18).GetItemCount(); n++)
+		for (int n = 0; n < document.Items.GetItem(18).GetItemCount(); n++)
 		{
-			set22.AddItem(document.Items.bfz(18).GetItem(n));
+			set22.AddItem(document.Items.GetItem(18).GetItem(n));
 		}
 		// Appended twenty-third. Nothing below reads it back by index.
-		document.Items.bfz(set22);
+		document.Items.AddItem(set22);
 		// Holds twelve rows: set16's nine with set20's three placed among them, all built as new
 		// nodes. set20's third and first rows follow set16's fourth row. Its second row follows
 		// set16's seventh. The count is 9 + 3 = 12, matching set22.
@@ -665,7 +665,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511929909), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set23.AddItem(node);
-		document.Items.bfz(set23);
+		document.Items.AddItem(set23);
 		// One cell per row, 13 rows in all. A leading cell is followed by the first cell of each
 		// of set23's 12 rows in the same order.
 		RecordSet set24 = new RecordSet(StringTable.Get(1511923773));
@@ -722,7 +722,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set24.AddItem(node);
 		// Appended twenty-fifth, so set29 reads it as index 24.
-		document.Items.bfz(set24);
+		document.Items.AddItem(set24);
 		// Starts with six rows of its own. It then rebuilds set23's twelve rows and adds seven
 		// more, so 25 rows are passed to AddItem.
 		RecordSet set25 = new RecordSet(StringTable.Get(1511923795));
@@ -876,7 +876,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511929982), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set25.AddItem(node);
-		document.Items.bfz(set25);
+		document.Items.AddItem(set25);
 		// One cell per row, 24 rows, with 9 of them built with isEnabled = false. The set itself
 		// is marked enabled, as set24 is.
 		RecordSet set26 = new RecordSet(StringTable.Get(1511923809));
@@ -966,7 +966,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926762), string.Empty, string.Empty));
 		set26.AddItem(node);
 		// Appended twenty-seventh, so set30 reads it as index 26.
-		document.Items.bfz(set26);
+		document.Items.AddItem(set26);
 		// Rebuilds the 25 rows that set25 adds, in the same order, and then adds twelve more,
 		// giving 37 rows.
 		RecordSet set27 = new RecordSet(StringTable.Get(1511923831));
@@ -1188,7 +1188,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511930053), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511930002), string.Empty, string.Empty));
 		set27.AddItem(node);
-		document.Items.bfz(set27);
+		document.Items.AddItem(set27);
 		// One cell per row. It repeats set26's 24 rows, with the same rows disabled, and adds 11
 		// more. That gives 35 rows, of which 13 carry isEnabled = false.
 		RecordSet set28 = new RecordSet(StringTable.Get(1511923845));
@@ -1315,7 +1315,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511930122), string.Empty, string.Empty));
 		set28.AddItem(node);
 		// Appended twenty-ninth, so set31 and set32 both read it as index 28.
-		document.Items.bfz(set28);
+		document.Items.AddItem(set28);
 		// Sets 29, 30 and 31 share the Identifier key 1511926991. Each copies one of the three
 		// enabled one-cell sets: set24, set26 and set28 in turn. Each is also expanded and
 		// enabled.
@@ -1327,12 +1327,12 @@ public sealed class LayoutBuilder4
 		set29.IsEnabled = true;
 		// Index 24 is set24 only while exactly 24 sets precede it. The loop copies every row,
 		// including those marked isEnabled = false, without filtering.
-		RecordSet source24 = document.Items.bfz(24);
+		RecordSet source24 = document.Items.GetItem(24);
 		for (int p = 0; p < source24.GetItemCount(); p++)
 		{
 			set29.AddItem(source24.GetItem(p));
 		}
-		document.Items.bfz(set29);
+		document.Items.AddItem(set29);
 		// Copies set26's 24 rows through index 26.
 		RecordSet set30 = new RecordSet(StringTable.Get(1511930191));
 		set30.Caption = StringTable.Get(1511930205);
@@ -1340,12 +1340,12 @@ public sealed class LayoutBuilder4
 		set30.Depth = 2;
 		set30.SetIsExpanded(true);
 		set30.IsEnabled = true;
-		RecordSet source26 = document.Items.bfz(26);
+		RecordSet source26 = document.Items.GetItem(26);
 		for (int q = 0; q < source26.GetItemCount(); q++)
 		{
 			set30.AddItem(source26.GetItem(q));
 		}
-		document.Items.bfz(set30);
+		document.Items.AddItem(set30);
 		// Copies set28's 35 rows through index 28.
 		RecordSet set31 = new RecordSet(StringTable.Get(1511930255));
 		set31.Caption = StringTable.Get(1511930269);
@@ -1353,12 +1353,12 @@ public sealed class LayoutBuilder4
 		set31.Depth = 2;
 		set31.SetIsExpanded(true);
 		set31.IsEnabled = true;
-		RecordSet source28 = document.Items.bfz(28);
+		RecordSet source28 = document.Items.GetItem(28);
 		for (int r = 0; r < source28.GetItemCount(); r++)
 		{
 			set31.AddItem(source28.GetItem(r));
 		}
-		document.Items.bfz(set31);
+		document.Items.AddItem(set31);
 		// Uses the same caption key as set31 and reads the same source. It differs only in its
 		// Identifier key 1511927017 and in being marked selected rather than expanded.
 		RecordSet set32 = new RecordSet(StringTable.Get(1511930319));
@@ -1367,13 +1367,13 @@ public sealed class LayoutBuilder4
 		set32.Depth = 2;
 		set32.SetIsSelected(true);
 		set32.IsEnabled = true;
-		// bfz(28) is called again on each pass and resolves to set28 each time, so set31 and set32
+		// GetItem(28) is called again on each pass and resolves to set28 each time, so set31 and set32
 		// list the same 35 rows in the same order.
-		for (int s = 0; s < document.Items.bfz(28).GetItemCount(); s++)
+		for (int s = 0; s < document.Items.GetItem(28).GetItemCount(); s++)
 		{
-			set32.AddItem(document.Items.bfz(28).GetItem(s));
+			set32.AddItem(document.Items.GetItem(28).GetItem(s));
 		}
-		document.Items.bfz(set32);
+		document.Items.AddItem(set32);
 		// Returns the document with all 33 sets in append order, indexes 0 to 32.
 		return document;
 	}

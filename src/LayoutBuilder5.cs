@@ -100,7 +100,7 @@ public sealed class LayoutBuilder5
 
 		// This append makes position 0; three more sets must follow before the set that position 3
 		// refers to.
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 1, Depth 0. Its eight rows are the reference for the next two sets: set 2
 		// repeats them row for row, and set 3 lists the first cell of each. An edit here needs the
@@ -158,7 +158,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 2. The same eight rows as set 1, in the same order, each built with its own new
 		// LayoutNode and Cells rather than reusing set 1's objects.
@@ -215,7 +215,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 3, and the source the two copy loops below read back. One cell per row, taken
 		// from the first cell of each of set 1's rows in order, so 8 rows. Only the first and last
@@ -262,9 +262,9 @@ public sealed class LayoutBuilder5
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
-		// After this append Items holds four sets, so record.Items.bfz(3) below reads this one.
+		// After this append Items holds four sets, so record.Items.GetItem(3) below reads this one.
 		// Adding or removing a set above moves both copies onto the wrong source.
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 		
 		// Position 4: the rows of set 3 under Identifier 1511926991, marked expanded; caption and
 		// Depth match set 3. With set 3 as built, this adds 8 rows. If set 3 had no rows, the loop
@@ -276,15 +276,15 @@ public sealed class LayoutBuilder5
 		row.SetIsExpanded(true);
 		// The source is position 3, not this set, which is not in Items until the append after the
 		// loop. Only the new set grows inside the loop, so the bound stays at set 3's count.
-		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(3).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(3).GetItem(i);
+			seq = record.Items.GetItem(3).GetItem(i);
 			// The copy happens before CreateDocument calls AddCommonAttributes, so the source rows
 			// carry no attributes yet. This set's rows get their own pair when that method reaches
 			// position 4.
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 		
 		// Position 5: set 3 again, marked selected under Identifier 1511927017. It reads position
 		// 3 too, not position 4, so it does not depend on the expanded copy just made.
@@ -293,12 +293,12 @@ public sealed class LayoutBuilder5
 		row.Identifier = StringTable.Get(1511927017);
 		row.Depth = 2;
 		row.SetIsSelected(true);
-		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(3).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(3).GetItem(i);
+			seq = record.Items.GetItem(3).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 6, second caption group. Five rows: the same five as set 7 below, in another
 		// order. Depth 18 and the label go on this set's own first row, which is a different row
@@ -354,7 +354,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 7, Depth 0. Its five rows are repeated by set 8 and reduced to first cells by
 		// set 9, the same way set 1 feeds sets 2 and 3.
@@ -404,7 +404,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 8: the five rows of set 7 in the same order, including depth 18, the label and
 		// azg 4 on the first row.
@@ -454,7 +454,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 9: the first cell of each of set 7's rows, one per row, 5 rows. Depth 18 and
 		// the label stay on the first row. No cell here gets azg, not even the one that carries it
@@ -488,7 +488,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 10, third caption group. The same five rows as set 11, in another order; depth
 		// 18 and the label sit on this set's own first row.
@@ -532,7 +532,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 11, Depth 0, five rows. It is the source for sets 12 and 13, as set 7 is for 8
 		// and 9.
@@ -576,7 +576,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 12: set 11's five rows in the same order, depth 18 and label included.
 		row = new RecordSet(StringTable.Get(1511927181));
@@ -619,7 +619,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 13: first cells of set 11's rows, five single-cell rows, with depth 18 and the
 		// label on the first.
@@ -651,7 +651,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511929148), StringTable.Get(1511926882), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 14, fourth caption group, which has no Depth 1 or Depth 0 set. Ten rows: the
 		// five rows of set 7 and the five of set 11, interleaved, 5 + 5 = 10. Each source set
@@ -735,7 +735,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 15: IsEnabled = true on the set, with 13 single-cell rows. The first eight
 		// repeat set 3's cells and its two ayv flags and are marked not selectable. The last five
@@ -819,7 +819,7 @@ public sealed class LayoutBuilder5
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 16, fifth caption group. Eighteen rows: set 2's eight rows followed by set 14's
 		// ten, both in their own order, so 8 + 10 = 18.
@@ -952,7 +952,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 17, the source for the two copies at the end. It is set 15 without the depth,
 		// the label or the not-selectable flag: eight rows matching set 3, with ayv on the first
@@ -1025,9 +1025,9 @@ public sealed class LayoutBuilder5
 		seq.isEnabled = false;
 		row.AddItem(seq);
 		
-		// After this append Items holds 18 sets, so record.Items.bfz(17) below reads this one.
+		// After this append Items holds 18 sets, so record.Items.GetItem(17) below reads this one.
 		// Every set above must stay in place for that to hold.
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 		
 		// Position 18: set 17 marked expanded under Identifier 1511926991, with IsEnabled = true
 		// like its source; 13 rows with set 17 as built.
@@ -1039,12 +1039,12 @@ public sealed class LayoutBuilder5
 		row.IsEnabled = true;
 		// The bound reads position 17 on each pass and is unaffected by the rows this loop adds to
 		// the new set.
-		for (int i = 0; i < record.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(17).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(17).GetItem(i);
+			seq = record.Items.GetItem(17).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 		
 		// Position 19, the last: set 17 marked selected under Identifier 1511927017. It reads
 		// position 17, not the expanded copy at 18.
@@ -1054,14 +1054,14 @@ public sealed class LayoutBuilder5
 		row.Depth = 2;
 		row.SetIsSelected(true);
 		row.IsEnabled = true;
-		for (int i = 0; i < record.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(17).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(17).GetItem(i);
+			seq = record.Items.GetItem(17).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
 		// Items now holds 20 sets. AddCommonAttributes, run next by CreateDocument, walks all of
 		// them, copies included.
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 	}
 
 	/// <summary>
@@ -1139,7 +1139,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 1, Depth 0, eight rows. Set 2 repeats them and set 3 takes their first cells.
 		row = new RecordSet(StringTable.Get(1511926532));
@@ -1195,7 +1195,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 2: set 1's eight rows again, same order, each rebuilt from new objects.
 		row = new RecordSet(StringTable.Get(1511926581));
@@ -1251,7 +1251,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 3, the copy source. First cells of set 1's eight rows, in order. Only the
 		// fourth cell carries ayv = true, so the copies at positions 4 and 5 carry one flagged
@@ -1296,8 +1296,8 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
-		// Four sets now stored; record.Items.bfz(3) below reads this one.
-		record.Items.bfz(row);
+		// Four sets now stored; record.Items.GetItem(3) below reads this one.
+		record.Items.AddItem(row);
 		
 		// Position 4: expanded copy of set 3 under Identifier 1511926991, 8 rows.
 		row = new RecordSet(StringTable.Get(1511926663));
@@ -1305,14 +1305,14 @@ public sealed class LayoutBuilder5
 		row.Identifier = StringTable.Get(1511926991);
 		row.Depth = 2;
 		row.SetIsExpanded(true);
-		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(3).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(3).GetItem(i);
+			seq = record.Items.GetItem(3).GetItem(i);
 			// As in FillDefault, the copy precedes AddCommonAttributes. Each copied row gets its
 			// own pair when that method reaches position 4 or 5.
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 		
 		// Position 5: selected copy of set 3 under Identifier 1511927017. It reads position 3, not
 		// the expanded copy.
@@ -1321,12 +1321,12 @@ public sealed class LayoutBuilder5
 		row.Identifier = StringTable.Get(1511927017);
 		row.Depth = 2;
 		row.SetIsSelected(true);
-		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(3).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(3).GetItem(i);
+			seq = record.Items.GetItem(3).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 6, second caption group, Depth 1. The same five rows as set 7 in another order,
 		// with depth 18 and the label on this set's own first row.
@@ -1378,7 +1378,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 7, Depth 0, five rows, source for sets 8 and 9.
 		row = new RecordSet(StringTable.Get(1511926725));
@@ -1427,7 +1427,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 8: set 7's five rows in the same order.
 		row = new RecordSet(StringTable.Get(1511927108));
@@ -1476,7 +1476,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 9: first cells of set 7's five rows. No cell here carries azg or ayv.
 		row = new RecordSet(StringTable.Get(1511927131));
@@ -1507,7 +1507,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 10, third caption group, Depth 1. Set 11's five rows in another order.
 		row = new RecordSet(StringTable.Get(1511927145));
@@ -1550,7 +1550,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 11, Depth 0, five rows, source for sets 12 and 13.
 		row = new RecordSet(StringTable.Get(1511927167));
@@ -1593,7 +1593,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 12: set 11's rows repeated, same order.
 		row = new RecordSet(StringTable.Get(1511927181));
@@ -1636,7 +1636,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 13: first cells of set 11's five rows.
 		row = new RecordSet(StringTable.Get(1511927203));
@@ -1667,7 +1667,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511930380), StringTable.Get(1511926843), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 14: ten rows, set 7's five and set 11's five interleaved. Depth 18 and the
 		// label sit on the first row only.
@@ -1750,7 +1750,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 15: IsEnabled = true, 13 single-cell rows. The first eight are marked not
 		// selectable and hold cells built like set 3's, but with no ayv flag. The last five are
@@ -1828,7 +1828,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 16: set 2's eight rows followed by set 14's ten, 18 rows.
 		row = new RecordSet(StringTable.Get(1511927541));
@@ -1960,7 +1960,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 17, source for sets 18 and 19. Eight single-cell rows with no ayv flag, then
 		// the same five disabled rows as set 15, 13 in all. It matches set 15 except for the
@@ -2028,8 +2028,8 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926504), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
-		// 18 sets now stored, so record.Items.bfz(17) reads this one.
-		record.Items.bfz(row);
+		// 18 sets now stored, so record.Items.GetItem(17) reads this one.
+		record.Items.AddItem(row);
 		
 		// Position 18: expanded copy of set 17, IsEnabled = true, 13 rows.
 		row = new RecordSet(StringTable.Get(1511927602));
@@ -2038,12 +2038,12 @@ public sealed class LayoutBuilder5
 		row.Depth = 2;
 		row.SetIsExpanded(true);
 		row.IsEnabled = true;
-		for (int i = 0; i < record.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(17).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(17).GetItem(i);
+			seq = record.Items.GetItem(17).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 		
 		// Position 19, the last: selected copy of set 17, read from position 17, not 18.
 		row = new RecordSet(StringTable.Get(1511927635));
@@ -2052,12 +2052,12 @@ public sealed class LayoutBuilder5
 		row.Depth = 2;
 		row.SetIsSelected(true);
 		row.IsEnabled = true;
-		for (int i = 0; i < record.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(17).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(17).GetItem(i);
+			seq = record.Items.GetItem(17).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 	}
 
 	/// <summary>
@@ -2140,7 +2140,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 1, Depth 0, fifteen rows. Set 2 repeats them and set 3 takes the first cell of
 		// each.
@@ -2236,7 +2236,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 2: set 1's fifteen rows, same order.
 		row = new RecordSet(StringTable.Get(1511926581));
@@ -2331,7 +2331,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511930046), StringTable.Get(1511926898), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 3, the copy source: first cells of set 1's fifteen rows, in order. Only the
 		// fifth and twelfth cells carry ayv = true.
@@ -2405,8 +2405,8 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925980), StringTable.Get(1511926890), ""));
 		row.AddItem(seq);
 		
-		// Four sets now stored; record.Items.bfz(3) below reads this one.
-		record.Items.bfz(row);
+		// Four sets now stored; record.Items.GetItem(3) below reads this one.
+		record.Items.AddItem(row);
 		
 		// Position 4: expanded copy of set 3, 15 rows.
 		row = new RecordSet(StringTable.Get(1511926663));
@@ -2414,12 +2414,12 @@ public sealed class LayoutBuilder5
 		row.Identifier = StringTable.Get(1511926991);
 		row.Depth = 2;
 		row.SetIsExpanded(true);
-		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(3).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(3).GetItem(i);
+			seq = record.Items.GetItem(3).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 		
 		// Position 5: selected copy of set 3, 15 rows, read from position 3.
 		row = new RecordSet(StringTable.Get(1511926678));
@@ -2427,12 +2427,12 @@ public sealed class LayoutBuilder5
 		row.Identifier = StringTable.Get(1511927017);
 		row.Depth = 2;
 		row.SetIsSelected(true);
-		for (int i = 0; i < record.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(3).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(3).GetItem(i);
+			seq = record.Items.GetItem(3).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 6, second caption group, Depth 1. Five rows, each also found among set 7's ten.
 		// Depth 18 and the label are on this set's first row.
@@ -2482,7 +2482,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 7, Depth 0, ten rows, source for sets 8 and 9. Two rows here give their first
 		// cell azg 4: the one starting with 1511927046 and the one starting with 1511927258.
@@ -2573,7 +2573,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 8: set 7's ten rows in the same order.
 		row = new RecordSet(StringTable.Get(1511927108));
@@ -2661,7 +2661,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 9: first cells of set 7's ten rows. None carries azg.
 		row = new RecordSet(StringTable.Get(1511927131));
@@ -2713,7 +2713,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 10, third caption group, Depth 1. Five rows, each also among set 11's ten.
 		row = new RecordSet(StringTable.Get(1511927145));
@@ -2756,7 +2756,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 11, Depth 0, ten rows, source for sets 12 and 13.
 		row = new RecordSet(StringTable.Get(1511927167));
@@ -2832,7 +2832,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 12: set 11's ten rows, same order.
 		row = new RecordSet(StringTable.Get(1511927181));
@@ -2908,7 +2908,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 13: first cells of set 11's ten rows.
 		row = new RecordSet(StringTable.Get(1511927203));
@@ -2960,7 +2960,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 14: twenty rows, set 7's ten and set 11's ten interleaved, 10 + 10 = 20. Only
 		// the first row keeps depth 18 and the label.
@@ -3115,7 +3115,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 15: IsEnabled = true, 25 single-cell rows. Fifteen are not selectable, with ayv
 		// on the fifth and twelfth; the last ten are disabled. Depth 18 and the label are on the
@@ -3257,7 +3257,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 16: 35 rows. Fifteen opening rows come first, then set 14's twenty rows in the
 		// same order, so 15 + 20 = 35.
@@ -3501,7 +3501,7 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 		
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 
 		// Position 17, source for sets 18 and 19. Fifteen single-cell rows with ayv on the fifth
 		// and twelfth, then ten disabled rows, 25 in all. It matches set 15 except for the depth,
@@ -3626,8 +3626,8 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511929142), StringTable.Get(1511926874), ""));
 		row.AddItem(seq);
 		
-		// 18 sets now stored, so record.Items.bfz(17) below reads this one.
-		record.Items.bfz(row);
+		// 18 sets now stored, so record.Items.GetItem(17) below reads this one.
+		record.Items.AddItem(row);
 		
 		// Position 18: expanded copy of set 17, IsEnabled = true, 25 rows.
 		row = new RecordSet(StringTable.Get(1511927602));
@@ -3636,12 +3636,12 @@ public sealed class LayoutBuilder5
 		row.Depth = 2;
 		row.SetIsExpanded(true);
 		row.IsEnabled = true;
-		for (int i = 0; i < record.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(17).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(17).GetItem(i);
+			seq = record.Items.GetItem(17).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 		
 		// Position 19, the last: selected copy of set 17, 25 rows, read from position 17.
 		row = new RecordSet(StringTable.Get(1511927635));
@@ -3650,12 +3650,12 @@ public sealed class LayoutBuilder5
 		row.Depth = 2;
 		row.SetIsSelected(true);
 		row.IsEnabled = true;
-		for (int i = 0; i < record.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < record.Items.GetItem(17).GetItemCount(); i++)
 		{
-			seq = record.Items.bfz(17).GetItem(i);
+			seq = record.Items.GetItem(17).GetItem(i);
 			row.AddItem(LayoutNode.Clone(seq));
 		}
-		record.Items.bfz(row);
+		record.Items.AddItem(row);
 	}
 	
 	/// <summary>
@@ -3707,13 +3707,13 @@ public sealed class LayoutBuilder5
 		// Here row counts sets and col counts the rows inside set row. Both bounds are read on
 		// each pass, but nothing in the body adds sets or rows, so they stay fixed. A set of 13
 		// rows gets 26 AddAttribute calls.
-		for (int row = 0; row < record.Items.bfz(); row++)
+		for (int row = 0; row < record.Items.GetItemCount(); row++)
 		{
-			for (int col = 0; col < record.Items.bfz(row).GetItemCount(); col++)
+			for (int col = 0; col < record.Items.GetItem(row).GetItemCount(); col++)
 			{
 				// Each row receives transit before node.
-				record.Items.bfz(row).GetItem(col).AddAttribute(transit);
-				record.Items.bfz(row).GetItem(col).AddAttribute(node);
+				record.Items.GetItem(row).GetItem(col).AddAttribute(transit);
+				record.Items.GetItem(row).GetItem(col).AddAttribute(node);
 			}
 		}
 	}

@@ -40,47 +40,47 @@ public sealed class LayoutFactory2
         record.SetCategory(StringTable.Get(1511922940));
 
         //first group
-        record.Items.bfz(CreateSet(1511926430, 1511926445, 1511926479, 1, 0, 1, 2));
-        record.Items.bfz(CreateSet(1511926532, 1511926555, 1511926479, 0, 0, 1, 2));
-        record.Items.bfz(CreateSet(1511926581, 1511926596, 1511926479, 2, 0, 1, 2));
+        record.Items.AddItem(CreateSet(1511926430, 1511926445, 1511926479, 1, 0, 1, 2));
+        record.Items.AddItem(CreateSet(1511926532, 1511926555, 1511926479, 0, 0, 1, 2));
+        record.Items.AddItem(CreateSet(1511926581, 1511926596, 1511926479, 2, 0, 1, 2));
 
         //second group
-        record.Items.bfz(CreateSet(1511926622, 1511926445, 1511926637, 1, 3, 4, 5));
-        record.Items.bfz(CreateSet(1511926663, 1511926555, 1511926637, 0, 5, 3, 4));
-        record.Items.bfz(CreateSet(1511926678, 1511926596, 1511926637, 2, 5, 3, 4));
+        record.Items.AddItem(CreateSet(1511926622, 1511926445, 1511926637, 1, 3, 4, 5));
+        record.Items.AddItem(CreateSet(1511926663, 1511926555, 1511926637, 0, 5, 3, 4));
+        record.Items.AddItem(CreateSet(1511926678, 1511926596, 1511926637, 2, 5, 3, 4));
 
         //first and second group together
         RecordSet combined = CreateSet(1511926693, 1511926445, 1511927440, 1);
         // 0 and 3 are the positions of the depth-1 sets of the first and second group in the order
         // added above, so moving an earlier add changes which rows are copied here.
-        CopyItems(record.Items.bfz(0), combined);
-        CopyItems(record.Items.bfz(3), combined);
-        record.Items.bfz(combined);
-        record.Items.bfz(CreateSet(1511926725, 1511926596, 1511927440, 2, 0, 5, 3, 1, 4, 2));
+        CopyItems(record.Items.GetItem(0), combined);
+        CopyItems(record.Items.GetItem(3), combined);
+        record.Items.AddItem(combined);
+        record.Items.AddItem(CreateSet(1511926725, 1511926596, 1511927440, 2, 0, 5, 3, 1, 4, 2));
 
         //third group
-        record.Items.bfz(CreateSet(1511927108, 1511926445, 1511927463, 1, 6, 7, 8));
-        record.Items.bfz(CreateSet(1511927131, 1511926555, 1511927463, 0, 7, 8, 6));
-        record.Items.bfz(CreateSet(1511927145, 1511926596, 1511927463, 2, 7, 8, 6));
+        record.Items.AddItem(CreateSet(1511927108, 1511926445, 1511927463, 1, 6, 7, 8));
+        record.Items.AddItem(CreateSet(1511927131, 1511926555, 1511927463, 0, 7, 8, 6));
+        record.Items.AddItem(CreateSet(1511927145, 1511926596, 1511927463, 2, 7, 8, 6));
 
         //first three groups together
         combined = CreateSet(1511927167, 1511926445, 1511927474, 1);
         // 6 is the combined set from line 60 and 8 the depth-1 set of the third group, so this set
         // gets rows 0-5 then 6-8.
-        CopyItems(record.Items.bfz(6), combined);
-        CopyItems(record.Items.bfz(8), combined);
-        record.Items.bfz(combined);
-        record.Items.bfz(CreateSet(1511927181, 1511926596, 1511927474, 2, 7, 0, 5, 3, 8, 1, 6, 4, 2));
+        CopyItems(record.Items.GetItem(6), combined);
+        CopyItems(record.Items.GetItem(8), combined);
+        record.Items.AddItem(combined);
+        record.Items.AddItem(CreateSet(1511927181, 1511926596, 1511927474, 2, 7, 0, 5, 3, 8, 1, 6, 4, 2));
 
         //fourth group
-        record.Items.bfz(CreateSet(1511927203, 1511926445, 1511927494, 1, 9, 10, 11));
-        record.Items.bfz(CreateSet(1511927505, 1511926555, 1511927494, 0, 10, 11, 9));
-        record.Items.bfz(CreateSet(1511927527, 1511926596, 1511927494, 2, 10, 11, 9));
+        record.Items.AddItem(CreateSet(1511927203, 1511926445, 1511927494, 1, 9, 10, 11));
+        record.Items.AddItem(CreateSet(1511927505, 1511926555, 1511927494, 0, 10, 11, 9));
+        record.Items.AddItem(CreateSet(1511927527, 1511926596, 1511927494, 2, 10, 11, 9));
 
         //all groups together
-        record.Items.bfz(CreateSet(1511927541, 1511926445, 1511926708, 1, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11));
+        record.Items.AddItem(CreateSet(1511927541, 1511926445, 1511926708, 1, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11));
         // Uses each of the twelve rows exactly once, in a mixed order.
-        record.Items.bfz(CreateSet(1511927580, 1511926596, 1511926708, 2, 7, 0, 5, 10, 3, 8, 1, 6, 11, 4, 9, 2));
+        record.Items.AddItem(CreateSet(1511927580, 1511926596, 1511926708, 2, 7, 0, 5, 10, 3, 8, 1, 6, 11, 4, 9, 2));
 
         return record;
     }

@@ -15,15 +15,15 @@ public sealed class PrefixFilterReportBuilder
                                     }; 
         LicenseRecord matrix = mat.LowerCaseFirstLetterNodes();
         LicenseRecord result = Filt.cpb(matrix, 2, 1, filarr);
-        for (int row = 0; row < result.Items.bfz(); row++)
+        for (int row = 0; row < result.Items.GetItemCount(); row++)
         {
-            for (int col = 0; col < (result.Items.bfz(row)).GetSelectedCount(); col++)
+            for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
             {
-                if ((((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
-                        LayoutNode row19 = (((result.Items.bfz(row)).GetItem(col)));
+                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
+                        LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
                         LayoutNode row2 = Filt.cpb(row19, -1);
                         Filt.cpb(row2, row19);
-                        (result.Items.bfz(row)).ReplaceItem(row2, col);
+                        (result.Items.GetItem(row)).ReplaceItem(row2, col);
                     }
             }
         }
@@ -44,15 +44,15 @@ public sealed class PrefixFilterReportBuilder
                                     }; 
         LicenseRecord matrix = mat.ReattachFirstLetterNodes();
         LicenseRecord result = Filt.cpb(matrix, 2, 1, filarr);
-        for (int row = 0; row < result.Items.bfz(); row++)
+        for (int row = 0; row < result.Items.GetItemCount(); row++)
         {
-            for (int col = 0; col < (result.Items.bfz(row)).GetSelectedCount(); col++)
+            for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
             {
-                if ((((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
-                        LayoutNode row19 = (((result.Items.bfz(row)).GetItem(col)));
+                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
+                        LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
                         LayoutNode row2 = Filt.cpb(row19, -1);
                         Filt.cpb(row2, row19);
-                        (result.Items.bfz(row)).ReplaceItem(row2, col);
+                        (result.Items.GetItem(row)).ReplaceItem(row2, col);
                     }
             }
         }
@@ -73,15 +73,15 @@ public sealed class PrefixFilterReportBuilder
                                     }; 
         LicenseRecord matrix = mat.ReattachFirstLetterNodesAlt();
         LicenseRecord result = Filt.cpb(matrix, 2, 1, filarr);
-        for (int row = 0; row < result.Items.bfz(); row++)
+        for (int row = 0; row < result.Items.GetItemCount(); row++)
         {
-            for (int col = 0; col < (result.Items.bfz(row)).GetSelectedCount(); col++)
+            for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
             {
-                if ((((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.bfz(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
-                        LayoutNode row19 = (((result.Items.bfz(row)).GetItem(col)));
+                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
+                        LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
                         LayoutNode row2 = Filt.cpb(row19, -1);
                         Filt.cpb(row2, row19);
-                        (result.Items.bfz(row)).ReplaceItem(row2, col);
+                        (result.Items.GetItem(row)).ReplaceItem(row2, col);
                     }
             }
         }

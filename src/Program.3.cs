@@ -111,10 +111,10 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        // A set is handed to record.Items.bfz only after all its nodes are added. recordSet is
+        // A set is handed to record.Items.AddItem only after all its nodes are added. recordSet is
         // reassigned straight after, so no later line touches a set already passed on. Sets reach
-        // bfz in the order they appear here.
-        record.Items.bfz(recordSet);
+        // AddItem in the order they appear here.
+        record.Items.AddItem(recordSet);
 
         // The three sets after a long-node set hold only two-cell nodes, and those nodes copy the
         // fifth group of each long node above. Here the pairs are the closing groups of the three
@@ -140,7 +140,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // This set repeats the previous set's pairs. In some later runs the Depth 0 and Depth 2
         // sets list the same pairs in a different order than the Depth 1 set.
@@ -164,7 +164,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511926622));
         recordSet.Identifier = StringTable.Get(1511925421);
@@ -186,7 +186,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511926663));
         recordSet.Identifier = StringTable.Get(1511925311);
@@ -261,7 +261,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511926678));
         recordSet.Identifier = StringTable.Get(1511925363);
@@ -283,7 +283,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511926693));
         recordSet.Identifier = StringTable.Get(1511925388);
@@ -305,7 +305,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511926725));
         recordSet.Identifier = StringTable.Get(1511925421);
@@ -327,7 +327,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // Review runs have only two sets, Depth 1 and Depth 2, and have no long-node set of their
         // own; they reuse pairs from the runs before them. The Depth 1 set lays those pairs out in
@@ -376,7 +376,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // Depth 2 review sets set neither isLocked nor depth on any node, and they are not split
         // into blocks. Each pair appears as its own node, often next to its reverse. The pairs
@@ -416,7 +416,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927145));
         recordSet.Identifier = StringTable.Get(1511925311);
@@ -486,7 +486,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927167));
         recordSet.Identifier = StringTable.Get(1511925363);
@@ -508,7 +508,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927181));
         recordSet.Identifier = StringTable.Get(1511925388);
@@ -530,7 +530,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927203));
         recordSet.Identifier = StringTable.Get(1511925421);
@@ -552,7 +552,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // Three blocks, holding the pairs of the first, second and third four-set runs. Each
         // review run adds one more block than the review run before it. Both boundaries here carry
@@ -611,7 +611,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927527));
         recordSet.Identifier = StringTable.Get(1511925421);
@@ -663,7 +663,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927541));
         recordSet.Identifier = StringTable.Get(1511925311);
@@ -733,7 +733,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927580));
         recordSet.Identifier = StringTable.Get(1511925363);
@@ -755,7 +755,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927602));
         recordSet.Identifier = StringTable.Get(1511925388);
@@ -777,7 +777,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927635));
         recordSet.Identifier = StringTable.Get(1511925421);
@@ -799,7 +799,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // Four blocks, the fourth taken from the run just built, with three boundaries each marked
         // by a lock and a depth of 5.
@@ -874,7 +874,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927671));
         recordSet.Identifier = StringTable.Get(1511925421);
@@ -941,7 +941,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927685));
         recordSet.Identifier = StringTable.Get(1511925311);
@@ -998,7 +998,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511927707));
         recordSet.Identifier = StringTable.Get(1511925363);
@@ -1021,7 +1021,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511923773));
         recordSet.Identifier = StringTable.Get(1511925388);
@@ -1042,7 +1042,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511923795));
         recordSet.Identifier = StringTable.Get(1511925421);
@@ -1063,7 +1063,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         // Five blocks, one per four-set run so far. The last block ends with the single-cell node
         // and, like every final block, has no lock after it.
@@ -1154,7 +1154,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         recordSet = new RecordSet(StringTable.Get(1511923831));
         recordSet.Identifier = StringTable.Get(1511925421);
@@ -1231,7 +1231,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
         recordSet.AddItem(node);
 
-        record.Items.bfz(recordSet);
+        record.Items.AddItem(recordSet);
 
         return record;
     }

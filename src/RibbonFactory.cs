@@ -87,7 +87,7 @@ public sealed class RibbonFactory
   recordSet.AddItem(node);
   // After this call, recordSet is reassigned, so nothing later in the method reaches this set
   // through the variable. The call order here is the order in which sets are added to the record.
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // Each row here repeats the closing three cells of the matching separator row in the set above,
   // in the same row order. Editing one side without the other makes the two sets disagree.
   recordSet = new RecordSet(StringTable.Get(1511926532));
@@ -109,7 +109,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // The 1511923731 and 1511923752 sets of one caption hold the same rows in the same order.
   // Compared with the 1511927798 set, the order can differ: for captions 1511926637 and
   // 1511927463, two rows trade places.
@@ -132,7 +132,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // This set repeats the rows of the set just above. Only the name key, Identifier and Depth (2
   // against 0) differ.
   recordSet = new RecordSet(StringTable.Get(1511926622));
@@ -154,7 +154,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511926663));
   recordSet.Identifier = StringTable.Get(1511927750);
   recordSet.Caption = StringTable.Get(1511926637);
@@ -195,7 +195,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511926678));
   recordSet.Identifier = StringTable.Get(1511927798);
   recordSet.Caption = StringTable.Get(1511926637);
@@ -215,7 +215,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511926693));
   recordSet.Identifier = StringTable.Get(1511923731);
   recordSet.Caption = StringTable.Get(1511926637);
@@ -235,7 +235,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511926725));
   recordSet.Identifier = StringTable.Get(1511923752);
   recordSet.Caption = StringTable.Get(1511926637);
@@ -255,7 +255,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // This caption has no 1511927750 set. Its rows chain whole blocks from earlier captions in
   // order: first the three rows of 1511926479, then the three of 1511926637. The later chained
   // captions each extend the chain by one group. 1511927474 adds 1511927463, 1511927563 adds
@@ -303,7 +303,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // This is the Depth 2 set for a chained caption. It mixes rows from the chained groups in a
   // different order and sets neither isLocked nor the row depth.
   recordSet = new RecordSet(StringTable.Get(1511927131));
@@ -340,7 +340,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927145));
   recordSet.Identifier = StringTable.Get(1511927750);
   recordSet.Caption = StringTable.Get(1511927463);
@@ -381,7 +381,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927167));
   recordSet.Identifier = StringTable.Get(1511927798);
   recordSet.Caption = StringTable.Get(1511927463);
@@ -401,7 +401,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927181));
   recordSet.Identifier = StringTable.Get(1511923731);
   recordSet.Caption = StringTable.Get(1511927463);
@@ -421,7 +421,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927203));
   recordSet.Identifier = StringTable.Get(1511923752);
   recordSet.Caption = StringTable.Get(1511927463);
@@ -441,7 +441,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // Three blocks are chained here (1511926479, 1511926637, 1511927463), so there are two locked
   // rows and two rows at depth 5, one pair at each boundary.
   recordSet = new RecordSet(StringTable.Get(1511927505));
@@ -501,7 +501,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927527));
   recordSet.Identifier = StringTable.Get(1511923752);
   recordSet.Caption = StringTable.Get(1511927474);
@@ -551,7 +551,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927541));
   recordSet.Identifier = StringTable.Get(1511927750);
   recordSet.Caption = StringTable.Get(1511927494);
@@ -592,7 +592,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927580));
   recordSet.Identifier = StringTable.Get(1511927798);
   recordSet.Caption = StringTable.Get(1511927494);
@@ -612,7 +612,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927602));
   recordSet.Identifier = StringTable.Get(1511923731);
   recordSet.Caption = StringTable.Get(1511927494);
@@ -632,7 +632,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927635));
   recordSet.Identifier = StringTable.Get(1511923752);
   recordSet.Caption = StringTable.Get(1511927494);
@@ -652,7 +652,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // Four blocks are chained here, adding 1511927494 after the three used by the previous chained
   // caption, which gives three lock and depth boundaries.
   recordSet = new RecordSet(StringTable.Get(1511927649));
@@ -727,7 +727,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927671));
   recordSet.Identifier = StringTable.Get(1511923752);
   recordSet.Caption = StringTable.Get(1511927563);
@@ -792,7 +792,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // This caption's separator set has only two separator rows. Its third row is the plain one-cell
   // row, so its 1511927798 set repeats two closing triples and then that same single cell.
   recordSet = new RecordSet(StringTable.Get(1511927685));
@@ -828,7 +828,7 @@ public sealed class RibbonFactory
   node = new LayoutNode();
   node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511927707));
   recordSet.Identifier = StringTable.Get(1511927798);
   recordSet.Caption = StringTable.Get(1511927616);
@@ -846,7 +846,7 @@ public sealed class RibbonFactory
   node = new LayoutNode();
   node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511923773));
   recordSet.Identifier = StringTable.Get(1511923731);
   recordSet.Caption = StringTable.Get(1511927616);
@@ -864,7 +864,7 @@ public sealed class RibbonFactory
   node = new LayoutNode();
   node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511923795));
   recordSet.Identifier = StringTable.Get(1511923752);
   recordSet.Caption = StringTable.Get(1511927616);
@@ -882,7 +882,7 @@ public sealed class RibbonFactory
   node = new LayoutNode();
   node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // This is the longest chain: five groups, fifteen rows and four lock and depth boundaries. The
   // chain ends with the single-cell row of caption 1511927616, which stays unlocked because it
   // closes the set.
@@ -973,7 +973,7 @@ public sealed class RibbonFactory
   node = new LayoutNode();
   node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   // This set holds fourteen rows taken from the chained groups, in a mixed order. It leaves out
   // the single-cell row of caption 1511927616 and sets no lock or row depth.
   recordSet = new RecordSet(StringTable.Get(1511923831));
@@ -1050,7 +1050,7 @@ public sealed class RibbonFactory
   node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
   node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
   recordSet.AddItem(node);
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   recordSet = new RecordSet(StringTable.Get(1511923845));
   recordSet.Caption = StringTable.Get(1511926708);
   // This Identifier key is used nowhere else in this method. This set shares its Caption with the
@@ -1062,19 +1062,19 @@ public sealed class RibbonFactory
   // that differs from the defaults there. Both are set before any row is copied in.
   recordSet.SetIsSelected(true);
   recordSet.IsEnabled = true;
-  // Twenty-eight sets have been passed to Items.bfz before this loop. The set being built here is
+  // Twenty-eight sets have been passed to Items.AddItem before this loop. The set being built here is
   // added only after the loop ends, so it is never among the items the loop reads. The 27 is a
   // fixed literal with no name tied to it, so adding, removing or reordering any set above must be
-  // checked against it. Items.bfz(27) is evaluated on every pass, once for the count and once for
+  // checked against it. Items.GetItem(27) is evaluated on every pass, once for the count and once for
   // the row. If the count is zero, the loop adds nothing and the set is still added, with no rows.
-  for (int i = 0; i < record.Items.bfz(27).GetItemCount(); i++)
+  for (int i = 0; i < record.Items.GetItem(27).GetItemCount(); i++)
   {
-  node = record.Items.bfz(27).GetItem(i);
+  node = record.Items.GetItem(27).GetItem(i);
   // Each row goes through LayoutNode.Clone before AddItem instead of being added as the instance
   // GetItem returned. Rows keep their order, starting at index 0.
   recordSet.AddItem(LayoutNode.Clone(node));
   }
-  record.Items.bfz(recordSet);
+  record.Items.AddItem(recordSet);
   return record;
   }
 }

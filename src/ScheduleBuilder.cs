@@ -26,7 +26,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511927258), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926532));
 		set.Identifier = StringTable.Get(1511926555);
 		set.Caption = StringTable.Get(1511926479);
@@ -46,7 +46,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511927258), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926581));
 		set.Identifier = StringTable.Get(1511926596);
 		set.Caption = StringTable.Get(1511926479);
@@ -66,7 +66,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511927258), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926622));
 		set.Identifier = StringTable.Get(1511926445);
 		set.Caption = StringTable.Get(1511926637);
@@ -86,7 +86,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926906), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926663));
 		set.Identifier = StringTable.Get(1511926555);
 		set.Caption = StringTable.Get(1511926637);
@@ -106,7 +106,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925773), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926678));
 		set.Identifier = StringTable.Get(1511926596);
 		set.Caption = StringTable.Get(1511926637);
@@ -126,18 +126,18 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925773), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926693));
 		set.Identifier = StringTable.Get(1511926445);
 		set.Caption = StringTable.Get(1511927440);
 		set.Depth = 1;
-		for (int i = 0; i < record.Items.bfz(0).GetItemCount(); i++) {
-			set.AddItem(record.Items.bfz(0).GetItem(i));
+		for (int i = 0; i < record.Items.GetItem(0).GetItemCount(); i++) {
+			set.AddItem(record.Items.GetItem(0).GetItem(i));
 		}
-		for (int j = 0; j < record.Items.bfz(3).GetItemCount(); j++) {
-			set.AddItem(record.Items.bfz(3).GetItem(j));
+		for (int j = 0; j < record.Items.GetItem(3).GetItemCount(); j++) {
+			set.AddItem(record.Items.GetItem(3).GetItem(j));
 		}
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926725));
 		set.Identifier = StringTable.Get(1511926596);
 		set.Caption = StringTable.Get(1511927440);
@@ -172,7 +172,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511927258), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927108));
 		set.Identifier = StringTable.Get(1511926445);
 		set.Caption = StringTable.Get(1511927463);
@@ -192,7 +192,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927131));
 		set.Identifier = StringTable.Get(1511926555);
 		set.Caption = StringTable.Get(1511927463);
@@ -212,7 +212,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927145));
 		set.Identifier = StringTable.Get(1511926596);
 		set.Caption = StringTable.Get(1511927463);
@@ -232,18 +232,18 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927167));
 		set.Identifier = StringTable.Get(1511926445);
 		set.Caption = StringTable.Get(1511927474);
 		set.Depth = 1;
-		for (int k = 0; k < record.Items.bfz(6).GetItemCount(); k++) {
-			set.AddItem(record.Items.bfz(6).GetItem(k));
+		for (int k = 0; k < record.Items.GetItem(6).GetItemCount(); k++) {
+			set.AddItem(record.Items.GetItem(6).GetItem(k));
 		}
-		for (int m = 0; m < record.Items.bfz(8).GetItemCount(); m++) {
-			set.AddItem(record.Items.bfz(8).GetItem(m));
+		for (int m = 0; m < record.Items.GetItem(8).GetItemCount(); m++) {
+			set.AddItem(record.Items.GetItem(8).GetItem(m));
 		}
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927181));
 		set.Identifier = StringTable.Get(1511926596);
 		set.Caption = StringTable.Get(1511927474);
@@ -293,7 +293,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511927258), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927203));
 		set.Identifier = StringTable.Get(1511926445);
 		set.Caption = StringTable.Get(1511927494);
@@ -313,7 +313,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511929148), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927505));
 		set.Identifier = StringTable.Get(1511926555);
 		set.Caption = StringTable.Get(1511927494);
@@ -333,7 +333,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511929982), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927527));
 		set.Identifier = StringTable.Get(1511926596);
 		set.Caption = StringTable.Get(1511927494);
@@ -353,7 +353,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511929982), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927541));
 		set.Identifier = StringTable.Get(1511926445);
 		set.Caption = StringTable.Get(1511926708);
@@ -418,7 +418,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511929148), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927580));
 		set.Identifier = StringTable.Get(1511926596);
 		set.Caption = StringTable.Get(1511926708);
@@ -483,7 +483,7 @@ public sealed class ScheduleBuilder {
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511927258), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		return record;
 	}
 }

@@ -99,7 +99,7 @@ public sealed class ScheduleBuilder2
 
 		// The first append becomes group 0 when Items starts empty. Each later append takes the
 		// next position, which is how the literals 3 and 17 below find their sources.
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 1 is the Depth 0 group of the first band. It holds eight of group 0's nine rows,
 		// in group 0's order 1st, 4th, 6th, 8th, 2nd, 7th, 3rd, 9th.
@@ -156,7 +156,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 2 matches group 1 row for row; only Identifier and Depth differ. Group 3 is
 		// written as the first cell of each row here, and group 16 repeats these rows. A row
@@ -215,7 +215,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 3 has eight single-cell rows, one per row of group 2, each holding that row's
 		// first key pair in the same order. It is the source of groups 4 and 5, which find it by
@@ -265,7 +265,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 4 is a copy of group 3's rows with SetIsExpanded(true), called before any row is
 		// added. Caption, Identifier 1511926991 and Depth 2 are set here rather than taken from
@@ -280,9 +280,9 @@ public sealed class ScheduleBuilder2
 		// moved, added or removed, the copy silently takes the wrong group. trip is appended only
 		// after the loop, so the source's row count cannot change while copying. An empty source
 		// would simply leave this copy empty.
-		for (int i = 0; i < inst.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(3).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(3).GetItem(i);
+			variant = inst.Items.GetItem(3).GetItem(i);
 			// The result of Clone goes in, not the source row. Adding variant itself would put one
 			// row object into groups 3, 4 and 5 at once. AppendServiceCells, which walks every
 			// group, would then reach it three times and add nine attributes instead of three.
@@ -291,7 +291,7 @@ public sealed class ScheduleBuilder2
 		// After the loop, variant still points at the last row of group 3. Every following block
 		// assigns a new LayoutNode before writing to it; writing through variant before that would
 		// change group 3 itself.
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 5 is a second copy of group 3, with SetIsSelected instead of SetIsExpanded. Both
 		// copies are made before Create calls AppendServiceCells, so group 3's rows have no
@@ -303,12 +303,12 @@ public sealed class ScheduleBuilder2
 		trip.Depth = 2;
 		trip.SetIsSelected(true);
 		// Same source and bound as the loop above: eight rows in, eight rows out.
-		for (int i = 0; i < inst.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(3).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(3).GetItem(i);
+			variant = inst.Items.GetItem(3).GetItem(i);
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 6 opens the 1511915581 band with the Identifier and Depth of group 0. From here
 		// on, the first row of each group carries depth 18 and label key 1511927039. Two groups
@@ -360,7 +360,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 7, Depth 0, has the same five rows as group 6, in group 6's order 4th, 5th, 2nd,
 		// 3rd, 1st. The marker moves with the new first row.
@@ -409,7 +409,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 8 repeats group 7 row for row, with Identifier 1511926946 and Depth 2. Groups 9,
 		// 14 and 16 are written from these rows, so an edit here has to be repeated there.
@@ -456,7 +456,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 9 has one single-cell row per row of group 8, holding its first key pair, as group
 		// 3 does for group 2. It is not copied, and it carries neither ayv nor azg.
@@ -488,7 +488,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511930633), StringTable.Get(1511926866), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 10 opens the 1511915618 band with the same Identifier and Depth as groups 0 and 6.
 		trip = new RecordSet(StringTable.Get(1511927145));
@@ -530,7 +530,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 11 takes group 10's five rows in the order 4th, 5th, 2nd, 3rd, 1st, the same
 		// permutation that turns group 6 into group 7.
@@ -573,7 +573,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926851), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 12 repeats group 11 row for row; only Identifier and Depth differ. Groups 13, 14
 		// and 16 are written from these rows.
@@ -616,7 +616,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926851), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 13 holds the first key pair of each row of group 12, in order, as single-cell
 		// rows.
@@ -647,7 +647,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511925773), StringTable.Get(1511926882), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 14 holds the five rows of group 8 and the five rows of group 12, taken alternately
 		// starting with group 8. Group 12's last row comes before group 8's last. Ten rows, with
@@ -727,7 +727,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 15 is enabled as a whole while its rows are restricted one by one. The first eight
 		// rows repeat group 3's cells and ayv flags with isSelectable false. The last five are
@@ -813,7 +813,7 @@ public sealed class ScheduleBuilder2
 		variant.isEnabled = false;
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 16 is the eight rows of group 2 followed by the ten rows of group 14, written out
 		// again rather than copied at run time. Any edit to group 2 or group 14 must be repeated
@@ -943,7 +943,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 17 has the same cells and flags as group 15, except that the first eight rows stay
 		// selectable and no row carries the depth marker. It is the source of groups 18 and 19,
@@ -1015,7 +1015,7 @@ public sealed class ScheduleBuilder2
 		variant.isEnabled = false;
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 18 is the expanded copy of group 17. This copy and group 19 also set IsEnabled
 		// true, as their source does; the copies of group 3 never assign it.
@@ -1028,14 +1028,14 @@ public sealed class ScheduleBuilder2
 		// Position 17 is literal, like 3 above. With twenty appends here, it resolves to group 17
 		// only if Items was empty on entry and exactly seventeen groups precede it. Thirteen rows
 		// are copied, eight selectable and five disabled.
-		for (int i = 0; i < inst.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(17).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(17).GetItem(i);
+			variant = inst.Items.GetItem(17).GetItem(i);
 			// Clone again, for the same reason as in the copies of group 3: a row held by groups
 			// 17, 18 and 19 at once would receive the service attributes three times.
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 19, the selected copy of group 17, is the last append and leaves twenty groups for
 		// AppendServiceCells to walk.
@@ -1045,12 +1045,12 @@ public sealed class ScheduleBuilder2
 		trip.Depth = 2;
 		trip.SetIsSelected(true);
 		trip.IsEnabled = true;
-		for (int i = 0; i < inst.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(17).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(17).GetItem(i);
+			variant = inst.Items.GetItem(17).GetItem(i);
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 	}
 
 	/// <summary>
@@ -1122,7 +1122,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926851), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 1 takes eight of group 0's nine rows, in group 0's order 2nd, 7th, 3rd, 1st, 4th,
 		// 6th, 8th, 9th. The row starting with 1511926648 is again left out.
@@ -1179,7 +1179,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926851), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 2 repeats group 1 row for row. Groups 3 and 16 are written from these rows.
 		trip = new RecordSet(StringTable.Get(1511926581));
@@ -1235,7 +1235,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926851), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 3 holds the first key pairs of group 2's eight rows. Here ayv goes only on the
 		// fourth row, the one keyed 1511926016, not on the first and last as in BuildPrimary.
@@ -1280,7 +1280,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926843), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 4, the expanded copy of group 3; the same ordering rule as in BuildPrimary
 		// applies.
@@ -1291,13 +1291,13 @@ public sealed class ScheduleBuilder2
 		trip.SetIsExpanded(true);
 		// Literal position 3 again: eight rows are copied, and the source must be the fourth
 		// append.
-		for (int i = 0; i < inst.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(3).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(3).GetItem(i);
+			variant = inst.Items.GetItem(3).GetItem(i);
 			// Clone keeps each copied row a separate entry for AppendServiceCells.
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 5, the selected copy of group 3.
 		trip = new RecordSet(StringTable.Get(1511926678));
@@ -1306,12 +1306,12 @@ public sealed class ScheduleBuilder2
 		trip.Depth = 2;
 		trip.SetIsSelected(true);
 		// Same source and bound; eight rows.
-		for (int i = 0; i < inst.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(3).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(3).GetItem(i);
+			variant = inst.Items.GetItem(3).GetItem(i);
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 6 opens the 1511915581 band; its first row carries the depth marker.
 		trip = new RecordSet(StringTable.Get(1511926693));
@@ -1357,7 +1357,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 7 takes group 6's five rows in the order 3rd, 1st, 4th, 5th, 2nd. The permutation
 		// differs from BuildPrimary's, so the two builders cannot share a reorder step.
@@ -1404,7 +1404,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 8 repeats group 7 row for row with Depth 2.
 		trip = new RecordSet(StringTable.Get(1511927108));
@@ -1450,7 +1450,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 9 holds the first key pair of each row of group 8; the azg key is created without
 		// azg.
@@ -1481,7 +1481,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511927231), StringTable.Get(1511926890), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 10 opens the 1511915618 band.
 		trip = new RecordSet(StringTable.Get(1511927145));
@@ -1523,7 +1523,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 11 uses the order 3rd, 1st, 4th, 5th, 2nd on group 10's rows, the same permutation
 		// as groups 6 and 7 in this builder.
@@ -1566,7 +1566,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 12 repeats group 11 row for row.
 		trip = new RecordSet(StringTable.Get(1511927181));
@@ -1608,7 +1608,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 13 holds the first key pairs of group 12's five rows.
 		trip = new RecordSet(StringTable.Get(1511927203));
@@ -1638,7 +1638,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511917433), StringTable.Get(1511926843), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 14 holds the five rows of group 8 and the five rows of group 12, in an order of
 		// their own. Group 16 repeats these ten rows.
@@ -1717,7 +1717,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 15: eight rows with group 3's cells and isSelectable false, the first marked, then
 		// five rows with isEnabled false.
@@ -1799,7 +1799,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511927231), StringTable.Get(1511926890), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 16 repeats group 2's eight rows and then group 14's ten rows, written out by hand
 		// and kept in step with both by nothing but edits.
@@ -1927,7 +1927,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 17 has the cells of group 15 without isSelectable false and without the marker.
 		// Groups 18 and 19 copy its thirteen rows by position.
@@ -1996,7 +1996,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511927231), StringTable.Get(1511926890), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 18 sets IsEnabled true like its source.
 		trip = new RecordSet(StringTable.Get(1511927602));
@@ -2006,13 +2006,13 @@ public sealed class ScheduleBuilder2
 		trip.SetIsExpanded(true);
 		trip.IsEnabled = true;
 		// Literal position 17; it needs exactly seventeen earlier appends on an empty Items.
-		for (int i = 0; i < inst.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(17).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(17).GetItem(i);
+			variant = inst.Items.GetItem(17).GetItem(i);
 			// Each copied row is a Clone, so AppendServiceCells reaches it once.
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 19, the last of the twenty.
 		trip = new RecordSet(StringTable.Get(1511927635));
@@ -2022,12 +2022,12 @@ public sealed class ScheduleBuilder2
 		trip.SetIsSelected(true);
 		trip.IsEnabled = true;
 		// Same source and bound as the loop above; thirteen rows.
-		for (int i = 0; i < inst.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(17).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(17).GetItem(i);
+			variant = inst.Items.GetItem(17).GetItem(i);
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 	}
 
 	/// <summary>
@@ -2106,7 +2106,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 1 holds fifteen rows, and group 2 repeats them row for row.
 		trip = new RecordSet(StringTable.Get(1511926532));
@@ -2203,7 +2203,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 2; groups 3 and 16 are written from these fifteen rows.
 		trip = new RecordSet(StringTable.Get(1511926581));
@@ -2300,7 +2300,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 3 holds the first key pair of each of group 2's fifteen rows. ayv is set on the
 		// first, eighth and fifteenth.
@@ -2378,7 +2378,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 4, the expanded copy of group 3.
 		trip = new RecordSet(StringTable.Get(1511926663));
@@ -2387,13 +2387,13 @@ public sealed class ScheduleBuilder2
 		trip.Depth = 2;
 		trip.SetIsExpanded(true);
 		// Position 3 holds fifteen rows here, so fifteen clones are added.
-		for (int i = 0; i < inst.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(3).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(3).GetItem(i);
+			variant = inst.Items.GetItem(3).GetItem(i);
 			// Clone keeps each row in one group only.
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 5, the selected copy of group 3.
 		trip = new RecordSet(StringTable.Get(1511926678));
@@ -2402,12 +2402,12 @@ public sealed class ScheduleBuilder2
 		trip.Depth = 2;
 		trip.SetIsSelected(true);
 		// Same source and bound; fifteen rows.
-		for (int i = 0; i < inst.Items.bfz(3).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(3).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(3).GetItem(i);
+			variant = inst.Items.GetItem(3).GetItem(i);
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 6 has five rows and opens the 1511915581 band.
 		trip = new RecordSet(StringTable.Get(1511926693));
@@ -2453,7 +2453,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511925958), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 7 has ten rows: all five rows of group 6 plus five more, so here it is not a plain
 		// reordering. Two of its rows carry azg.
@@ -2538,7 +2538,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 8 repeats group 7's ten rows with Depth 2.
 		trip = new RecordSet(StringTable.Get(1511927108));
@@ -2620,7 +2620,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 9 holds the first key pairs of group 8's ten rows; neither azg key carries azg
 		// here.
@@ -2671,7 +2671,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511930633), StringTable.Get(1511926866), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 10 has five rows and opens the 1511915618 band.
 		trip = new RecordSet(StringTable.Get(1511927145));
@@ -2713,7 +2713,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 11 has ten rows, including all five of group 10.
 		trip = new RecordSet(StringTable.Get(1511927167));
@@ -2787,7 +2787,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926851), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 12 repeats group 11 row for row.
 		trip = new RecordSet(StringTable.Get(1511927181));
@@ -2861,7 +2861,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926851), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 13 holds the first key pairs of group 12's ten rows.
 		trip = new RecordSet(StringTable.Get(1511927203));
@@ -2911,7 +2911,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511925773), StringTable.Get(1511926882), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 14 has twenty rows, two with azg. Group 16 repeats them after group 2's rows, so
 		// edits here must be made there as well.
@@ -3058,7 +3058,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 15 has twenty-five rows. The first fifteen have the first keys of group 3 and are
 		// unselectable; the last ten are disabled.
@@ -3204,7 +3204,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511925773), StringTable.Get(1511926882), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 16 has thirty-five rows: the fifteen of group 2, then the twenty of group 14, all
 		// written out again.
@@ -3441,7 +3441,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 17 has the cells of group 15 without isSelectable false and without the marker;
 		// twenty-five rows.
@@ -3567,7 +3567,7 @@ public sealed class ScheduleBuilder2
 		variant.AddChild(new Cell(StringTable.Get(1511925773), StringTable.Get(1511926882), ""));
 		trip.AddItem(variant);
 
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 18 sets IsEnabled true like its source.
 		trip = new RecordSet(StringTable.Get(1511927602));
@@ -3577,13 +3577,13 @@ public sealed class ScheduleBuilder2
 		trip.SetIsExpanded(true);
 		trip.IsEnabled = true;
 		// Literal position 17; twenty-five rows are cloned.
-		for (int i = 0; i < inst.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(17).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(17).GetItem(i);
+			variant = inst.Items.GetItem(17).GetItem(i);
 			// Each row is cloned so that no row object sits in two groups.
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 
 		// Group 19 is the last append.
 		trip = new RecordSet(StringTable.Get(1511927635));
@@ -3593,12 +3593,12 @@ public sealed class ScheduleBuilder2
 		trip.SetIsSelected(true);
 		trip.IsEnabled = true;
 		// Same source and bound; twenty-five rows.
-		for (int i = 0; i < inst.Items.bfz(17).GetItemCount(); i++)
+		for (int i = 0; i < inst.Items.GetItem(17).GetItemCount(); i++)
 		{
-			variant = inst.Items.bfz(17).GetItem(i);
+			variant = inst.Items.GetItem(17).GetItem(i);
 			trip.AddItem(LayoutNode.Clone(variant));
 		}
-		inst.Items.bfz(trip);
+		inst.Items.AddItem(trip);
 	}
 
 	/// <summary>
@@ -3653,17 +3653,17 @@ public sealed class ScheduleBuilder2
 		var sno2 = new Cell(StringTable.Get(1511930380), "", "");
 		// The group count is read on every pass. Nothing is appended during the walk, so each of
 		// the twenty groups, the four copies included, is visited exactly once.
-		for (int i = 0; i < inst.Items.bfz(); i++)
+		for (int i = 0; i < inst.Items.GetItemCount(); i++)
 		{
-			for (int e = 0; e < inst.Items.bfz(i).GetItemCount(); e++)
+			for (int e = 0; e < inst.Items.GetItem(i).GetItemCount(); e++)
 			{
 				// Rows are reached through their group on each call, and the three attributes go
 				// in fixed order. They use AddAttribute rather than AddChild, unlike the row
 				// cells. Key 1511929982 also appears as an ordinary cell in several rows; it is
 				// added here to every row regardless.
-				inst.Items.bfz(i).GetItem(e).AddAttribute(sno);
-				inst.Items.bfz(i).GetItem(e).AddAttribute(sno1);
-				inst.Items.bfz(i).GetItem(e).AddAttribute(sno2);
+				inst.Items.GetItem(i).GetItem(e).AddAttribute(sno);
+				inst.Items.GetItem(i).GetItem(e).AddAttribute(sno1);
+				inst.Items.GetItem(i).GetItem(e).AddAttribute(sno2);
 			}
 		}
 	}

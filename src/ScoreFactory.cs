@@ -11,7 +11,7 @@ public sealed class ScoreFactory
 	/// <summary>
 	/// Builds the whole set in one fixed pass, with no input and no branches. Identifier and Depth
 	/// always go together here: keys 1511925655 and 1511925693 with Depth 1, 1511925727 with Depth
-	/// 0, and 1511925753 with Depth 2. Groups go to record.Items.bfz, and nodes to AddItem, one
+	/// 0, and 1511925753 with Depth 2. Groups go to record.Items.AddItem, and nodes to AddItem, one
 	/// after another in the order built, so moving a block changes the sequence the record holds.
 	/// </summary>
 	public LicenseRecord BuildScore()
@@ -61,7 +61,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This is the two-step form of the group above. Each node keeps only the first and third
 		// step of the matching six-step node, in the same order, for example 1511926016 then
 		// 1511926504. The second step and clickCell are dropped. Editing a six-step node calls for
@@ -83,7 +83,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This group has the same three pairs as the previous group, with the last pair moved to
 		// the front. Only Identifier and Depth tell the groups apart.
 		set = new RecordSet(StringTable.Get(1511926581));
@@ -102,7 +102,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This group has the same pairs in the same order as the Depth 0 group above it, differing
 		// only in Identifier and Depth.
 		set = new RecordSet(StringTable.Get(1511926622));
@@ -121,7 +121,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// Each caption that has a six-step group repeats the first caption's layout. That layout
 		// is a six-step group with Identifier 1511925655, then three two-step groups built from
 		// its first and third steps.
@@ -153,7 +153,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926678));
 		set.Identifier = StringTable.Get(1511925693);
 		set.Caption = StringTable.Get(1511926637);
@@ -170,7 +170,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926693));
 		set.Identifier = StringTable.Get(1511925727);
 		set.Caption = StringTable.Get(1511926637);
@@ -187,7 +187,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511926725));
 		set.Identifier = StringTable.Get(1511925753);
 		set.Caption = StringTable.Get(1511926637);
@@ -204,7 +204,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This caption has only review groups, which reuse the pairs of earlier captions in
 		// caption order. Its first three nodes are the pairs of the first caption and its last
 		// three are the pairs of the second. isLocked marks the last pair taken from one caption,
@@ -244,7 +244,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This Depth 2 review covers the same two captions: all six pairs, mixed across both, with
 		// no lock and no depth 5.
 		set = new RecordSet(StringTable.Get(1511927131));
@@ -275,7 +275,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927145));
 		set.Identifier = StringTable.Get(1511925655);
 		set.Caption = StringTable.Get(1511927463);
@@ -304,7 +304,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927167));
 		set.Identifier = StringTable.Get(1511925693);
 		set.Caption = StringTable.Get(1511927463);
@@ -321,7 +321,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927181));
 		set.Identifier = StringTable.Get(1511925727);
 		set.Caption = StringTable.Get(1511927463);
@@ -338,7 +338,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927203));
 		set.Identifier = StringTable.Get(1511925753);
 		set.Caption = StringTable.Get(1511927463);
@@ -355,7 +355,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This review uses the same scheme as the one above, over three captions: nine nodes, with
 		// two locks and two depth 5 nodes, one of each at every boundary between captions.
 		set = new RecordSet(StringTable.Get(1511927505));
@@ -402,7 +402,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This Depth 2 review mixes all nine pairs of the three captions, three from each, and
 		// some appear reversed from their source order.
 		set = new RecordSet(StringTable.Get(1511927527));
@@ -445,7 +445,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927541));
 		set.Identifier = StringTable.Get(1511925655);
 		set.Caption = StringTable.Get(1511927494);
@@ -474,7 +474,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927580));
 		set.Identifier = StringTable.Get(1511925693);
 		set.Caption = StringTable.Get(1511927494);
@@ -491,7 +491,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927602));
 		set.Identifier = StringTable.Get(1511925727);
 		set.Caption = StringTable.Get(1511927494);
@@ -508,7 +508,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927635));
 		set.Identifier = StringTable.Get(1511925753);
 		set.Caption = StringTable.Get(1511927494);
@@ -525,7 +525,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This review covers the four captions that have six-step groups, three pairs each, giving
 		// 12 nodes with three locks and three depth 5 nodes.
 		set = new RecordSet(StringTable.Get(1511927649));
@@ -586,7 +586,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This Depth 2 review mixes the 12 pairs of the four captions, three from each, with no
 		// flags on any node.
 		set = new RecordSet(StringTable.Get(1511927671));
@@ -641,7 +641,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// The third item of this caption holds a single step, 1511925942, with no clickCell and no
 		// repeat. So the two-step groups that follow keep it as a one-step node.
 		set = new RecordSet(StringTable.Get(1511927685));
@@ -668,7 +668,7 @@ public sealed class ScoreFactory
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511927707));
 		set.Identifier = StringTable.Get(1511925693);
 		set.Caption = StringTable.Get(1511927616);
@@ -684,7 +684,7 @@ public sealed class ScoreFactory
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511923773));
 		set.Identifier = StringTable.Get(1511925727);
 		set.Caption = StringTable.Get(1511927616);
@@ -700,7 +700,7 @@ public sealed class ScoreFactory
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		set = new RecordSet(StringTable.Get(1511923795));
 		set.Identifier = StringTable.Get(1511925753);
 		set.Caption = StringTable.Get(1511927616);
@@ -716,7 +716,7 @@ public sealed class ScoreFactory
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// Review over five captions: 3 pairs from each of the first four and this caption's three
 		// items, 15 nodes in all. That gives four caption boundaries, so four locks and four depth
 		// 5 nodes. The group ends with the one-step node 1511925942.
@@ -791,7 +791,7 @@ public sealed class ScoreFactory
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		// This Depth 2 review holds every two-step pair of the five captions in mixed order, some
 		// pairs reversed. The one-step node is left out, so it has 14 nodes: 3 from each of the
 		// four earlier captions and 2 from the last.
@@ -855,7 +855,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
-		record.Items.bfz(set);
+		record.Items.AddItem(set);
 		return record;
 	}
 }

@@ -93,9 +93,9 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		value.AddItem(row);
-		// A group is passed to record.Items.bfz only after all its rows are added. Groups are
+		// A group is passed to record.Items.AddItem only after all its rows are added. Groups are
 		// passed in the same order as lessons and reviews are built in this method.
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// The 5016 group repeats the last step of each stepped row above, in the same order:
 		// 6016/6497, 6016/5950, 5966/6504. If a stepped row's last step changes, change the
 		// matching pair here and in the next two groups.
@@ -115,7 +115,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// The Depth 0 group holds the same three pairs as the 5016 group, in a different order:
 		// here third, first, second. The order differs from lesson to lesson, so it cannot be
 		// derived from the stepped rows.
@@ -135,7 +135,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// In every full lesson, the Depth 2 group has the same rows in the same order as the Depth
 		// 0 group just before it.
 		value = new RecordSet(StringTable.Get(1511926622));
@@ -154,7 +154,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Second lesson, under Caption 6637. It uses the same four-group layout, and its stepped
 		// rows follow the same thirteen-child shape.
 		value = new RecordSet(StringTable.Get(1511926663));
@@ -206,7 +206,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// The final steps of the second lesson's stepped rows, in order.
 		value = new RecordSet(StringTable.Get(1511926678));
 		value.Identifier = StringTable.Get(1511925016);
@@ -224,7 +224,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		value = new RecordSet(StringTable.Get(1511926693));
 		value.Identifier = StringTable.Get(1511925049);
 		value.Caption = StringTable.Get(1511926637);
@@ -241,7 +241,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		value = new RecordSet(StringTable.Get(1511926725));
 		value.Identifier = StringTable.Get(1511925082);
 		value.Caption = StringTable.Get(1511926637);
@@ -258,7 +258,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// First review block, under Caption 7440. It has only a Depth 1 group and a Depth 2 group.
 		// The Depth 1 group lists the 5016 pairs of the first two lessons, lesson by lesson. Each
 		// lesson's last pair, except the final lesson's, has isLocked set, and the next row, the
@@ -296,7 +296,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// The review's Depth 2 group holds the same six pairs, three from each earlier lesson,
 		// mixed together and without isLocked or depth flags.
 		value = new RecordSet(StringTable.Get(1511927131));
@@ -327,7 +327,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Third lesson, under Caption 7463, with the same four-group layout.
 		value = new RecordSet(StringTable.Get(1511927145));
 		value.Identifier = StringTable.Get(1511924964);
@@ -378,7 +378,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Final steps of the third lesson's stepped rows, in order.
 		value = new RecordSet(StringTable.Get(1511927167));
 		value.Identifier = StringTable.Get(1511925016);
@@ -396,7 +396,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		value = new RecordSet(StringTable.Get(1511927181));
 		value.Identifier = StringTable.Get(1511925049);
 		value.Caption = StringTable.Get(1511927463);
@@ -413,7 +413,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		value = new RecordSet(StringTable.Get(1511927203));
 		value.Identifier = StringTable.Get(1511925082);
 		value.Caption = StringTable.Get(1511927463);
@@ -430,7 +430,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Second review block, under Caption 7474, covering three lessons. The Depth 1 group has
 		// nine pairs: two rows are locked at the lesson ends, and two rows have depth 5 at the
 		// lesson starts.
@@ -482,7 +482,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// The same nine pairs as the Depth 1 group above, three per lesson, mixed and without
 		// flags.
 		value = new RecordSet(StringTable.Get(1511927527));
@@ -525,7 +525,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Fourth lesson, under Caption 7494, with the same four-group layout.
 		value = new RecordSet(StringTable.Get(1511927541));
 		value.Identifier = StringTable.Get(1511924964);
@@ -576,7 +576,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Final steps of the fourth lesson's stepped rows, in order.
 		value = new RecordSet(StringTable.Get(1511927580));
 		value.Identifier = StringTable.Get(1511925016);
@@ -594,7 +594,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		value = new RecordSet(StringTable.Get(1511927602));
 		value.Identifier = StringTable.Get(1511925049);
 		value.Caption = StringTable.Get(1511927494);
@@ -611,7 +611,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		value = new RecordSet(StringTable.Get(1511927635));
 		value.Identifier = StringTable.Get(1511925082);
 		value.Caption = StringTable.Get(1511927494);
@@ -628,7 +628,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Third review block, under Caption 7563, covering four lessons. The Depth 1 group has
 		// twelve pairs, with three locked rows and three depth 5 rows marking where each lesson
 		// ends and the next begins.
@@ -695,7 +695,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// The same twelve pairs as the Depth 1 group above, mixed and without flags.
 		value = new RecordSet(StringTable.Get(1511927671));
 		value.Identifier = StringTable.Get(1511925082);
@@ -749,7 +749,7 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Fifth lesson, under Caption 7616. Its first two stepped rows have the usual thirteen
 		// children.
 		value = new RecordSet(StringTable.Get(1511927685));
@@ -791,7 +791,7 @@ public sealed class SongFactory2
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Final steps of the fifth lesson, ending with the single-cell row.
 		value = new RecordSet(StringTable.Get(1511927707));
 		value.Identifier = StringTable.Get(1511925016);
@@ -808,7 +808,7 @@ public sealed class SongFactory2
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		value = new RecordSet(StringTable.Get(1511923773));
 		value.Identifier = StringTable.Get(1511925049);
 		value.Caption = StringTable.Get(1511927616);
@@ -824,7 +824,7 @@ public sealed class SongFactory2
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		value = new RecordSet(StringTable.Get(1511923795));
 		value.Identifier = StringTable.Get(1511925082);
 		value.Caption = StringTable.Get(1511927616);
@@ -840,7 +840,7 @@ public sealed class SongFactory2
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// Fourth review block, under Caption 6708, covering all five lessons. The Depth 1 group
 		// has four locked rows and four depth 5 rows, one pair at each lesson boundary.
 		value = new RecordSet(StringTable.Get(1511923809));
@@ -918,7 +918,7 @@ public sealed class SongFactory2
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
+		record.Items.AddItem(value);
 		// This Depth 2 group holds two-cell pairs only, drawn from the earlier lessons, mixed
 		// together and without flags.
 		value = new RecordSet(StringTable.Get(1511923831));
@@ -981,8 +981,8 @@ public sealed class SongFactory2
 		row.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		row.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		value.AddItem(row);
-		record.Items.bfz(value);
-		// The record holds every group passed to bfz above, in build order.
+		record.Items.AddItem(value);
+		// The record holds every group passed to AddItem above, in build order.
 		return record;
 	}
 }

@@ -10,7 +10,7 @@ public class LessonTests
 		RecordSet first = new RecordSet("first");
 		RecordSet second = new RecordSet("second");
 		record.Items.Add(first);
-		record.Items.bfz(second);
+		record.Items.AddItem(second);
 		Assert.Equal(0, record.GetLastIndex());
 		Assert.Same(first, record.GetLastItem());
 		record.RemoveItemAt(1);
