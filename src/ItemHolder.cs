@@ -6,40 +6,40 @@ public sealed class ItemHolder
 	/// Current position. It starts at 0 and is never checked against the list, so passing it to
 	/// GetItem throws ArgumentOutOfRangeException when out of range, including on an empty holder.
 	/// </summary>
-	private int OperationVerification;
-	private List<RecordSet> DepartmentOfSound = new List<RecordSet>();
+	private int currentIndex;
+	private List<RecordSet> items = new List<RecordSet>();
 	public ItemHolder()
 	{
 	}
 
 	public void AddItem(RecordSet S)
 	{
-		DepartmentOfSound.Add(S);
+		items.Add(S);
 	}
 
 	public int GetItemCount()
 	{
-		return DepartmentOfSound.Count;
+		return items.Count;
 	}
 
 	public RecordSet GetItem(int ElementNumber)
 	{
-		return DepartmentOfSound[ElementNumber];
+		return items[ElementNumber];
 	}
 
 	public void SetCurrentIndex(int D)
 	{
-		OperationVerification = D;
+		currentIndex = D;
 	}
 
 	public int GetCurrentIndex()
 	{
-		return OperationVerification;
+		return currentIndex;
 	}
 
 	public void ResetCurrentIndex()
 	{
-		OperationVerification = 0;
+		currentIndex = 0;
 	}
 
 	public void Add(RecordSet S)
