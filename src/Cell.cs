@@ -54,21 +54,13 @@ public sealed class Cell
 	}
 
 	public bool IsSeparator { get { return isSeparator; } set { isSeparator = value; } }
-	public bool ayx { get { return isSeparator; } set { isSeparator = value; } }
 	public bool isMarker { get { return isSeparator; } set { isSeparator = value; } }
 	public bool IsMarked { get { return isSeparator; } set { isSeparator = value; } }
-	public bool ayv { get { return isMarked; } set { isMarked = value; } }
 	public bool IsHighlighted { get { return isMarked; } set { isMarked = value; } }
 	public int Span { get { return span; } set { span = value; } }
 	public int Offset { get { return span; } set { span = value; } }
-	public int azg { get { return span; } set { span = value; } }
 
 	public string GetText()
-	{
-		return text;
-	}
-
-	public string azj()
 	{
 		return text;
 	}

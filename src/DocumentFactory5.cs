@@ -35,7 +35,7 @@ public sealed class DocumentFactory5 {
         // The separator's key 1511925950 also appears in ordinary NewCell calls, for example in
         // the second row of the unit at index 16. What sets the separator apart is this flag and
         // the shared instance, not its key.
-        separator.ayx = true;
+        separator.IsSeparator = true;
 
         // The first unit of each group (Identifier 1511927750, Depth 1) has rows of ten children:
         // three cells, separator, two cells, separator, three cells. In the row below, 859 497 518

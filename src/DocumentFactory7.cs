@@ -20,9 +20,9 @@ public sealed class DocumentFactory7 {
         // ordinary item in the lists, but those entries go through AddCells and get their own new
         // Cell.
         Cell separator = new Cell(StringTable.Get(1511925950), string.Empty, string.Empty);
-        // This line must stay before the first CreateNode call. ayx is set only on this shared
+        // This line must stay before the first CreateNode call. IsSeparator is set only on this shared
         // instance, and the ordinary Cells built in AddCells are not touched here.
-        separator.ayx = true;
+        separator.IsSeparator = true;
         LayoutNode node;
 
         RecordSet recordSet = CreateRecordSet(1511926430, 1511924650, 1511926479, 1);

@@ -18,7 +18,7 @@ public sealed class FilteredTableBuilder
         {
             for (int m = 0; m < datamap.Items.GetItem(i).GetSelectedCount(); m++)
             {
-                if (datamap.Items.GetItem(i).GetItem(m).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))
+                if (datamap.Items.GetItem(i).GetItem(m).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))
                 {
                     LayoutNode tempprice = datamap.Items.GetItem(i).GetItem(m);
                     LayoutNode tempprice1 = pricemanager.cpb(tempprice, -1);

@@ -30,7 +30,7 @@ public sealed class FilteredViewBuilder
                 // The test is on the first character of the first child's text, ignoring case, so
                 // text starting with "C" or "p" both qualify. That text must not be empty, or
                 // Substring throws ArgumentOutOfRangeException.
-                if (Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
+                if (Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("p"))
                 {
                     LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
                     // The rebuilt node replaces the original at the same index j, so the loop goes
@@ -68,7 +68,7 @@ public sealed class FilteredViewBuilder
         {
             for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
+                if (Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("p"))
                 {
                     LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
                     LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
@@ -103,7 +103,7 @@ public sealed class FilteredViewBuilder
         {
             for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals("p"))
+                if (Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("p"))
                 {
                     LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
                     LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);

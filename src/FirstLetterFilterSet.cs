@@ -20,8 +20,8 @@ public sealed class FirstLetterFilterSet
         {
             for (int j = 0; j < Colored.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
-                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
+                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
                     LayoutNode pFromList = Colored.Items.GetItem(i).GetItem(j);
                     LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
@@ -51,8 +51,8 @@ public sealed class FirstLetterFilterSet
         {
             for (int j = 0; j < Colored.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
-                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
+                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
                     LayoutNode pFromList = Colored.Items.GetItem(i).GetItem(j);
                     LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
@@ -82,8 +82,8 @@ public sealed class FirstLetterFilterSet
         {
             for (int j = 0; j < Colored.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
-                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
+                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
                     LayoutNode pFromList = Colored.Items.GetItem(i).GetItem(j);
                     LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);

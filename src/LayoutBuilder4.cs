@@ -487,12 +487,12 @@ public sealed class LayoutBuilder4
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
-		// This row repeats the same cell key three times, and only the third copy carries azg = 4.
-		// The same row, with azg on the third cell, is rebuilt in set19, set20, set23, set25 and
+		// This row repeats the same cell key three times, and only the third copy carries Span = 4.
+		// The same row, with Span on the third cell, is rebuilt in set19, set20, set23, set25 and
 		// set27. A change here should be made in all of them.
 		cell = new Cell(StringTable.Get(1511925966), string.Empty, string.Empty);
-		// azg is assigned before AddChild in every place it appears in this method.
-		cell.azg = 4;
+		// Span is assigned before AddChild in every place it appears in this method.
+		cell.Span = 4;
 		node.AddChild(cell);
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
@@ -508,7 +508,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		cell = new Cell(StringTable.Get(1511925966), string.Empty, string.Empty);
-		cell.azg = 4;
+		cell.Span = 4;
 		node.AddChild(cell);
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
@@ -537,7 +537,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		cell = new Cell(StringTable.Get(1511925966), string.Empty, string.Empty);
-		cell.azg = 4;
+		cell.Span = 4;
 		node.AddChild(cell);
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
@@ -619,7 +619,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		cell = new Cell(StringTable.Get(1511925966), string.Empty, string.Empty);
-		cell.azg = 4;
+		cell.Span = 4;
 		node.AddChild(cell);
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
@@ -784,7 +784,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		cell = new Cell(StringTable.Get(1511925966), string.Empty, string.Empty);
-		cell.azg = 4;
+		cell.Span = 4;
 		node.AddChild(cell);
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
@@ -849,13 +849,13 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511927264), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set25.AddItem(node);
-		// Same three-repeat pattern as the set18 row, with azg = 4 only on the third copy. It
+		// Same three-repeat pattern as the set18 row, with Span = 4 only on the third copy. It
 		// recurs in set27.
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
 		cell = new Cell(StringTable.Get(1511926525), string.Empty, string.Empty);
-		cell.azg = 4;
+		cell.Span = 4;
 		node.AddChild(cell);
 		node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
@@ -1028,7 +1028,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		cell = new Cell(StringTable.Get(1511925966), string.Empty, string.Empty);
-		cell.azg = 4;
+		cell.Span = 4;
 		node.AddChild(cell);
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
@@ -1097,7 +1097,7 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926525), string.Empty, string.Empty));
 		cell = new Cell(StringTable.Get(1511926525), string.Empty, string.Empty);
-		cell.azg = 4;
+		cell.Span = 4;
 		node.AddChild(cell);
 		node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926518), string.Empty, string.Empty));
@@ -1163,11 +1163,11 @@ public sealed class LayoutBuilder4
 		node.AddChild(new Cell(StringTable.Get(1511930002), string.Empty, string.Empty));
 		set27.AddItem(node);
 		node = new LayoutNode();
-		// Another row whose third repeat of one key alone carries azg = 4.
+		// Another row whose third repeat of one key alone carries Span = 4.
 		node.AddChild(new Cell(StringTable.Get(1511930101), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511930101), string.Empty, string.Empty));
 		cell = new Cell(StringTable.Get(1511930101), string.Empty, string.Empty);
-		cell.azg = 4;
+		cell.Span = 4;
 		node.AddChild(cell);
 		node.AddChild(new Cell(StringTable.Get(1511930074), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511930067), string.Empty, string.Empty));

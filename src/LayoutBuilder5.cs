@@ -219,7 +219,7 @@ public sealed class LayoutBuilder5
 
 		// Position 3, and the source the two copy loops below read back. One cell per row, taken
 		// from the first cell of each of set 1's rows in order, so 8 rows. Only the first and last
-		// cells carry ayv = true.
+		// cells carry IsHighlighted = true.
 		row = new RecordSet(StringTable.Get(1511926622));
 		row.Identifier = StringTable.Get(1511926964);
 		row.Depth = 2;
@@ -228,7 +228,7 @@ public sealed class LayoutBuilder5
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		// Set before AddChild, like every flag in this file.
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -258,7 +258,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -336,10 +336,10 @@ public sealed class LayoutBuilder5
 
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		// azg is set only on the first cell of this row, always to 4 wherever it appears, and
+		// Span is set only on the first cell of this row, always to 4 wherever it appears, and
 		// before AddChild. The last cell of the row also passes through transit but gets nothing
 		// set.
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -367,7 +367,7 @@ public sealed class LayoutBuilder5
 		seq.depth = 18;
 		seq.label = StringTable.Get(1511927039);
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -407,7 +407,7 @@ public sealed class LayoutBuilder5
 		record.Items.AddItem(row);
 
 		// Position 8: the five rows of set 7 in the same order, including depth 18, the label and
-		// azg 4 on the first row.
+		// Span 4 on the first row.
 		row = new RecordSet(StringTable.Get(1511927108));
 		row.Depth = 2;
 		row.Identifier = StringTable.Get(1511926946);
@@ -417,7 +417,7 @@ public sealed class LayoutBuilder5
 		seq.depth = 18;
 		seq.label = StringTable.Get(1511927039);
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -457,7 +457,7 @@ public sealed class LayoutBuilder5
 		record.Items.AddItem(row);
 
 		// Position 9: the first cell of each of set 7's rows, one per row, 5 rows. Depth 18 and
-		// the label stay on the first row. No cell here gets azg, not even the one that carries it
+		// the label stay on the first row. No cell here gets Span, not even the one that carries it
 		// in set 7.
 		row = new RecordSet(StringTable.Get(1511927131));
 		row.Depth = 2;
@@ -665,7 +665,7 @@ public sealed class LayoutBuilder5
 		seq.depth = 18;
 		seq.label = StringTable.Get(1511927039);
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -738,7 +738,7 @@ public sealed class LayoutBuilder5
 		record.Items.AddItem(row);
 
 		// Position 15: IsEnabled = true on the set, with 13 single-cell rows. The first eight
-		// repeat set 3's cells and its two ayv flags and are marked not selectable. The last five
+		// repeat set 3's cells and its two IsHighlighted flags and are marked not selectable. The last five
 		// are disabled with isEnabled = false. Not selectable and disabled are separate flags on
 		// separate rows; no row here gets both.
 		row = new RecordSet(StringTable.Get(1511927527));
@@ -751,7 +751,7 @@ public sealed class LayoutBuilder5
 		seq.depth = 18;
 		seq.label = StringTable.Get(1511927039);
 		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		seq.isSelectable = false;
 		row.AddItem(seq);
@@ -788,7 +788,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		seq.isSelectable = false;
 		row.AddItem(seq);
@@ -882,7 +882,7 @@ public sealed class LayoutBuilder5
 		seq.depth = 18;
 		seq.label = StringTable.Get(1511927039);
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -955,7 +955,7 @@ public sealed class LayoutBuilder5
 		record.Items.AddItem(row);
 
 		// Position 17, the source for the two copies at the end. It is set 15 without the depth,
-		// the label or the not-selectable flag: eight rows matching set 3, with ayv on the first
+		// the label or the not-selectable flag: eight rows matching set 3, with IsHighlighted on the first
 		// and last, then the same five disabled rows, 13 in all.
 		row = new RecordSet(StringTable.Get(1511927580));
 		row.Depth = 2;
@@ -965,7 +965,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -995,7 +995,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -1254,7 +1254,7 @@ public sealed class LayoutBuilder5
 		record.Items.AddItem(row);
 
 		// Position 3, the copy source. First cells of set 1's eight rows, in order. Only the
-		// fourth cell carries ayv = true, so the copies at positions 4 and 5 carry one flagged
+		// fourth cell carries IsHighlighted = true, so the copies at positions 4 and 5 carry one flagged
 		// cell, not two as in FillDefault.
 		row = new RecordSet(StringTable.Get(1511926622));
 		row.Identifier = StringTable.Get(1511926964);
@@ -1276,7 +1276,7 @@ public sealed class LayoutBuilder5
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		// Set before AddChild, so the row takes the cell flagged.
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -1361,9 +1361,9 @@ public sealed class LayoutBuilder5
 
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		// azg 4 only on the first cell, before AddChild; the cell at the end of the row gets
+		// Span 4 only on the first cell, before AddChild; the cell at the end of the row gets
 		// nothing.
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -1406,7 +1406,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -1455,7 +1455,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -1478,7 +1478,7 @@ public sealed class LayoutBuilder5
 
 		record.Items.AddItem(row);
 
-		// Position 9: first cells of set 7's five rows. No cell here carries azg or ayv.
+		// Position 9: first cells of set 7's five rows. No cell here carries Span or IsHighlighted.
 		row = new RecordSet(StringTable.Get(1511927131));
 		row.Depth = 2;
 		row.Identifier = StringTable.Get(1511926964);
@@ -1710,7 +1710,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -1753,7 +1753,7 @@ public sealed class LayoutBuilder5
 		record.Items.AddItem(row);
 
 		// Position 15: IsEnabled = true, 13 single-cell rows. The first eight are marked not
-		// selectable and hold cells built like set 3's, but with no ayv flag. The last five are
+		// selectable and hold cells built like set 3's, but with no IsHighlighted flag. The last five are
 		// disabled. Each row's flag is set before row.AddItem.
 		row = new RecordSet(StringTable.Get(1511927527));
 		row.Depth = 2;
@@ -1920,7 +1920,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -1962,7 +1962,7 @@ public sealed class LayoutBuilder5
 		
 		record.Items.AddItem(row);
 
-		// Position 17, source for sets 18 and 19. Eight single-cell rows with no ayv flag, then
+		// Position 17, source for sets 18 and 19. Eight single-cell rows with no IsHighlighted flag, then
 		// the same five disabled rows as set 15, 13 in all. It matches set 15 except for the
 		// depth, the label and the not-selectable flags.
 		row = new RecordSet(StringTable.Get(1511927580));
@@ -2334,7 +2334,7 @@ public sealed class LayoutBuilder5
 		record.Items.AddItem(row);
 
 		// Position 3, the copy source: first cells of set 1's fifteen rows, in order. Only the
-		// fifth and twelfth cells carry ayv = true.
+		// fifth and twelfth cells carry IsHighlighted = true.
 		row = new RecordSet(StringTable.Get(1511926622));
 		row.Identifier = StringTable.Get(1511926964);
 		row.Depth = 2;
@@ -2359,7 +2359,7 @@ public sealed class LayoutBuilder5
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		// Flag set before AddChild.
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -2389,7 +2389,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -2467,7 +2467,7 @@ public sealed class LayoutBuilder5
 
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -2485,7 +2485,7 @@ public sealed class LayoutBuilder5
 		record.Items.AddItem(row);
 
 		// Position 7, Depth 0, ten rows, source for sets 8 and 9. Two rows here give their first
-		// cell azg 4: the one starting with 1511927046 and the one starting with 1511927258.
+		// cell Span 4: the one starting with 1511927046 and the one starting with 1511927258.
 		row = new RecordSet(StringTable.Get(1511926725));
 		row.Depth = 0;
 		row.Identifier = StringTable.Get(1511926912);
@@ -2517,7 +2517,7 @@ public sealed class LayoutBuilder5
 
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -2554,11 +2554,11 @@ public sealed class LayoutBuilder5
 		seq.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		row.AddItem(seq);
 
-		// Second row in this set with azg 4 on its first cell, set before AddChild; the last cell
+		// Second row in this set with Span 4 on its first cell, set before AddChild; the last cell
 		// gets nothing.
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -2607,7 +2607,7 @@ public sealed class LayoutBuilder5
 
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -2646,7 +2646,7 @@ public sealed class LayoutBuilder5
 
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -2663,7 +2663,7 @@ public sealed class LayoutBuilder5
 
 		record.Items.AddItem(row);
 
-		// Position 9: first cells of set 7's ten rows. None carries azg.
+		// Position 9: first cells of set 7's ten rows. None carries Span.
 		row = new RecordSet(StringTable.Get(1511927131));
 		row.Depth = 2;
 		row.Identifier = StringTable.Get(1511926964);
@@ -3015,7 +3015,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -3087,7 +3087,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -3117,7 +3117,7 @@ public sealed class LayoutBuilder5
 		
 		record.Items.AddItem(row);
 
-		// Position 15: IsEnabled = true, 25 single-cell rows. Fifteen are not selectable, with ayv
+		// Position 15: IsEnabled = true, 25 single-cell rows. Fifteen are not selectable, with IsHighlighted
 		// on the fifth and twelfth; the last ten are disabled. Depth 18 and the label are on the
 		// first row.
 		row = new RecordSet(StringTable.Get(1511927527));
@@ -3151,7 +3151,7 @@ public sealed class LayoutBuilder5
 		seq = new LayoutNode();
 		seq.isSelectable = false;
 		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926874), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -3188,7 +3188,7 @@ public sealed class LayoutBuilder5
 		seq = new LayoutNode();
 		seq.isSelectable = false;
 		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926874), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -3401,7 +3401,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -3473,7 +3473,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
-		transit.azg = 4;
+		transit.Span = 4;
 		seq.AddChild(transit);
 		seq.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		seq.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
@@ -3503,7 +3503,7 @@ public sealed class LayoutBuilder5
 		
 		record.Items.AddItem(row);
 
-		// Position 17, source for sets 18 and 19. Fifteen single-cell rows with ayv on the fifth
+		// Position 17, source for sets 18 and 19. Fifteen single-cell rows with IsHighlighted on the fifth
 		// and twelfth, then ten disabled rows, 25 in all. It matches set 15 except for the depth,
 		// the label and the not-selectable flags.
 		row = new RecordSet(StringTable.Get(1511927580));
@@ -3530,7 +3530,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926874), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		
@@ -3560,7 +3560,7 @@ public sealed class LayoutBuilder5
 		
 		seq = new LayoutNode();
 		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926874), "");
-		transit.ayv = true;
+		transit.IsHighlighted = true;
 		seq.AddChild(transit);
 		row.AddItem(seq);
 		

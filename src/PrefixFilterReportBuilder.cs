@@ -19,7 +19,7 @@ public sealed class PrefixFilterReportBuilder
         {
             for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
             {
-                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
+                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
                         LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
                         LayoutNode row2 = Filt.cpb(row19, -1);
                         Filt.cpb(row2, row19);
@@ -48,7 +48,7 @@ public sealed class PrefixFilterReportBuilder
         {
             for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
             {
-                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
+                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
                         LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
                         LayoutNode row2 = Filt.cpb(row19, -1);
                         Filt.cpb(row2, row19);
@@ -77,7 +77,7 @@ public sealed class PrefixFilterReportBuilder
         {
             for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
             {
-                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).azj().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
+                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
                         LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
                         LayoutNode row2 = Filt.cpb(row19, -1);
                         Filt.cpb(row2, row19);

@@ -23,9 +23,9 @@ public sealed class SongFactory3
         // every one of those positions. It is created inside the method, so each call to BuildSong
         // gets its own separator; no separator is shared between returned records.
         Cell marker = new Cell(StringTable.Get(1511925950), string.Empty, string.Empty);
-        // ayx is the only field set on the separator after construction. It is set before the
+        // IsSeparator is the only field set on the separator after construction. It is set before the
         // first AddChild, so no node ever holds the separator without it.
-        marker.ayx = true;
+        marker.IsSeparator = true;
 
         // The constructor argument is different for each of the 28 sets, while Identifier and
         // Caption repeat across sets.
@@ -196,9 +196,9 @@ public sealed class SongFactory3
         node = new LayoutNode();
         node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
         // This cell has the same first argument as the separator but is a separate instance
-        // without ayx set, so here it is an ordinary cell inside a group. Splitting a node by
+        // without IsSeparator set, so here it is an ordinary cell inside a group. Splitting a node by
         // first argument alone would cut this group in the wrong place. Only the reference and the
-        // ayx flag tell the two apart, and that holds for every other cell built from this
+        // IsSeparator flag tell the two apart, and that holds for every other cell built from this
         // argument.
         node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
@@ -952,7 +952,7 @@ public sealed class SongFactory3
         node.AddChild(new Cell(StringTable.Get(1511927278), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
         // Like every cell built from the separator's argument, this is a separate instance with
-        // ayx never set. It belongs to the group; it is not a split.
+        // IsSeparator never set. It belongs to the group; it is not a split.
         node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
         node.AddChild(marker);
         node.AddChild(new Cell(StringTable.Get(1511927278), string.Empty, string.Empty));

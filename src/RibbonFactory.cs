@@ -25,10 +25,10 @@ public sealed class RibbonFactory
   // One Cell instance serves as the separator in every set below. AddChild receives this same
   // object again and again, and it is never rebuilt, so any later change to it shows at every
   // separator position at once. Its string key also appears on ordinary cells elsewhere in this
-  // method. Within this method, only the ayx assignment and the shared instance tell it apart from
+  // method. Within this method, only the IsSeparator assignment and the shared instance tell it apart from
   // them.
   Cell separator = new Cell(StringTable.Get(1511925950), string.Empty, string.Empty);
-  separator.ayx = true;
+  separator.IsSeparator = true;
   // Each of the 29 RecordSet name keys used in this method is distinct. Reusing one would give two
   // sets the same name string.
   RecordSet recordSet = new RecordSet(StringTable.Get(1511926430));

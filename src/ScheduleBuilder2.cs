@@ -34,7 +34,7 @@ public sealed class ScheduleBuilder2
 		// would receive that same row again.
 		var variant = new LayoutNode();
 		// This cell carries no flag. sns is reused further down for flagged cells and is always
-		// reassigned to a new Cell first. Setting ayv or azg without that reassignment would
+		// reassigned to a new Cell first. Setting IsHighlighted or Span without that reassignment would
 		// change a cell already placed in an earlier row.
 		var sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), "");
 		variant.AddChild(sns);
@@ -227,10 +227,10 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), "");
-		// ayv goes on the first and last rows of this group only. The flag belongs to this cell
+		// IsHighlighted goes on the first and last rows of this group only. The flag belongs to this cell
 		// object; the same key pair elsewhere is a fresh Cell and stays unflagged unless set
 		// there.
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -259,9 +259,9 @@ public sealed class ScheduleBuilder2
 		trip.AddItem(variant);
 
 		variant = new LayoutNode();
-		// The last row is flagged like the first; the six rows between them carry no ayv.
+		// The last row is flagged like the first; the six rows between them carry no IsHighlighted.
 		sns = new Cell(StringTable.Get(1511926762), StringTable.Get(1511926851), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -344,9 +344,9 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		// azg = 4 goes only on the first cell of a five-cell row, keyed 1511929916 here. The
+		// Span = 4 goes only on the first cell of a five-cell row, keyed 1511929916 here. The
 		// single-cell row of group 9 with the same key is created without it.
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -372,10 +372,10 @@ public sealed class ScheduleBuilder2
 		variant = new LayoutNode();
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
-		// The five-cell row opens this group, so the azg cell and the depth marker fall on the
+		// The five-cell row opens this group, so the Span cell and the depth marker fall on the
 		// same row.
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -422,7 +422,7 @@ public sealed class ScheduleBuilder2
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -459,7 +459,7 @@ public sealed class ScheduleBuilder2
 		inst.Items.AddItem(trip);
 
 		// Group 9 has one single-cell row per row of group 8, holding its first key pair, as group
-		// 3 does for group 2. It is not copied, and it carries neither ayv nor azg.
+		// 3 does for group 2. It is not copied, and it carries neither IsHighlighted nor Span.
 		trip = new RecordSet(StringTable.Get(1511927131));
 		trip.Depth = 2;
 		trip.Identifier = StringTable.Get(1511926964);
@@ -468,7 +468,7 @@ public sealed class ScheduleBuilder2
 		variant = new LayoutNode();
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
-		// Same key pair as the azg cell of group 8, created without azg.
+		// Same key pair as the Span cell of group 8, created without Span.
 		variant.AddChild(new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), ""));
 		trip.AddItem(variant);
 
@@ -661,7 +661,7 @@ public sealed class ScheduleBuilder2
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -730,7 +730,7 @@ public sealed class ScheduleBuilder2
 		inst.Items.AddItem(trip);
 
 		// Group 15 is enabled as a whole while its rows are restricted one by one. The first eight
-		// rows repeat group 3's cells and ayv flags with isSelectable false. The last five are
+		// rows repeat group 3's cells and IsHighlighted flags with isSelectable false. The last five are
 		// single cells with isEnabled false.
 		trip = new RecordSet(StringTable.Get(1511927527));
 		trip.Depth = 2;
@@ -742,7 +742,7 @@ public sealed class ScheduleBuilder2
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
 		sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		// isSelectable is assigned after AddChild here and before it in the other builders; either
 		// way it is set before AddItem receives the row.
@@ -781,7 +781,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511926762), StringTable.Get(1511926851), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		variant.isSelectable = false;
 		trip.AddItem(variant);
@@ -877,7 +877,7 @@ public sealed class ScheduleBuilder2
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -956,7 +956,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -986,7 +986,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511926762), StringTable.Get(1511926851), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -1237,7 +1237,7 @@ public sealed class ScheduleBuilder2
 
 		inst.Items.AddItem(trip);
 
-		// Group 3 holds the first key pairs of group 2's eight rows. Here ayv goes only on the
+		// Group 3 holds the first key pairs of group 2's eight rows. Here IsHighlighted goes only on the
 		// fourth row, the one keyed 1511926016, not on the first and last as in BuildPrimary.
 		trip = new RecordSet(StringTable.Get(1511926622));
 		trip.Identifier = StringTable.Get(1511926964);
@@ -1260,7 +1260,7 @@ public sealed class ScheduleBuilder2
 		// sns is first declared here because this builder has no earlier flagged cell. Every later
 		// flag again follows a fresh assignment.
 		var sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -1343,7 +1343,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -1384,7 +1384,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -1430,7 +1430,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -1452,8 +1452,8 @@ public sealed class ScheduleBuilder2
 
 		inst.Items.AddItem(trip);
 
-		// Group 9 holds the first key pair of each row of group 8; the azg key is created without
-		// azg.
+		// Group 9 holds the first key pair of each row of group 8; the Span key is created without
+		// Span.
 		trip = new RecordSet(StringTable.Get(1511927131));
 		trip.Depth = 2;
 		trip.Identifier = StringTable.Get(1511926964);
@@ -1679,7 +1679,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -1749,7 +1749,7 @@ public sealed class ScheduleBuilder2
 		variant = new LayoutNode();
 		variant.isSelectable = false;
 		sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -1889,7 +1889,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -1951,7 +1951,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926835), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -2302,7 +2302,7 @@ public sealed class ScheduleBuilder2
 
 		inst.Items.AddItem(trip);
 
-		// Group 3 holds the first key pair of each of group 2's fifteen rows. ayv is set on the
+		// Group 3 holds the first key pair of each of group 2's fifteen rows. IsHighlighted is set on the
 		// first, eighth and fifteenth.
 		trip = new RecordSet(StringTable.Get(1511926622));
 		trip.Identifier = StringTable.Get(1511926964);
@@ -2312,7 +2312,7 @@ public sealed class ScheduleBuilder2
 		variant = new LayoutNode();
 		// First declaration of sns in this builder; later flagged cells each get a fresh Cell.
 		var sns = new Cell(StringTable.Get(1511925958), StringTable.Get(1511926835), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -2344,7 +2344,7 @@ public sealed class ScheduleBuilder2
 		// The eighth row pairs 1511926016 with 1511926851, matching the first cell of group 2's
 		// eighth row.
 		sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926851), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -2374,7 +2374,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511926762), StringTable.Get(1511926851), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -2439,7 +2439,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -2456,7 +2456,7 @@ public sealed class ScheduleBuilder2
 		inst.Items.AddItem(trip);
 
 		// Group 7 has ten rows: all five rows of group 6 plus five more, so here it is not a plain
-		// reordering. Two of its rows carry azg.
+		// reordering. Two of its rows carry Span.
 		trip = new RecordSet(StringTable.Get(1511926725));
 		trip.Depth = 0;
 		trip.Identifier = StringTable.Get(1511926912);
@@ -2465,10 +2465,10 @@ public sealed class ScheduleBuilder2
 		variant = new LayoutNode();
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
-		// In this builder azg is also set on key 1511940114, always on the first cell of a
+		// In this builder Span is also set on key 1511940114, always on the first cell of a
 		// five-cell row.
 		sns = new Cell(StringTable.Get(1511940114), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511925793), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926890), ""));
@@ -2504,7 +2504,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -2550,7 +2550,7 @@ public sealed class ScheduleBuilder2
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
 		sns = new Cell(StringTable.Get(1511940114), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511925793), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926890), ""));
@@ -2586,7 +2586,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -2622,7 +2622,7 @@ public sealed class ScheduleBuilder2
 
 		inst.Items.AddItem(trip);
 
-		// Group 9 holds the first key pairs of group 8's ten rows; neither azg key carries azg
+		// Group 9 holds the first key pairs of group 8's ten rows; neither Span key carries Span
 		// here.
 		trip = new RecordSet(StringTable.Get(1511927131));
 		trip.Depth = 2;
@@ -2913,7 +2913,7 @@ public sealed class ScheduleBuilder2
 
 		inst.Items.AddItem(trip);
 
-		// Group 14 has twenty rows, two with azg. Group 16 repeats them after group 2's rows, so
+		// Group 14 has twenty rows, two with Span. Group 16 repeats them after group 2's rows, so
 		// edits here must be made there as well.
 		trip = new RecordSet(StringTable.Get(1511927505));
 		trip.Depth = 2;
@@ -2924,7 +2924,7 @@ public sealed class ScheduleBuilder2
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
 		sns = new Cell(StringTable.Get(1511940114), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511925793), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926890), ""));
@@ -2992,7 +2992,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -3075,7 +3075,7 @@ public sealed class ScheduleBuilder2
 		// Here 1511925958 is paired with 1511926843, where group 3 pairs it with 1511926835.
 		// Groups 15 and 17 use the same pairs as each other, not group 3's.
 		sns = new Cell(StringTable.Get(1511925958), StringTable.Get(1511926843), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -3112,7 +3112,7 @@ public sealed class ScheduleBuilder2
 		variant = new LayoutNode();
 		variant.isSelectable = false;
 		sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926843), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -3149,7 +3149,7 @@ public sealed class ScheduleBuilder2
 		variant = new LayoutNode();
 		variant.isSelectable = false;
 		sns = new Cell(StringTable.Get(1511926762), StringTable.Get(1511926843), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -3307,7 +3307,7 @@ public sealed class ScheduleBuilder2
 		variant.depth = 18;
 		variant.label = StringTable.Get(1511927039);
 		sns = new Cell(StringTable.Get(1511940114), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511925793), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511925942), StringTable.Get(1511926890), ""));
@@ -3375,7 +3375,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511929916), StringTable.Get(1511926835), "");
-		sns.azg = 4;
+		sns.Span = 4;
 		variant.AddChild(sns);
 		variant.AddChild(new Cell(StringTable.Get(1511926490), StringTable.Get(1511926874), ""));
 		variant.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926890), ""));
@@ -3453,7 +3453,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511925958), StringTable.Get(1511926843), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -3483,7 +3483,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511926016), StringTable.Get(1511926843), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 
@@ -3513,7 +3513,7 @@ public sealed class ScheduleBuilder2
 
 		variant = new LayoutNode();
 		sns = new Cell(StringTable.Get(1511926762), StringTable.Get(1511926843), "");
-		sns.ayv = true;
+		sns.IsHighlighted = true;
 		variant.AddChild(sns);
 		trip.AddItem(variant);
 

@@ -25,10 +25,10 @@ public sealed class ScoreFactory
 		// This is the only Cell reused across nodes. Every other step gets a fresh Cell, even when
 		// its key repeats an earlier one.
 		Cell clickCell = new Cell(StringTable.Get(1511925950), string.Empty, string.Empty);
-		// clickCell is one instance added to every six-step node in this method, so ayx is set
+		// clickCell is one instance added to every six-step node in this method, so IsSeparator is set
 		// here once, before its first use, and holds for all of them. Changing this cell or its
 		// flag changes every node that holds it.
-		clickCell.ayx = true;
+		clickCell.IsSeparator = true;
 		RecordSet set = new RecordSet(StringTable.Get(1511926430));
 		set.Identifier = StringTable.Get(1511925655);
 		set.Caption = StringTable.Get(1511926479);

@@ -27,7 +27,7 @@ public sealed class ShortLayoutBuilder
 				LayoutNode node = records.GetSelectedItem(j);
 				if (node.GetChildCount() < 3)
 				{
-					if (node.GetChildCount() == 1 && node.GetChild(0).azj().Equals(StringTable.Get(1511925801)))
+					if (node.GetChildCount() == 1 && node.GetChild(0).GetText().Equals(StringTable.Get(1511925801)))
 					{
 						LayoutNode reordered = reorderer.cpb(node, 1);
 						reorderer.cpb(reordered, node);

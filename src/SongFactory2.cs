@@ -28,12 +28,12 @@ public sealed class SongFactory2
 		record.SetCategory(StringTable.Get(1511924930));
 		// This one Cell object is passed to every stepped row as the break between steps. Its text
 		// key, 5950, is also used for ordinary cells, such as the last cell of the second stepped
-		// row below. What sets the separator apart is ayx and the fact that it is this single
+		// row below. What sets the separator apart is IsSeparator and the fact that it is this single
 		// object.
 		Cell separator = new Cell(StringTable.Get(1511925950), string.Empty, string.Empty);
-		// ayx is set here, before the object is added to any row, so every row receives it already
+		// IsSeparator is set here, before the object is added to any row, so every row receives it already
 		// set.
-		separator.ayx = true;
+		separator.IsSeparator = true;
 		// First lesson, first group (Identifier 4964, Depth 1). It holds three stepped rows. Each
 		// row has four steps of three, two, three and two cells, with the shared separator between
 		// them: 3+1+2+1+3+1+2 = 13 children. Every step in a row starts with the same cell.

@@ -47,11 +47,11 @@ public class CellTests
 	public void FlagNamesShareOneFlag()
 	{
 		Cell cell = new Cell("c1", string.Empty, string.Empty);
-		cell.ayx = true;
+		cell.IsSeparator = true;
 		Assert.True(cell.isSeparator && cell.IsMarked && cell.isMarker);
 		cell.IsHighlighted = true;
 		Assert.True(cell.isMarked);
-		cell.azg = 4;
+		cell.Offset = 4;
 		Assert.Equal(4, cell.Span);
 	}
 }
