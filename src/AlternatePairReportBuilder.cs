@@ -18,7 +18,7 @@ public sealed class AlternatePairReportBuilder
         Reorderer Filt = new Reorderer();
         LicenseRecord result2 = null;
         int keepcols = 6; int trimrows = 3;
-        result2 = Filt.cpb(result, keepcols, trimrows, filarr);
+        result2 = Filt.Reorder(result, keepcols, trimrows, filarr);
         for (int asd = 0; asd < result2.GetItemCount(); asd++)
         {
             RecordSet val = result2.GetItemAt(asd);
@@ -27,30 +27,30 @@ public sealed class AlternatePairReportBuilder
                 LayoutNode row = (val).GetSelectedItem(add);
                 if (row.GetChildCount() >= 2)
                 {
-                    LayoutNode row2; if ((Reorderer.cpb(row, new string[] {  StringTable.Get(1511926518), StringTable.Get(1511925980)}, MatchMode.Prefix)))
+                    LayoutNode row2; if ((Reorderer.Matches(row, new string[] {  StringTable.Get(1511926518), StringTable.Get(1511925980)}, MatchMode.Prefix)))
                     {
-                        row2 = Filt.cpb(row, -1);
-                        Filt.cpb(row2, row);
+                        row2 = Filt.Shift(row, -1);
+                        Filt.CopyState(row2, row);
                         (val).ReplaceItem(row2, add);
                     }
                     else
                     {
-                        LayoutNode row3; if ((Reorderer.cpb(row, new string[] {  StringTable.Get(1511925980), StringTable.Get(1511926518) }, MatchMode.Prefix)))
+                        LayoutNode row3; if ((Reorderer.Matches(row, new string[] {  StringTable.Get(1511925980), StringTable.Get(1511926518) }, MatchMode.Prefix)))
                         {
-                            row3 = Filt.cpb(row, -1);
-                            Filt.cpb(row3, row);
+                            row3 = Filt.Shift(row, -1);
+                            Filt.CopyState(row3, row);
                             (val).ReplaceItem(row3, add);
                         }
                         else { 
-			    LayoutNode row4; if((Reorderer.cpb (row,new string[] {StringTable.Get(1511926497),StringTable.Get(1511930046)},MatchMode.Prefix))){
-				    row4 = Filt.cpb(row, -1);
-				    Filt.cpb(row4, row);
+			    LayoutNode row4; if((Reorderer.Matches (row,new string[] {StringTable.Get(1511926497),StringTable.Get(1511930046)},MatchMode.Prefix))){
+				    row4 = Filt.Shift(row, -1);
+				    Filt.CopyState(row4, row);
 				    (val).ReplaceItem(row4, add);
 				    }
 				else{ 
-		  		LayoutNode row5; if((Reorderer.cpb (row,new string[] {StringTable.Get(1511930046),StringTable.Get(1511926497)},MatchMode.Prefix))){
-		  			row5 = Filt.cpb(row, -1);
-					Filt.cpb(row5, row);
+		  		LayoutNode row5; if((Reorderer.Matches (row,new string[] {StringTable.Get(1511930046),StringTable.Get(1511926497)},MatchMode.Prefix))){
+		  			row5 = Filt.Shift(row, -1);
+					Filt.CopyState(row5, row);
 				   	(val).ReplaceItem(row5, add);
 				    }	 } 				    
 			       

@@ -17,7 +17,7 @@ public sealed class AssignmentTableBuilder
         LicenseRecord Colored = null;
         int nStartHeight = 3;
         int nHeightDelta = 2;
-        Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes);
+        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
 
         Colored.SetTitle(StringTable.Get(1511916290));
         Colored.priority = 1;

@@ -20,7 +20,7 @@ public sealed class BalanceReportBuilder
         Reorderer Filt = new Reorderer();
         LicenseRecord keepresult = null;
         int keepcols = -1; int trimrows = 0;
-        keepresult = Filt.cpb(result, keepcols, trimrows, filarr);
+        keepresult = Filt.Reorder(result, keepcols, trimrows, filarr);
         keepresult.SetTitle(StringTable.Get(1511916910));
         keepresult.priority = 1;
         keepresult.SetCategory(StringTable.Get(1511916910));

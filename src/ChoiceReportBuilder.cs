@@ -8,7 +8,7 @@ public sealed class ChoiceReportBuilder
         Reorderer Filt = new Reorderer();
         LicenseRecord keepresult = null;
         int keepcols = 2; int trimrows = 1;
-        keepresult = Filt.cpb(result, keepcols, trimrows, filarr);
+        keepresult = Filt.Reorder(result, keepcols, trimrows, filarr);
 
         keepresult.SetTitle(StringTable.Get(1511960232));
         keepresult.priority = 1;

@@ -22,7 +22,7 @@ public sealed class CompactViewBuilder
         LicenseRecord Result = null;
         int indexLevel = 2;
         int indexPartial = 1;
-        Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs);
+        Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs);
         Result.SetTitle(StringTable.Get(1511920929));
         Result.priority = 1;
         Result.SetCategory(StringTable.Get(1511920929));

@@ -9,7 +9,7 @@ public sealed class EndpointLayoutBuilder
         TimetableFactory _chw = new TimetableFactory();
         Reorderer builder = new Reorderer();
         Cell[] _dogetting = Get_Endpoint_Cells();
-        LicenseRecord flowChartJust = builder.Create_Churn_Flow(_chw.CreateFirstTimetable(), -1, 0, _dogetting);
+        LicenseRecord flowChartJust = builder.Reorder(_chw.CreateFirstTimetable(), -1, 0, _dogetting);
 
         flowChartJust.SetTitle(StringTable.Get(1511916726));
         flowChartJust.priority = 1;
@@ -23,7 +23,7 @@ public sealed class EndpointLayoutBuilder
         TimetableFactory _chw = new TimetableFactory();
         Reorderer builder = new Reorderer();
         Cell[] _dogetting = Get_Endpoint_Cells();
-        LicenseRecord flowChartJust = builder.Create_Churn_Flow(_chw.CreateSecondTimetable(), -1, 0, _dogetting);
+        LicenseRecord flowChartJust = builder.Reorder(_chw.CreateSecondTimetable(), -1, 0, _dogetting);
 
         flowChartJust.SetTitle(StringTable.Get(1511916747));
         flowChartJust.priority = 1;
@@ -37,7 +37,7 @@ public sealed class EndpointLayoutBuilder
         TimetableFactory _chw = new TimetableFactory();
         Reorderer builder = new Reorderer();
         Cell[] _dogetting = Get_Endpoint_Cells();
-        LicenseRecord flowChartJust = builder.Create_Churn_Flow(_chw.CreateThirdTimetable(), -1, 0, _dogetting);
+        LicenseRecord flowChartJust = builder.Reorder(_chw.CreateThirdTimetable(), -1, 0, _dogetting);
 
         flowChartJust.SetTitle(StringTable.Get(1511916760));
         flowChartJust.priority = 1;

@@ -20,7 +20,7 @@ public sealed class ExtendedLayoutBuilder
 		LicenseRecord result = null;
 		int firstLimit = 6;
 		int secondLimit = 4;
-		result = reorderer.cpb(source, firstLimit, secondLimit, array);
+		result = reorderer.Reorder(source, firstLimit, secondLimit, array);
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
 			RecordSet records = result.GetItemAt(i);
@@ -31,92 +31,92 @@ public sealed class ExtendedLayoutBuilder
 				{
 					continue;
 				}
-				if (Reorderer.cpb(node, new string[3]
+				if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511926525),
 					StringTable.Get(1511930046),
 					StringTable.Get(1511930002)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511925980),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511926518),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511930046)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980),
 					StringTable.Get(1511930067)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511926762),
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926497)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511930046),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511926497),
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
 			}
@@ -127,8 +127,8 @@ public sealed class ExtendedLayoutBuilder
 			for (int l = 0; l < records.GetSelectedCount(); l++)
 			{
 				LayoutNode node = records.GetSelectedItem(l);
-				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.cpb(wrapped, node);
+				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyState(wrapped, node);
 				records.ReplaceItem(wrapped, l);
 			}
 		}

@@ -22,7 +22,7 @@ public sealed class FilteredViewBuilder
         IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
         IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
         IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
-        LicenseRecord Result = sGenerator.cpb(rsOut.BuildPrimaryPlan(), 1, 1, IOs);
+        LicenseRecord Result = sGenerator.Reorder(rsOut.BuildPrimaryPlan(), 1, 1, IOs);
         for (int i = 0; i < Result.Items.GetItemCount(); i++)
         {
             for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
@@ -35,8 +35,8 @@ public sealed class FilteredViewBuilder
                     LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
                     // The rebuilt node replaces the original at the same index j, so the loop goes
                     // on over the same positions.
-                    LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
-                    sGenerator.cpb(IsTake, CurrentIS);
+                    LayoutNode IsTake = sGenerator.Shift(CurrentIS, -1);
+                    sGenerator.CopyState(IsTake, CurrentIS);
                     Result.Items.GetItem(i).ReplaceItem(IsTake, j);
                 }
             }
@@ -63,7 +63,7 @@ public sealed class FilteredViewBuilder
         IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
         IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
         IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
-        LicenseRecord Result = sGenerator.cpb(rsOut.BuildSecondaryPlan(), 1, 1, IOs);
+        LicenseRecord Result = sGenerator.Reorder(rsOut.BuildSecondaryPlan(), 1, 1, IOs);
         for (int i = 0; i < Result.Items.GetItemCount(); i++)
         {
             for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
@@ -71,8 +71,8 @@ public sealed class FilteredViewBuilder
                 if (Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("p"))
                 {
                     LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
-                    LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
-                    sGenerator.cpb(IsTake, CurrentIS);
+                    LayoutNode IsTake = sGenerator.Shift(CurrentIS, -1);
+                    sGenerator.CopyState(IsTake, CurrentIS);
                     Result.Items.GetItem(i).ReplaceItem(IsTake, j);
                 }
             }
@@ -98,7 +98,7 @@ public sealed class FilteredViewBuilder
         IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
         IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
         IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
-        LicenseRecord Result = sGenerator.cpb(rsOut.BuildTertiaryPlan(), 1, 1, IOs);
+        LicenseRecord Result = sGenerator.Reorder(rsOut.BuildTertiaryPlan(), 1, 1, IOs);
         for (int i = 0; i < Result.Items.GetItemCount(); i++)
         {
             for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
@@ -106,8 +106,8 @@ public sealed class FilteredViewBuilder
                 if (Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("p"))
                 {
                     LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
-                    LayoutNode IsTake = sGenerator.cpb(CurrentIS, -1);
-                    sGenerator.cpb(IsTake, CurrentIS);
+                    LayoutNode IsTake = sGenerator.Shift(CurrentIS, -1);
+                    sGenerator.CopyState(IsTake, CurrentIS);
                     Result.Items.GetItem(i).ReplaceItem(IsTake, j);
                 }
             }

@@ -14,7 +14,7 @@ public sealed class FirstLetterFilterSet
         RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
         RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
         RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        LicenseRecord Colored = sPlacements.Recolorize_Scenario(tPlans.BuildPrimaryPlan(), 3, 2, RunTypes);
+        LicenseRecord Colored = sPlacements.Reorder(tPlans.BuildPrimaryPlan(), 3, 2, RunTypes);
 
         for (int i = 0; i < Colored.Items.GetItemCount(); i++)
         {
@@ -45,7 +45,7 @@ public sealed class FirstLetterFilterSet
         RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
         RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
         RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        LicenseRecord Colored = sPlacements.Recolorize_Scenario(tPlans.BuildSecondaryPlan(), 3, 2, RunTypes);
+        LicenseRecord Colored = sPlacements.Reorder(tPlans.BuildSecondaryPlan(), 3, 2, RunTypes);
 
         for (int i = 0; i < Colored.Items.GetItemCount(); i++)
         {
@@ -76,7 +76,7 @@ public sealed class FirstLetterFilterSet
         RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
         RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
         RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        LicenseRecord Colored = sPlacements.Recolorize_Scenario(tPlans.BuildTertiaryPlan(), 3, 2, RunTypes);
+        LicenseRecord Colored = sPlacements.Reorder(tPlans.BuildTertiaryPlan(), 3, 2, RunTypes);
 
         for (int i = 0; i < Colored.Items.GetItemCount(); i++)
         {

@@ -8,7 +8,7 @@ public sealed class FirstReportBuilder
         FilteredViewBuilder mat = new FilteredViewBuilder();
         Reorderer Filt = new Reorderer();
         Cell[] filarr = new Cell[2] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), new Cell (StringTable.Get(1511925773), string.Empty, string.Empty) };
-        LicenseRecord result = Filt.cpb(mat.BuildFilteredViewOne(), 1, 0, filarr);
+        LicenseRecord result = Filt.Reorder(mat.BuildFilteredViewOne(), 1, 0, filarr);
         result.SetTitle(StringTable.Get(1511960136));
         result.priority = 1;
         result.SetCategory(StringTable.Get(1511960136));
@@ -20,7 +20,7 @@ public sealed class FirstReportBuilder
         FilteredViewBuilder mat = new FilteredViewBuilder();
         Reorderer Filt = new Reorderer();
         Cell[] filarr = new Cell[2] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), new Cell (StringTable.Get(1511925773), string.Empty, string.Empty) };
-        LicenseRecord result = Filt.cpb(mat.BuildFilteredViewTwo(), 1, 0, filarr);
+        LicenseRecord result = Filt.Reorder(mat.BuildFilteredViewTwo(), 1, 0, filarr);
         result.SetTitle(StringTable.Get(1511960158));
         result.priority = 1;
         result.SetCategory(StringTable.Get(1511960158));
@@ -32,7 +32,7 @@ public sealed class FirstReportBuilder
         FilteredViewBuilder mat = new FilteredViewBuilder();
         Reorderer Filt = new Reorderer();
         Cell[] filarr = new Cell[2] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), new Cell (StringTable.Get(1511925773), string.Empty, string.Empty) };
-        LicenseRecord result = Filt.cpb(mat.BuildFilteredViewThree(), 1, 0, filarr);
+        LicenseRecord result = Filt.Reorder(mat.BuildFilteredViewThree(), 1, 0, filarr);
         result.SetTitle(StringTable.Get(1511960172));
         result.priority = 1;
         result.SetCategory(StringTable.Get(1511960172));

@@ -18,7 +18,7 @@ public sealed class FiveStepPlanBuilderAlt
         LicenseRecord ROW_list_K_B = null;//結果の行列を格納するインスタンス
         int column_num_K_B = 5;//噛み合わせの数
         int factor_num_K_B = 3;
-        ROW_list_K_B = Solving_K_B.cpb(ROW_test_Mat_K_B, column_num_K_B, factor_num_K_B, ROW_disiplines_K_B);//結果をROW_list_K_Bへ格納する
+        ROW_list_K_B = Solving_K_B.Reorder(ROW_test_Mat_K_B, column_num_K_B, factor_num_K_B, ROW_disiplines_K_B);//結果をROW_list_K_Bへ格納する
         ////噛み合わせにスラッシュを入れることで，新たな噛み合わせを作る
 
         for (int row_K_B = 0; row_K_B < ROW_list_K_B.GetItemCount(); row_K_B++)
@@ -29,40 +29,40 @@ public sealed class FiveStepPlanBuilderAlt
                 LayoutNode FACTOR_K_B = object_K_B.GetSelectedItem(col_K_B);
                 if (FACTOR_K_B.GetChildCount() >= 2)//噛み合わせがちゃんと存在しているるか
                 {
-                    if (Reorderer.cpb(FACTOR_K_B, new string[] { "rs_fq()_h", "ra_dg()_ra" }))
+                    if (Reorderer.Matches(FACTOR_K_B, new string[] { "rs_fq()_h", "ra_dg()_ra" }))
                     {//含まれているんだったら・・・
-                        LayoutNode translator_K_B = Solving_K_B.cpb(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_K_B.cpb(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_K_B = Solving_K_B.Shift(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_K_B.CopyState(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_K_B.ReplaceItem(translator_K_B, col_K_B);
                     }//含まれていなければ・・・
-                    else if (Reorderer.cpb(FACTOR_K_B, new string[] { "ra_dg()_ra", "rs_fq()_h" }))
+                    else if (Reorderer.Matches(FACTOR_K_B, new string[] { "ra_dg()_ra", "rs_fq()_h" }))
                     {
-                        LayoutNode translator_K_B = Solving_K_B.cpb(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_K_B.cpb(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_K_B = Solving_K_B.Shift(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_K_B.CopyState(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_K_B.ReplaceItem(translator_K_B, col_K_B);
                     }
-                    else if (Reorderer.cpb(FACTOR_K_B, new string[] { "rs_fq()_h", "ra_dg()_na" }))
+                    else if (Reorderer.Matches(FACTOR_K_B, new string[] { "rs_fq()_h", "ra_dg()_na" }))
                     {//含まれているんだったら・・・
-                        LayoutNode translator_K_B = Solving_K_B.cpb(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_K_B.cpb(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_K_B = Solving_K_B.Shift(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_K_B.CopyState(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_K_B.ReplaceItem(translator_K_B, col_K_B);
                     }//含まれていなければ・・・
-                    else if (Reorderer.cpb(FACTOR_K_B, new string[] { "ra_dg()_na", "rs_fq()_h" }))
+                    else if (Reorderer.Matches(FACTOR_K_B, new string[] { "ra_dg()_na", "rs_fq()_h" }))
                     {
-                        LayoutNode translator_K_B = Solving_K_B.cpb(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_K_B.cpb(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_K_B = Solving_K_B.Shift(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_K_B.CopyState(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_K_B.ReplaceItem(translator_K_B, col_K_B);
                     }
-                    else if (Reorderer.cpb(FACTOR_K_B, new string[] { "rs_fq()_h", "lr_dg()_h" }))
+                    else if (Reorderer.Matches(FACTOR_K_B, new string[] { "rs_fq()_h", "lr_dg()_h" }))
                     {//含まれているんだったら・・・
-                        LayoutNode translator_K_B = Solving_K_B.cpb(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_K_B.cpb(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_K_B = Solving_K_B.Shift(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_K_B.CopyState(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_K_B.ReplaceItem(translator_K_B, col_K_B);
                     }//含まれていなければ・・・
-                    else if (Reorderer.cpb(FACTOR_K_B, new string[] { "lr_dg()_h", "rs_fq()_h" }))
+                    else if (Reorderer.Matches(FACTOR_K_B, new string[] { "lr_dg()_h", "rs_fq()_h" }))
                     {
-                        LayoutNode translator_K_B = Solving_K_B.cpb(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_K_B.cpb(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_K_B = Solving_K_B.Shift(FACTOR_K_B, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_K_B.CopyState(translator_K_B, FACTOR_K_B);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_K_B.ReplaceItem(translator_K_B, col_K_B);
                     }
                 }

@@ -18,7 +18,7 @@ public sealed class FiveStepPlanBuilderTwoPass
         LicenseRecord ROW_list_L = null;//結果の行列を格納するインスタンス
         int column_num_L = 5;//噛み合わせの数
         int factor_num_L = 3;
-        ROW_list_L = Solving_L.cpb(ROW_test_Mat_L, column_num_L, factor_num_L, ROW_disiplines_L);//結果をROW_list_Lへ格納する
+        ROW_list_L = Solving_L.Reorder(ROW_test_Mat_L, column_num_L, factor_num_L, ROW_disiplines_L);//結果をROW_list_Lへ格納する
         ////噛み合わせにスラッシュを入れることで，新たな噛み合わせを作る
 
         for (int row_L = 0; row_L < ROW_list_L.GetItemCount(); row_L++)
@@ -29,40 +29,40 @@ public sealed class FiveStepPlanBuilderTwoPass
                 LayoutNode FACTOR_L = object_L.GetSelectedItem(col_L);
                 if (FACTOR_L.GetChildCount() >= 3)//噛み合わせがちゃんと存在しているるか
                 {
-                    if (Reorderer.cpb(FACTOR_L, new string[] { "rs_fq()_h", "lr_dg()_h", "ra_dg()_na", "ra_dg()_ra" }))
+                    if (Reorderer.Matches(FACTOR_L, new string[] { "rs_fq()_h", "lr_dg()_h", "ra_dg()_na", "ra_dg()_ra" }))
                     {//含まれているんだったら・・・
-                        LayoutNode translator_L = Solving_L.cpb(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_L.cpb(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_L = Solving_L.Shift(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_L.CopyState(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_L.ReplaceItem(translator_L, col_L);
                     }//含まれていなければ・・・
-                    else if (Reorderer.cpb(FACTOR_L, new string[] { "ra_dg()_ra", "ra_dg()_na", "lr_dg()_h", "rs_fq()_h" }))
+                    else if (Reorderer.Matches(FACTOR_L, new string[] { "ra_dg()_ra", "ra_dg()_na", "lr_dg()_h", "rs_fq()_h" }))
                     {
-                        LayoutNode translator_L = Solving_L.cpb(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_L.cpb(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_L = Solving_L.Shift(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_L.CopyState(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_L.ReplaceItem(translator_L, col_L);
                     }
-                    else if (Reorderer.cpb(FACTOR_L, new string[] { "rs_fq()_h", "ra_dg()_na", "ra_dg()_ra", "lr_dg()_na" }))
+                    else if (Reorderer.Matches(FACTOR_L, new string[] { "rs_fq()_h", "ra_dg()_na", "ra_dg()_ra", "lr_dg()_na" }))
                     {
-                        LayoutNode translator_L = Solving_L.cpb(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_L.cpb(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_L = Solving_L.Shift(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_L.CopyState(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_L.ReplaceItem(translator_L, col_L);
                     }
-                    else if (Reorderer.cpb(FACTOR_L, new string[] { "lr_dg()_na", "ra_dg()_ra", "ra_dg()_na", "rs_fq()_h" }))
+                    else if (Reorderer.Matches(FACTOR_L, new string[] { "lr_dg()_na", "ra_dg()_ra", "ra_dg()_na", "rs_fq()_h" }))
                     {
-                        LayoutNode translator_L = Solving_L.cpb(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_L.cpb(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_L = Solving_L.Shift(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_L.CopyState(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_L.ReplaceItem(translator_L, col_L);
                     }
-                    else if (Reorderer.cpb(FACTOR_L, new string[] { "lr_dg()_h", "rs_fq()_h", "lr_dg()_h", "ra_dg()_na" }))
+                    else if (Reorderer.Matches(FACTOR_L, new string[] { "lr_dg()_h", "rs_fq()_h", "lr_dg()_h", "ra_dg()_na" }))
                     {
-                        LayoutNode translator_L = Solving_L.cpb(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_L.cpb(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_L = Solving_L.Shift(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_L.CopyState(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_L.ReplaceItem(translator_L, col_L);
                     }
-                    else if (Reorderer.cpb(FACTOR_L, new string[] { "ra_dg()_na", "lr_dg()_h", "rs_fq()_h", "lr_dg()_h" }))
+                    else if (Reorderer.Matches(FACTOR_L, new string[] { "ra_dg()_na", "lr_dg()_h", "rs_fq()_h", "lr_dg()_h" }))
                     {
-                        LayoutNode translator_L = Solving_L.cpb(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
-                        Solving_L.cpb(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                        LayoutNode translator_L = Solving_L.Shift(FACTOR_L, -1);//置き換えたい要素名と、（0に定数値を入れる替わりに、-1を入れて定数値を使わないようにする）総数の変数を入れる
+                        Solving_L.CopyState(translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                         object_L.ReplaceItem(translator_L, col_L);
                     }
                 }
@@ -75,8 +75,8 @@ public sealed class FiveStepPlanBuilderTwoPass
             for (int perspective_col_L = 0; perspective_col_L < perspective_object_L.GetSelectedCount(); perspective_col_L++)
             {
                 LayoutNode FACTOR_L = perspective_object_L.GetSelectedItem(perspective_col_L);
-                LayoutNode perspective_translator_L = Solving_L.cpb(FACTOR_L, new Cell("lr_dg()_h", string.Empty, string.Empty), new Cell("lr_dg()_na", string.Empty, string.Empty));
-                Solving_L.cpb(perspective_translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
+                LayoutNode perspective_translator_L = Solving_L.Wrap(FACTOR_L, new Cell("lr_dg()_h", string.Empty, string.Empty), new Cell("lr_dg()_na", string.Empty, string.Empty));
+                Solving_L.CopyState(perspective_translator_L, FACTOR_L);//噛み合わせ結果と置き換えたい要素名を登録して，置き換える
                 perspective_object_L.ReplaceItem(perspective_translator_L, perspective_col_L);
             }
         }

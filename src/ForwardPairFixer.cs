@@ -20,7 +20,7 @@ public sealed class ForwardPairFixer
         LicenseRecord Colored = null;
         int nStartHeight = 1;
         int nHeightDelta = 1;
-        Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes);
+        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
 
         for (int i = 0; i < Colored.GetItemCount(); i++)
         {

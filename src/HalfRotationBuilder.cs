@@ -19,7 +19,7 @@ public sealed class HalfRotationBuilder
         LicenseRecord flowChartJust = null;
         int cut_TYPE = 6;
         int Jonting_TYPE = 3;
-        flowChartJust = builder.Create_Churn_Flow(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
+        flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
 
         string[][] _orders = new string[][]
         {

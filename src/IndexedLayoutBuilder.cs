@@ -23,7 +23,7 @@ public sealed class IndexedLayoutBuilder
 
         if (index == 0 || index == 1 || index == 2)
         {
-            flowChartJust = builder.Create_Churn_Flow(_stack, cut_TYPE, Jonting_TYPE, _dogetting, index);
+            flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting, index);
         }
 
         flowChartJust.SetTitle(StringTable.Get(1511916787));

@@ -25,7 +25,7 @@ public sealed class LayoutOrderer
         LicenseRecord Result = null;
         int indexLevel = -2;
         int indexPartial = -1;
-        Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs);
+        Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs);
         for (int i=0;i < Result.GetItemCount();++i)
         {
             RecordSet ItemInLayout = Result.GetItemAt(i);
@@ -38,16 +38,16 @@ public sealed class LayoutOrderer
                 {
                     // Both orders get the same rebuild, and the replacement goes back into slot j,
                     // so each item keeps its position in the selection.
-                    if (Reorderer.cpb(CurElement, new string[2] { "A", "C" }, MatchMode.Exact))
+                    if (Reorderer.Matches(CurElement, new string[2] { "A", "C" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_D = sGenerator.cpb(CurElement, 1);
-                        sGenerator.cpb(Box_D, CurElement);
+                        LayoutNode Box_D = sGenerator.Shift(CurElement, 1);
+                        sGenerator.CopyState(Box_D, CurElement);
                         ItemInLayout.ReplaceItem(Box_D, j);
                     }
-                    else if (Reorderer.cpb(CurElement, new string[2] { "C", "A" }, MatchMode.Exact))
+                    else if (Reorderer.Matches(CurElement, new string[2] { "C", "A" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_B = sGenerator.cpb(CurElement, 1);
-                        sGenerator.cpb(Box_B, CurElement);
+                        LayoutNode Box_B = sGenerator.Shift(CurElement, 1);
+                        sGenerator.CopyState(Box_B, CurElement);
                         ItemInLayout.ReplaceItem(Box_B, j);
                     }
                 }

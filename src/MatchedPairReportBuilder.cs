@@ -20,7 +20,7 @@ public sealed class MatchedPairReportBuilder
         Reorderer Filt = new Reorderer();
         LicenseRecord result2 = null;
         int keepcols = 6; int trimrows = 3;
-        result2 = Filt.cpb(result, keepcols, trimrows, filarr);
+        result2 = Filt.Reorder(result, keepcols, trimrows, filarr);
         for (int asd = 0; asd < result2.GetItemCount(); asd++)
         {
             RecordSet val = result2.GetItemAt(asd);
@@ -29,18 +29,18 @@ public sealed class MatchedPairReportBuilder
                 LayoutNode row = (val).GetSelectedItem(add);
                 if (row.GetChildCount() >= 2)
                 {
-                    LayoutNode row2; if ((Reorderer.cpb(row, new string[] {  StringTable.Get(1511926525), StringTable.Get(1511926518)}, MatchMode.Prefix)))
+                    LayoutNode row2; if ((Reorderer.Matches(row, new string[] {  StringTable.Get(1511926525), StringTable.Get(1511926518)}, MatchMode.Prefix)))
                     {
-                        row2 = Filt.cpb(row, -1);
-                        Filt.cpb(row2, row);
+                        row2 = Filt.Shift(row, -1);
+                        Filt.CopyState(row2, row);
                         (val).ReplaceItem(row2, add);
                     }
                     else
                     {
-                        LayoutNode row3; if ((Reorderer.cpb(row, new string[] {  StringTable.Get(1511926518), StringTable.Get(1511926525) }, MatchMode.Prefix)))
+                        LayoutNode row3; if ((Reorderer.Matches(row, new string[] {  StringTable.Get(1511926518), StringTable.Get(1511926525) }, MatchMode.Prefix)))
                         {
-                            row3 = Filt.cpb(row, -1);
-                            Filt.cpb(row3, row);
+                            row3 = Filt.Shift(row, -1);
+                            Filt.CopyState(row3, row);
                             (val).ReplaceItem(row3, add);
                         }
                     }

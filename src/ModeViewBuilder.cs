@@ -27,15 +27,15 @@ public sealed class ModeViewBuilder
         int indexPartial = 1;
         if (fileOption == 0)
         {
-            Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs,fileOption);
+            Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs,fileOption);
         }
         else if (fileOption == 1)
         {
-            Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs,fileOption);
+            Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs,fileOption);
         }
         else if (fileOption == 2)
         {
-            Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs,fileOption);
+            Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs,fileOption);
         }
         // Unlike the other builders, the title and category use different string ids.
         Result.SetTitle(StringTable.Get(1511919133));

@@ -27,7 +27,7 @@ public sealed class NodeSplitter
 		LicenseRecord result = null;
 		int row = 5;
 		int column = 3;
-		result = reorderer.cpb(source, row, column, cells);
+		result = reorderer.Reorder(source, row, column, cells);
 
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
@@ -44,10 +44,10 @@ public sealed class NodeSplitter
 					string[] forwardKeys = new string[2];
 					forwardKeys[0] = StringTable.Get(1511926525);
 					forwardKeys[1] = StringTable.Get(1511926518);
-					if (Reorderer.cpb(first, forwardKeys, MatchMode.Ordered))
+					if (Reorderer.Matches(first, forwardKeys, MatchMode.Ordered))
 					{
-						forward = reorderer.cpb(node, -1);
-						reorderer.cpb(forward, node);
+						forward = reorderer.Shift(node, -1);
+						reorderer.CopyState(forward, node);
 						// The new node takes the original's position j, so the order of the
 						// selected items is kept.
 						set.ReplaceItem(forward, j);
@@ -60,10 +60,10 @@ public sealed class NodeSplitter
 						string[] backwardKeys = new string[2];
 						backwardKeys[0] = StringTable.Get(1511926518);
 						backwardKeys[1] = StringTable.Get(1511926525);
-						if (Reorderer.cpb(second, backwardKeys, MatchMode.Ordered))
+						if (Reorderer.Matches(second, backwardKeys, MatchMode.Ordered))
 						{
-							backward = reorderer.cpb(node, -1);
-							reorderer.cpb(backward, node);
+							backward = reorderer.Shift(node, -1);
+							reorderer.CopyState(backward, node);
 							set.ReplaceItem(backward, j);
 						}
 					}

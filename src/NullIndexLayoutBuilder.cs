@@ -20,7 +20,7 @@ public sealed class NullIndexLayoutBuilder
         LicenseRecord flowChartJust = null;
         int cut_TYPE = -1;
         int Jonting_TYPE = 0;
-        flowChartJust = builder.Create_Churn_Flow(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
+        flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
 
         flowChartJust.SetTitle(StringTable.Get(1511916825));
         flowChartJust.priority = 1;

@@ -14,7 +14,7 @@ public sealed class OrderOptimizer {
 		LicenseRecord result = null;
 		int columns = 4;
 		int rows = 2;
-		result = reorderer.cpb(source, columns, rows, cells);
+		result = reorderer.Reorder(source, columns, rows, cells);
 		for (int i = 0; i < result.GetItemCount(); i++) {
 			RecordSet set = result.GetItemAt(i);
 			for (int j = 0; j < set.GetSelectedCount(); j++) {
@@ -28,9 +28,9 @@ public sealed class OrderOptimizer {
 					string[] firstPattern = new string[2];
 					firstPattern[0] = StringTable.Get(1511926859);
 					firstPattern[1] = StringTable.Get(1511926762);
-					if (Reorderer.cpb(firstCheck, firstPattern, MatchMode.Exact)) {
-						firstClone = reorderer.cpb(node, -1);
-						reorderer.cpb(firstClone, node);
+					if (Reorderer.Matches(firstCheck, firstPattern, MatchMode.Exact)) {
+						firstClone = reorderer.Shift(node, -1);
+						reorderer.CopyState(firstClone, node);
 						set.ReplaceItem(firstClone, j);
 					}
 					else {
@@ -38,9 +38,9 @@ public sealed class OrderOptimizer {
 						string[] secondPattern = new string[2];
 						secondPattern[0] = StringTable.Get(1511926762);
 						secondPattern[1] = StringTable.Get(1511926859);
-						if (Reorderer.cpb(secondCheck, secondPattern, MatchMode.Exact)) {
-							secondClone = reorderer.cpb(node, -1);
-							reorderer.cpb(secondClone, node);
+						if (Reorderer.Matches(secondCheck, secondPattern, MatchMode.Exact)) {
+							secondClone = reorderer.Shift(node, -1);
+							reorderer.CopyState(secondClone, node);
 							set.ReplaceItem(secondClone, j);
 						}
 						else {
@@ -48,9 +48,9 @@ public sealed class OrderOptimizer {
 							string[] thirdPattern = new string[2];
 							thirdPattern[0] = StringTable.Get(1511926497);
 							thirdPattern[1] = StringTable.Get(1511930046);
-							if (Reorderer.cpb(thirdCheck, thirdPattern, MatchMode.Exact)) {
-								thirdClone = reorderer.cpb(node, -1);
-								reorderer.cpb(thirdClone, node);
+							if (Reorderer.Matches(thirdCheck, thirdPattern, MatchMode.Exact)) {
+								thirdClone = reorderer.Shift(node, -1);
+								reorderer.CopyState(thirdClone, node);
 								set.ReplaceItem(thirdClone, j);
 							}
 							else {
@@ -58,9 +58,9 @@ public sealed class OrderOptimizer {
 								string[] fourthPattern = new string[2];
 								fourthPattern[0] = StringTable.Get(1511930046);
 								fourthPattern[1] = StringTable.Get(1511926497);
-								if (Reorderer.cpb(fourthCheck, fourthPattern, MatchMode.Exact)) {
-									fourthClone = reorderer.cpb(node, -1);
-									reorderer.cpb(fourthClone, node);
+								if (Reorderer.Matches(fourthCheck, fourthPattern, MatchMode.Exact)) {
+									fourthClone = reorderer.Shift(node, -1);
+									reorderer.CopyState(fourthClone, node);
 									set.ReplaceItem(fourthClone, j);
 								}
 							}

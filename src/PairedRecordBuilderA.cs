@@ -13,7 +13,7 @@ public sealed class PairedRecordBuilderA
         LicenseRecord datamap = null;
         int sizenumberofsymbols = 8;
         int sizenumberoftime = 5;
-        datamap = pricemanager.cpb(isTimeFrameM, sizenumberofsymbols, sizenumberoftime, parameters);
+        datamap = pricemanager.Reorder(isTimeFrameM, sizenumberofsymbols, sizenumberoftime, parameters);
         for (int i = 0; i < datamap.GetItemCount(); i++)
         {
             RecordSet tempcontainer = datamap.GetItemAt(i);
@@ -32,64 +32,64 @@ public sealed class PairedRecordBuilderA
                     LayoutNode tempprice1_8;
                     LayoutNode tempprice1_9;
                     LayoutNode tempprice1_10;
-                    if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511926497), StringTable.Get(1511930046) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926497), StringTable.Get(1511930046) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_1 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_1, tempprice);
+                        tempprice1_1 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_1, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_1, m);
                     }
-                    else if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511930046), StringTable.Get(1511926497) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511930046), StringTable.Get(1511926497) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_2 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_2, tempprice);
+                        tempprice1_2 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_2, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_2, m);
                     }
-                    else if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511926525), StringTable.Get(1511930067) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926525), StringTable.Get(1511930067) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_3 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_3, tempprice);
+                        tempprice1_3 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_3, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_3, m);
                     }
-                    else if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511930067), StringTable.Get(1511926525) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511930067), StringTable.Get(1511926525) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_4 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_4, tempprice);
+                        tempprice1_4 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_4, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_4, m);
                     }
-                    else if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511926648), StringTable.Get(1511930002) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926648), StringTable.Get(1511930002) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_5 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_5, tempprice);
+                        tempprice1_5 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_5, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_5, m);
                     }
-                    else if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511930002), StringTable.Get(1511926648) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511930002), StringTable.Get(1511926648) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_6 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_6, tempprice);
+                        tempprice1_6 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_6, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_6, m);
                     }
-                    else if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511926518), StringTable.Get(1511925980) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926518), StringTable.Get(1511925980) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_7 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_7, tempprice);
+                        tempprice1_7 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_7, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_7, m);
                     }
-                    else if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511925980), StringTable.Get(1511926518) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511925980), StringTable.Get(1511926518) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_8 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_8, tempprice);
+                        tempprice1_8 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_8, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_8, m);
                     }
-                    else if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511926859), StringTable.Get(1511926762) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926859), StringTable.Get(1511926762) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_9 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_9, tempprice);
+                        tempprice1_9 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_9, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_9, m);
                     }
-                    else if (Reorderer.cpb(tempprice, new string[] { StringTable.Get(1511926762), StringTable.Get(1511926859) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926762), StringTable.Get(1511926859) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_10 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_10, tempprice);
+                        tempprice1_10 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_10, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_10, m);
                     }
                 }

@@ -13,7 +13,7 @@ public sealed class PairedRecordBuilderB
         LicenseRecord datamap = null;
         int sizenumberofsymbols = 8;
         int sizenumberoftime = 5;
-        datamap = pricemanager.cpb(isTimeFrameM15, sizenumberofsymbols, sizenumberoftime, parameters);
+        datamap = pricemanager.Reorder(isTimeFrameM15, sizenumberofsymbols, sizenumberoftime, parameters);
         for (int i = 0; i < datamap.GetItemCount(); i++)
         {
             RecordSet tempcontainer = datamap.GetItemAt(i);
@@ -28,40 +28,40 @@ public sealed class PairedRecordBuilderB
                     LayoutNode tempprice1_4;
                     LayoutNode tempprice1_5;
                     LayoutNode tempprice1_6;
-                    if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926648), StringTable.Get(1511926762)},MatchMode.CurrentAndDayBeforeCurrent))
+                    if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926648), StringTable.Get(1511926762)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_1 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_1, tempprice);
+                        tempprice1_1 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_1, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_1, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926762), StringTable.Get(1511926648)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926762), StringTable.Get(1511926648)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_2 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_2, tempprice);
+                        tempprice1_2 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_2, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_2, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926518), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926518), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_3 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_3, tempprice);
+                        tempprice1_3 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_3, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_3, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926525), StringTable.Get(1511926518)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926525), StringTable.Get(1511926518)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_4 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_4, tempprice);
+                        tempprice1_4 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_4, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_4, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511926525), StringTable.Get(1511930046)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926525), StringTable.Get(1511930046)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_5 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_5, tempprice);
+                        tempprice1_5 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_5, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_5, m);
                     }
-                    else if (Reorderer.cpb(tempprice,new string[]{StringTable.Get(1511930046), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511930046), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_6 = pricemanager.cpb(tempprice, -1);
-                        pricemanager.cpb(tempprice1_6, tempprice);
+                        tempprice1_6 = pricemanager.Shift(tempprice, -1);
+                        pricemanager.CopyState(tempprice1_6, tempprice);
                         tempcontainer.ReplaceItem(tempprice1_6, m);
                     }
                 }

@@ -8,9 +8,9 @@ public sealed class ParameterizedReportBuilder
             Reorderer Filt = new Reorderer();
             LicenseRecord keepresult = null;
             int keepcols = 2; int trimrows = 1;
-            if (alterType == 0)keepresult = Filt.cpb(result, keepcols, trimrows, filarr, alterType);
-            else if (alterType == 1)keepresult = Filt.cpb(result, keepcols, trimrows, filarr, alterType);
-            else if (alterType == 2)keepresult = Filt.cpb(result, keepcols, trimrows, filarr, alterType);
+            if (alterType == 0)keepresult = Filt.Reorder(result, keepcols, trimrows, filarr, alterType);
+            else if (alterType == 1)keepresult = Filt.Reorder(result, keepcols, trimrows, filarr, alterType);
+            else if (alterType == 2)keepresult = Filt.Reorder(result, keepcols, trimrows, filarr, alterType);
                         keepresult.SetTitle(StringTable.Get(1511960192));
             keepresult.priority = 1;
             keepresult.SetCategory(StringTable.Get(1511960216));

@@ -18,15 +18,15 @@ public sealed class ParameterizedTableBuilder
         int sizenumberoftime = 1;
         if (atype == 0)
         {
-            datamap1 = pricemanager.cpb(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
         }
         else if (atype == 1)
         {
-            datamap1 = pricemanager.cpb(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
         }
         else if (atype == 2)
         {
-            datamap1 = pricemanager.cpb(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
         }
 
 

@@ -15,15 +15,15 @@ public sealed class ParameterizedThreeColumnBuilder
         int sizenumberoftime = 1;
         if (atype == 0)
         {
-            datamap1 = pricemanager.cpb(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
         }
         else if (atype == 1)
         {
-            datamap1 = pricemanager.cpb(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
         }
         else if (atype == 2)
         {
-            datamap1 = pricemanager.cpb(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
         }
 
         datamap1.SetTitle(StringTable.Get(1511947522));

@@ -19,17 +19,17 @@ public sealed class PeriodSelectBuilder
         int nHeightDelta = 2;
         if (nPeriod == 0)
         {
-            Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
+            Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
         }
         else if (nPeriod == 1)
         {
             nStartHeight = -9;
             nHeightDelta = -5;
-            Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
+            Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
         }
         else if (nPeriod == 2)
         {
-            Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
+            Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
         }
 
         Colored.SetTitle(StringTable.Get(1511916250));

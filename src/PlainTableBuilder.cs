@@ -19,7 +19,7 @@ public sealed class PlainTableBuilder
         LicenseRecord Colored = null;
         int nStartHeight = 1;
         int nHeightDelta = 1;
-        Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes);
+        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
 
         Colored.SetTitle(StringTable.Get(1511942858));
         Colored.priority = 1;

@@ -14,15 +14,15 @@ public sealed class PrefixFilterReportBuilder
 				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     }; 
         LicenseRecord matrix = mat.LowerCaseFirstLetterNodes();
-        LicenseRecord result = Filt.cpb(matrix, 2, 1, filarr);
+        LicenseRecord result = Filt.Reorder(matrix, 2, 1, filarr);
         for (int row = 0; row < result.Items.GetItemCount(); row++)
         {
             for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
             {
                 if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
                         LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
-                        LayoutNode row2 = Filt.cpb(row19, -1);
-                        Filt.cpb(row2, row19);
+                        LayoutNode row2 = Filt.Shift(row19, -1);
+                        Filt.CopyState(row2, row19);
                         (result.Items.GetItem(row)).ReplaceItem(row2, col);
                     }
             }
@@ -43,15 +43,15 @@ public sealed class PrefixFilterReportBuilder
 				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     }; 
         LicenseRecord matrix = mat.ReattachFirstLetterNodes();
-        LicenseRecord result = Filt.cpb(matrix, 2, 1, filarr);
+        LicenseRecord result = Filt.Reorder(matrix, 2, 1, filarr);
         for (int row = 0; row < result.Items.GetItemCount(); row++)
         {
             for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
             {
                 if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
                         LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
-                        LayoutNode row2 = Filt.cpb(row19, -1);
-                        Filt.cpb(row2, row19);
+                        LayoutNode row2 = Filt.Shift(row19, -1);
+                        Filt.CopyState(row2, row19);
                         (result.Items.GetItem(row)).ReplaceItem(row2, col);
                     }
             }
@@ -72,15 +72,15 @@ public sealed class PrefixFilterReportBuilder
 				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     }; 
         LicenseRecord matrix = mat.ReattachFirstLetterNodesAlt();
-        LicenseRecord result = Filt.cpb(matrix, 2, 1, filarr);
+        LicenseRecord result = Filt.Reorder(matrix, 2, 1, filarr);
         for (int row = 0; row < result.Items.GetItemCount(); row++)
         {
             for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
             {
                 if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
                         LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
-                        LayoutNode row2 = Filt.cpb(row19, -1);
-                        Filt.cpb(row2, row19);
+                        LayoutNode row2 = Filt.Shift(row19, -1);
+                        Filt.CopyState(row2, row19);
                         (result.Items.GetItem(row)).ReplaceItem(row2, col);
                     }
             }

@@ -17,7 +17,7 @@ public sealed class PrimaryLayoutBuilder
 		LicenseRecord result = null;
 		int firstLimit = 9;
 		int secondLimit = 5;
-		result = reorderer.cpb(source, firstLimit, secondLimit, array);
+		result = reorderer.Reorder(source, firstLimit, secondLimit, array);
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
 			RecordSet records = result.GetItemAt(i);
@@ -28,13 +28,13 @@ public sealed class PrimaryLayoutBuilder
 				{
 					continue;
 				}
-				if (Reorderer.cpb(node, new string[4]
+				if (Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511926497),
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511930046)
-				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511930046),
 					StringTable.Get(1511926762),
@@ -42,17 +42,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926497)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[4]
+				else if (Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511926859),
 					StringTable.Get(1511926518),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511926762)
-				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511926762),
 					StringTable.Get(1511926525),
@@ -60,17 +60,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926859)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[4]
+				else if (Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511926518),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980)
-				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511925980),
 					StringTable.Get(1511926762),
@@ -78,17 +78,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[4]
+				else if (Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511930046),
 					StringTable.Get(1511930002)
-				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511930002),
 					StringTable.Get(1511930046),
@@ -96,17 +96,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[4]
+				else if (Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511926525),
 					StringTable.Get(1511930046),
 					StringTable.Get(1511930002),
 					StringTable.Get(1511930067)
-				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511930067),
 					StringTable.Get(1511930002),
@@ -114,17 +114,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926525)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[4]
+				else if (Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511926518),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511930046),
 					StringTable.Get(1511925980)
-				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511925980),
 					StringTable.Get(1511930046),
@@ -132,17 +132,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[4]
+				else if (Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511926497),
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980)
-				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511925980),
 					StringTable.Get(1511926762),
@@ -150,17 +150,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926497)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[4]
+				else if (Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980),
 					StringTable.Get(1511930002)
-				}, MatchMode.Exact) || Reorderer.cpb(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
 				{
 					StringTable.Get(1511930002),
 					StringTable.Get(1511925980),
@@ -168,8 +168,8 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
 			}
@@ -180,8 +180,8 @@ public sealed class PrimaryLayoutBuilder
 			for (int l = 0; l < records.GetSelectedCount(); l++)
 			{
 				LayoutNode node = records.GetSelectedItem(l);
-				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.cpb(wrapped, node);
+				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyState(wrapped, node);
 				records.ReplaceItem(wrapped, l);
 			}
 		}

@@ -70,9 +70,10 @@ public sealed class Reorderer
 	}
 
 	/// <summary>
-	/// Whether the names of node's children fit pattern in the given mode (see MatchMode).
+	/// Whether the names of node's children fit pattern in the given mode (see MatchMode); Contains
+	/// when no mode is given.
 	/// </summary>
-	public static bool Matches(LayoutNode node, string[] pattern, MatchMode mode)
+	public static bool Matches(LayoutNode node, string[] pattern, MatchMode mode = MatchMode.Contains)
 	{
 		int count = node.GetChildCount();
 		if (mode == MatchMode.Exact)
@@ -168,27 +169,12 @@ public sealed class Reorderer
 	}
 
 	// The other names of the five operations, as the callers use them.
-	public LicenseRecord cpb(LicenseRecord source, int semitones, int steps, Cell[] cells)
-	{
-		return Reorder(source, semitones, steps, cells);
-	}
-
 	public LicenseRecord Arrange(LicenseRecord source, int semitones, int steps, Cell[] cells)
 	{
 		return Reorder(source, semitones, steps, cells);
 	}
 
 	public LicenseRecord Apply(LicenseRecord source, int semitones, int steps, Cell[] cells)
-	{
-		return Reorder(source, semitones, steps, cells);
-	}
-
-	public LicenseRecord Create_Churn_Flow(LicenseRecord source, int semitones, int steps, Cell[] cells)
-	{
-		return Reorder(source, semitones, steps, cells);
-	}
-
-	public LicenseRecord Recolorize_Scenario(LicenseRecord source, int semitones, int steps, Cell[] cells)
 	{
 		return Reorder(source, semitones, steps, cells);
 	}
@@ -209,26 +195,6 @@ public sealed class Reorderer
 		return Reorder(source, semitones, steps, cells);
 	}
 
-	public LicenseRecord cpb(LicenseRecord source, int semitones, int steps, Cell[] cells, int variant)
-	{
-		return Reorder(source, semitones, steps, cells);
-	}
-
-	public LicenseRecord Create_Churn_Flow(LicenseRecord source, int semitones, int steps, Cell[] cells, int variant)
-	{
-		return Reorder(source, semitones, steps, cells);
-	}
-
-	public LicenseRecord Recolorize_Scenario(LicenseRecord source, int semitones, int steps, Cell[] cells, int variant)
-	{
-		return Reorder(source, semitones, steps, cells);
-	}
-
-	public static bool cpb(LayoutNode node, string[] pattern, MatchMode mode)
-	{
-		return Matches(node, pattern, mode);
-	}
-
 	public static bool MatchesOrder(LayoutNode node, string[] pattern, MatchMode mode)
 	{
 		return Matches(node, pattern, mode);
@@ -247,16 +213,6 @@ public sealed class Reorderer
 	public static bool identical_start(LayoutNode node, string[] pattern, MatchMode mode)
 	{
 		return Matches(node, pattern, mode);
-	}
-
-	public static bool cpb(LayoutNode node, string[] pattern)
-	{
-		return Matches(node, pattern, MatchMode.Contains);
-	}
-
-	public LayoutNode cpb(LayoutNode node, int step)
-	{
-		return Shift(node, step);
 	}
 
 	public LayoutNode Duplicate(LayoutNode node, int step)
@@ -309,11 +265,6 @@ public sealed class Reorderer
 		return Shift(node, step);
 	}
 
-	public LayoutNode cpb(LayoutNode node, Cell open, Cell close)
-	{
-		return Wrap(node, open, close);
-	}
-
 	public LayoutNode Substitute(LayoutNode node, Cell open, Cell close)
 	{
 		return Wrap(node, open, close);
@@ -332,11 +283,6 @@ public sealed class Reorderer
 	public LayoutNode brackets(LayoutNode node, Cell open, Cell close)
 	{
 		return Wrap(node, open, close);
-	}
-
-	public void cpb(LayoutNode target, LayoutNode source)
-	{
-		CopyState(target, source);
 	}
 
 	public void CopyTo(LayoutNode target, LayoutNode source)

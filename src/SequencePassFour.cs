@@ -27,7 +27,7 @@ public sealed class SequencePassFour
 		
 		int outerLimit = 8;
 		int innerLimit = 5;
-		result = reorderer.cpb(source, outerLimit, innerLimit, nvPart);
+		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
 
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
@@ -42,53 +42,53 @@ public sealed class SequencePassFour
 					// The first matching pair wins, so pair order decides the rule applied. Each
 					// pair is followed by its reverse, which is checked only when the forward pair
 					// failed.
-					if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511925980)}, MatchMode.Contains))
+					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511925980)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
+						LayoutNode swapped = reorderer.Shift(node, -1);
 						// This runs before ReplaceItem, while the old entry is still at index j.
-						reorderer.cpb(swapped, node);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926648)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511930046)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926518)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926518)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926762)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926497)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511930002)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511930002)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930002), StringTable.Get(1511926525)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930002), StringTable.Get(1511926525)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
 				}

@@ -31,7 +31,7 @@ public sealed class SequencePassOne
 		// entries use 4 and 2 instead.
 		int outerLimit = 8;
 		int innerLimit = 5;
-		result = reorderer.cpb(source, outerLimit, innerLimit, nvPart);
+		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
 
 		// GetSelectedCount is read again on every turn. Each swap is written back at the same
 		// index j, so no entry is skipped or visited twice.
@@ -49,65 +49,65 @@ public sealed class SequencePassOne
 					// The chain stops at the first list that matches, so list order decides which
 					// rule wins. Each list is followed by its reverse, which is tried only when
 					// the forward list did not match. Every branch performs the same swap.
-					if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980), StringTable.Get(1511930067)}, MatchMode.Contains))
+					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980), StringTable.Get(1511930067)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
+						LayoutNode swapped = reorderer.Shift(node, -1);
 						// This runs before ReplaceItem, while the old entry still sits at index j.
-						reorderer.cpb(swapped, node);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930067), StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930067), StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046), StringTable.Get(1511930002)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046), StringTable.Get(1511930002)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930002), StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930002), StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511930046), StringTable.Get(1511930002), StringTable.Get(1511930074)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511930046), StringTable.Get(1511930002), StringTable.Get(1511930074)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930074), StringTable.Get(1511930002), StringTable.Get(1511930046), StringTable.Get(1511926525)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930074), StringTable.Get(1511930002), StringTable.Get(1511930046), StringTable.Get(1511926525)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
 				}
@@ -126,8 +126,8 @@ public sealed class SequencePassOne
 			for (int j=0; j<recordSet.GetSelectedCount(); j++)
 			{
 				LayoutNode node = recordSet.GetSelectedItem(j);
-				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
-				reorderer.cpb(swapped, node);
+				LayoutNode swapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
+				reorderer.CopyState(swapped, node);
 				recordSet.ReplaceItem(swapped, j);
 			}
 		}

@@ -27,7 +27,7 @@ public sealed class SequencePassSix
 		
 		int outerLimit = 4;
 		int innerLimit = 2;
-		result = reorderer.cpb(source, outerLimit, innerLimit, nvPart);
+		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
 
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
@@ -42,28 +42,28 @@ public sealed class SequencePassSix
 				{
 					// The first matching list wins, and each list is followed by its reverse,
 					// which is tried only when the forward list did not match.
-					if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926518), StringTable.Get(1511926859)}, MatchMode.Contains))
+					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926518), StringTable.Get(1511926859)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926648), StringTable.Get(1511926762)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926648), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926648), StringTable.Get(1511926497)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926648), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
 				}
@@ -80,8 +80,8 @@ public sealed class SequencePassSix
 			for (int j=0; j<recordSet.GetSelectedCount(); j++)
 			{
 				LayoutNode node = recordSet.GetSelectedItem(j);
-				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
-				reorderer.cpb(swapped, node);
+				LayoutNode swapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
+				reorderer.CopyState(swapped, node);
 				recordSet.ReplaceItem(swapped, j);
 			}
 		}

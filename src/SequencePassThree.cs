@@ -27,7 +27,7 @@ public sealed class SequencePassThree
 		
 		int outerLimit = 8;
 		int innerLimit = 5;
-		result = reorderer.cpb(source, outerLimit, innerLimit, nvPart);
+		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
 
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
@@ -41,40 +41,40 @@ public sealed class SequencePassThree
 				{
 					// The first matching pair wins, and each pair is followed by its reverse,
 					// which is tried only if the forward pair did not match.
-					if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511930046)}, MatchMode.Contains))
+					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926648)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511926762)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926518)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926518)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511925980)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511925980)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926525)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926525)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
 				}

@@ -27,7 +27,7 @@ public sealed class SequencePassTwo
 		
 		int outerLimit = 4;
 		int innerLimit = 2;
-		result = reorderer.cpb(source, outerLimit, innerLimit, nvPart);
+		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
 
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
@@ -43,38 +43,38 @@ public sealed class SequencePassTwo
 				if (node.GetChildCount() >= 3)
 				{
 					// The first matching list wins, and each list is followed by its reverse.
-					if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497), StringTable.Get(1511926859)}, MatchMode.Contains))
+					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497), StringTable.Get(1511926859)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
-					else if(Reorderer.cpb(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926497)}, MatchMode.Contains))
+					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
 				}
 				else if (node.GetChildCount() == 1)
 				{
 					// A one-part entry is swapped only when it matches this single keyword.
-					if (Reorderer.cpb(node, new string[] {StringTable.Get(1511926648)}, MatchMode.Contains))
+					if (Reorderer.Matches(node, new string[] {StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.cpb(node, -1);
-						reorderer.cpb(swapped, node);
+						LayoutNode swapped = reorderer.Shift(node, -1);
+						reorderer.CopyState(swapped, node);
 						recordSet.ReplaceItem(swapped, j);
 					}
 				}
@@ -89,8 +89,8 @@ public sealed class SequencePassTwo
 			for (int j=0; j<recordSet.GetSelectedCount(); j++)
 			{
 				LayoutNode node = recordSet.GetSelectedItem(j);
-				LayoutNode swapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
-				reorderer.cpb(swapped, node);
+				LayoutNode swapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
+				reorderer.CopyState(swapped, node);
 				recordSet.ReplaceItem(swapped, j);
 			}
 		}

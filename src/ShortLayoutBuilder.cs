@@ -18,7 +18,7 @@ public sealed class ShortLayoutBuilder
 		LicenseRecord result = null;
 		int firstLimit = -2;
 		int secondLimit = -1;
-		result = reorderer.cpb(source, firstLimit, secondLimit, array);
+		result = reorderer.Reorder(source, firstLimit, secondLimit, array);
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
 			RecordSet records = result.GetItemAt(i);
@@ -29,45 +29,45 @@ public sealed class ShortLayoutBuilder
 				{
 					if (node.GetChildCount() == 1 && node.GetChild(0).GetText().Equals(StringTable.Get(1511925801)))
 					{
-						LayoutNode reordered = reorderer.cpb(node, 1);
-						reorderer.cpb(reordered, node);
+						LayoutNode reordered = reorderer.Shift(node, 1);
+						reorderer.CopyState(reordered, node);
 						records.ReplaceItem(reordered, j);
 					}
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511925801), StringTable.Get(1511925935), StringTable.Get(1511926016)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, 1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, 1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511926016), StringTable.Get(1511925935), StringTable.Get(1511925801)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, 1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, 1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511925793), StringTable.Get(1511925950), StringTable.Get(1511925966)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, 1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, 1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[3]
+				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511925966), StringTable.Get(1511925950), StringTable.Get(1511925793)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, 1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, 1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
 			}
@@ -78,8 +78,8 @@ public sealed class ShortLayoutBuilder
 			for (int l = 0; l < records.GetSelectedCount(); l++)
 			{
 				LayoutNode node = records.GetSelectedItem(l);
-				LayoutNode wrapped = reorderer.cpb(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.cpb(wrapped, node);
+				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyState(wrapped, node);
 				records.ReplaceItem(wrapped, l);
 			}
 		}

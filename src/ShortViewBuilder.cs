@@ -21,7 +21,7 @@ public sealed class ShortViewBuilder
         LicenseRecord Result = null;
         int indexLevel = 7;
         int indexPartial = 4;
-        Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs);
+        Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs);
         Result.SetTitle(StringTable.Get(1511940161));
         Result.priority = 1;
         Result.SetCategory(StringTable.Get(1511940161));

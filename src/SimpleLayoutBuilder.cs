@@ -16,7 +16,7 @@ public sealed class SimpleLayoutBuilder
         LicenseRecord flowChartJust = null;
         int cut_TYPE = 3;
         int Jonting_TYPE = 2;
-        flowChartJust = builder.Create_Churn_Flow(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
+        flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
 
         flowChartJust.SetTitle(StringTable.Get(1511916691));
         flowChartJust.priority = 1;

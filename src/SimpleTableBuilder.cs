@@ -15,7 +15,7 @@ public sealed class SimpleTableBuilder
         LicenseRecord datamap = null;
         int sizenumberofsymbols = 6;
         int sizenumberoftime = 3;
-        datamap = pricemanager.cpb(isTimeFrameM, sizenumberofsymbols, sizenumberoftime, parameters);
+        datamap = pricemanager.Reorder(isTimeFrameM, sizenumberofsymbols, sizenumberoftime, parameters);
         datamap.SetTitle(StringTable.Get(1511947015));
         datamap.priority = 1;
         datamap.SetCategory(StringTable.Get(1511947015));

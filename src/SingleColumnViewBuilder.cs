@@ -21,7 +21,7 @@ public sealed class SingleColumnViewBuilder
         LicenseRecord Result = null;
         int indexLevel =5;
         int indexPartial =3;
-        Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs);
+        Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs);
         Result.SetTitle(StringTable.Get(1511921431));
         Result.priority = 1;
         Result.SetCategory(StringTable.Get(1511921431));

@@ -23,7 +23,7 @@ public sealed class SingleStepPlanBuilderB
         LicenseRecord ROW_list_L = null;//結果の行列を格納するインスタンス
         int column_num_L = 1;//噛み合わせの数，ここでは（材料/頻度?などの組み合わせは行われない．材料同士の組み合わせは行われない）
         int factor_num_L = 0;
-        ROW_list_L = Solving_L.cpb(ROW_test_Mat_L, column_num_L, factor_num_L, ROW_disiplines_L);//結果をROW_list_Lへ格納する
+        ROW_list_L = Solving_L.Reorder(ROW_test_Mat_L, column_num_L, factor_num_L, ROW_disiplines_L);//結果をROW_list_Lへ格納する
 
         //STEP3: 発言分析の行と繋げる
         ROW_list_L.SetTitle("m_kg_CO2");

@@ -24,7 +24,7 @@ public sealed class SingleStepPlanBuilderF
         LicenseRecord ROW_list_K_D = null;//結果の行列を格納するインスタンス
         int column_num_K_D = 1;//噛み合わせの数，ここでは（材料/頻度?などの組み合わせは行われない．設備同士の組み合わせは行われない）
         int factor_num_K_D = 0;
-        ROW_list_K_D = Solving_K_D.cpb(ROW_test_Mat_K_D, column_num_K_D, factor_num_K_D, ROW_disiplines_K_D);//結果をROW_list_K_Dへ格納する
+        ROW_list_K_D = Solving_K_D.Reorder(ROW_test_Mat_K_D, column_num_K_D, factor_num_K_D, ROW_disiplines_K_D);//結果をROW_list_K_Dへ格納する
 
         //STEP3: 発言分析の行と繋げる
         ROW_list_K_D.SetTitle("R_D_Eq");

@@ -20,7 +20,7 @@ public sealed class SixRuleFixer
         LicenseRecord Colored = null;
         int nStartHeight = 6;
         int nHeightDelta = 4;
-        Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes);
+        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
 
         string[][] tRules =
         {

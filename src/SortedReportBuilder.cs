@@ -13,7 +13,7 @@ public sealed class SortedReportBuilder
         Reorderer Filt = new Reorderer();
         LicenseRecord keepresult = null;
         int keepcols = -1; int trimrows = -1;
-        keepresult = Filt.cpb(   result, keepcols, trimrows, filarr);
+        keepresult = Filt.Reorder(   result, keepcols, trimrows, filarr);
         for (int asd = 0; asd < keepresult.GetItemCount(); asd++)
             {
                 RecordSet val = keepresult.GetItemAt(asd);
@@ -21,23 +21,23 @@ public sealed class SortedReportBuilder
                 {
                     LayoutNode row = (val).GetSelectedItem(add);
                     LayoutNode row2, row3; 
-                    if (row.GetChildCount() >= 2) { if ((Reorderer.cpb(row, new string[] { StringTable.Get (1511925935), StringTable.Get(1511925942)}, MatchMode.Prefix)))
+                    if (row.GetChildCount() >= 2) { if ((Reorderer.Matches(row, new string[] { StringTable.Get (1511925935), StringTable.Get(1511925942)}, MatchMode.Prefix)))
                         {
-                            row2 = Filt.cpb(row, 1);
-                            Filt.cpb(row2, row);
+                            row2 = Filt.Shift(row, 1);
+                            Filt.CopyState(row2, row);
                             (val).ReplaceItem(row2, add);
                         }
-                        else if ((Reorderer .cpb(row , new string[] { StringTable.Get(1511925942), StringTable.Get(1511925935) }, MatchMode.Prefix)))
+                        else if ((Reorderer .Matches(row , new string[] { StringTable.Get(1511925942), StringTable.Get(1511925935) }, MatchMode.Prefix)))
                         {
-                            row3 = Filt.cpb(row, 1);
-                            Filt.cpb(row3, row);
+                            row3 = Filt.Shift(row, 1);
+                            Filt.CopyState(row3, row);
                             (val).ReplaceItem(row3, add);
                         }
                     }
-                    else if (row.GetChildCount() == 1) { if  (Reorderer.cpb(   row, new string[] { StringTable.Get(1511925950)}, MatchMode.Prefix))
+                    else if (row.GetChildCount() == 1) { if  (Reorderer.Matches(   row, new string[] { StringTable.Get(1511925950)}, MatchMode.Prefix))
                         {
-                            LayoutNode row4 = Filt.cpb(row, 1);
-                            Filt.cpb(row4, row);
+                            LayoutNode row4 = Filt.Shift(row, 1);
+                            Filt.CopyState(row4, row);
                             (val).ReplaceItem(row4, add);
                         }
                     }

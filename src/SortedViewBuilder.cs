@@ -20,7 +20,7 @@ public sealed class SortedViewBuilder
         LicenseRecord Result = null;
         int indexLevel = 5;
         int indexPartial = 3;
-        Result = sGenerator.cpb(Layout, indexLevel, indexPartial, IOs);
+        Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs);
         for (int i = 0; i < Result.GetItemCount(); ++i)
         {
             RecordSet ItemInLayout = Result.GetItemAt(i);
@@ -33,28 +33,28 @@ public sealed class SortedViewBuilder
 
                     // All four patterns get the same rebuild. The else-if chain stops at the first
                     // match, so each item is rebuilt at most once in this pass.
-                    if (Reorderer.cpb(CurElement, new string[3] { "A", "C", "D" }, MatchMode.Exact))
+                    if (Reorderer.Matches(CurElement, new string[3] { "A", "C", "D" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_C = sGenerator.cpb(CurElement, -1);
-                        sGenerator.cpb(Box_C, CurElement);
+                        LayoutNode Box_C = sGenerator.Shift(CurElement, -1);
+                        sGenerator.CopyState(Box_C, CurElement);
                         ItemInLayout.ReplaceItem(Box_C, j);
                     }
-                    else if (Reorderer.cpb(CurElement, new string[3] { "D", "C", "A" }, MatchMode.Exact))
+                    else if (Reorderer.Matches(CurElement, new string[3] { "D", "C", "A" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_C = sGenerator.cpb(CurElement, -1);
-                        sGenerator.cpb(Box_C, CurElement);
+                        LayoutNode Box_C = sGenerator.Shift(CurElement, -1);
+                        sGenerator.CopyState(Box_C, CurElement);
                         ItemInLayout.ReplaceItem(Box_C, j);
                     }
-                    else if (Reorderer.cpb(CurElement, new string[3] { "B", "A", "C" }, MatchMode.Exact))
+                    else if (Reorderer.Matches(CurElement, new string[3] { "B", "A", "C" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_A = sGenerator.cpb(CurElement, -1);
-                        sGenerator.cpb(Box_A, CurElement);
+                        LayoutNode Box_A = sGenerator.Shift(CurElement, -1);
+                        sGenerator.CopyState(Box_A, CurElement);
                         ItemInLayout.ReplaceItem(Box_A, j);
                     }
-                    else if (Reorderer.cpb(CurElement, new string[3] { "C", "A", "B" }, MatchMode.Exact))
+                    else if (Reorderer.Matches(CurElement, new string[3] { "C", "A", "B" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_A = sGenerator.cpb(CurElement, -1);
-                        sGenerator.cpb(Box_A, CurElement);
+                        LayoutNode Box_A = sGenerator.Shift(CurElement, -1);
+                        sGenerator.CopyState(Box_A, CurElement);
                         ItemInLayout.ReplaceItem(Box_A, j);
                     }
                 }
@@ -69,8 +69,8 @@ public sealed class SortedViewBuilder
             for (int j = 0; j < ItemInLayout.GetSelectedCount(); j++)
             {
                 LayoutNode CurElement = ItemInLayout.GetSelectedItem(j);
-                LayoutNode Box_B = sGenerator.cpb(CurElement, new Cell("Side Ratio", string.Empty, String.Empty), new Cell("Ra or Rb", string.Empty, String.Empty));
-                sGenerator.cpb(Box_B, CurElement);
+                LayoutNode Box_B = sGenerator.Wrap(CurElement, new Cell("Side Ratio", string.Empty, String.Empty), new Cell("Ra or Rb", string.Empty, String.Empty));
+                sGenerator.CopyState(Box_B, CurElement);
                 ItemInLayout.ReplaceItem(Box_B, j);
             }
         }

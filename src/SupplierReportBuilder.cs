@@ -19,7 +19,7 @@ public sealed class SupplierReportBuilder
         Reorderer Filt = new Reorderer();
         LicenseRecord keepresult = null;
         int keepcols = -1; int trimrows = 0;
-        keepresult = Filt.cpb(result, keepcols, trimrows, filarr);
+        keepresult = Filt.Reorder(result, keepcols, trimrows, filarr);
 
 
         keepresult.SetTitle(StringTable.Get(1511918290));

@@ -21,7 +21,7 @@ public sealed class TaxReportBuilder
         Reorderer Filt = new Reorderer();
         LicenseRecord keepresult = null;
         int keepcols = -1; int trimrows = 0;
-        keepresult = Filt.cpb(result, keepcols, trimrows, filarr);
+        keepresult = Filt.Reorder(result, keepcols, trimrows, filarr);
         keepresult.SetTitle(StringTable.Get(1511916960));
         keepresult.priority = 1;
         keepresult.SetCategory(StringTable.Get(1511916960));

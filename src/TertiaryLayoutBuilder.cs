@@ -20,7 +20,7 @@ public sealed class TertiaryLayoutBuilder
 		LicenseRecord result = null;
 		int firstLimit = 6;
 		int secondLimit = 3;
-		result = reorderer.cpb(source, firstLimit, secondLimit, array);
+		result = reorderer.Reorder(source, firstLimit, secondLimit, array);
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
 			RecordSet records = result.GetItemAt(i);
@@ -31,58 +31,58 @@ public sealed class TertiaryLayoutBuilder
 				{
 					continue;
 				}
-				if (Reorderer.cpb(node, new string[2]
+				if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511926648), StringTable.Get(1511930046)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[2]
+				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511930046), StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[2]
+				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511926518), StringTable.Get(1511926762)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[2]
+				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511926762), StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[2]
+				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511926525), StringTable.Get(1511925980)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
-				else if (Reorderer.cpb(node, new string[2]
+				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511925980), StringTable.Get(1511926525)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.cpb(node, -1);
-					reorderer.cpb(reordered, node);
+					LayoutNode reordered = reorderer.Shift(node, -1);
+					reorderer.CopyState(reordered, node);
 					records.ReplaceItem(reordered, j);
 				}
 			}

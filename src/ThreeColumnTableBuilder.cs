@@ -8,7 +8,7 @@ public sealed class ThreeColumnTableBuilder
         parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
         parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
         parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
-        LicenseRecord datamap = pricemanager.cpb(x128indicatorstrategybackup.BuildFilteredA(), 1, 0, parameters);
+        LicenseRecord datamap = pricemanager.Reorder(x128indicatorstrategybackup.BuildFilteredA(), 1, 0, parameters);
         datamap.SetTitle(StringTable.Get(1511947461));
         datamap.priority = 1;
         datamap.SetCategory(StringTable.Get(1511947461));
@@ -24,7 +24,7 @@ public sealed class ThreeColumnTableBuilder
         parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
         parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
         parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
-        LicenseRecord datamap = pricemanager.cpb(x129indicatorstrategybackup.BuildFilteredB(), 1, 0, parameters);
+        LicenseRecord datamap = pricemanager.Reorder(x129indicatorstrategybackup.BuildFilteredB(), 1, 0, parameters);
         datamap.SetTitle(StringTable.Get(1511947482));
         datamap.priority = 1;
         datamap.SetCategory(StringTable.Get(1511947482));
@@ -40,7 +40,7 @@ public sealed class ThreeColumnTableBuilder
         parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
         parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
         parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
-        LicenseRecord datamap = pricemanager.cpb(x130indicatorstrategybackup.BuildFilteredC(), 1, 0, parameters);
+        LicenseRecord datamap = pricemanager.Reorder(x130indicatorstrategybackup.BuildFilteredC(), 1, 0, parameters);
         datamap.SetTitle(StringTable.Get(1511947503));
         datamap.priority = 1;
         datamap.SetCategory(StringTable.Get(1511947503));

@@ -17,7 +17,7 @@ public sealed class ThreeRuleFixer
         LicenseRecord Colored = null;
         int nStartHeight = 3;
         int nHeightDelta = 2;
-        Colored = sPlacements.Recolorize_Scenario(Black, nStartHeight, nHeightDelta, RunTypes);
+        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
 
         for (int i = 0; i < Colored.GetItemCount(); i++)
         {

@@ -18,7 +18,7 @@ public sealed class TreeFactory
         int startIndex = 1;
         int step = 1;
         // Title, priority and category are set on the returned record, not on baseRecord.
-        record = reorderer.cpb(baseRecord, startIndex, step, cells);
+        record = reorderer.Reorder(baseRecord, startIndex, step, cells);
         record.SetTitle(StringTable.Get(1511942503));
         record.priority = 1;
         // Same string id as the title, so the category always matches the title.

@@ -21,9 +21,9 @@ public sealed class TypedReportBuilder
             Reorderer Filt = new Reorderer();
             LicenseRecord keepresult = null;
             int keepcols = 1; int trimrows = 0;
-            if (alterType == 0)keepresult = Filt.cpb(result, keepcols, trimrows, filarr, alterType);
-            else if (alterType == 1)keepresult = Filt.cpb(result, keepcols, trimrows, filarr, alterType);
-            else if (alterType == 2)keepresult = Filt.cpb(result, keepcols, trimrows, filarr, alterType);
+            if (alterType == 0)keepresult = Filt.Reorder(result, keepcols, trimrows, filarr, alterType);
+            else if (alterType == 1)keepresult = Filt.Reorder(result, keepcols, trimrows, filarr, alterType);
+            else if (alterType == 2)keepresult = Filt.Reorder(result, keepcols, trimrows, filarr, alterType);
 
             keepresult.SetTitle(StringTable.Get(1511943656));
             keepresult.priority = 1;

@@ -14,7 +14,7 @@ public sealed class WideLayoutBuilder
         LicenseRecord flowChartJust = null;
         int cut_TYPE = 5;
         int Jonting_TYPE = 3;
-        flowChartJust = builder.Create_Churn_Flow(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
+        flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
 
         string[][] _orders = new string[][]
         {

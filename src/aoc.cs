@@ -33,7 +33,7 @@ public sealed class CompactTreeFactory
         // 2. Keep these values paired with the matching cell set when copying a factory.
         int iStart = -1;
         int iCount = 0;
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         // Title and category are always set from the same key.
@@ -79,7 +79,7 @@ public sealed class ReorderedTreeFactory
         int iStart = 4;
         int iCount = 2;
 
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         // Reorder pass. It visits each selected entry of each record set once.
@@ -100,7 +100,7 @@ public sealed class ReorderedTreeFactory
 
                     // The second test uses the same three keys in reverse order, and both branches
                     // do the same work. Because of else-if, at most one branch runs per node.
-                    if (Reorderer.cpb(node, new string[]
+                    if (Reorderer.Matches(node, new string[]
                     { 
                         StringTable.Get(1511926497), 
                         StringTable.Get(1511926525),
@@ -109,15 +109,15 @@ public sealed class ReorderedTreeFactory
                     {
                         // A new node is built from the original, then linked with it by the next
                         // call. Only after that does it take the original's slot.
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         // Replacing at index m keeps the entry in its original position within the
                         // record set.
                         records.ReplaceItem(reordered, m);
 
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                         new string[] 
                     { 
                         StringTable.Get(1511930046), 
@@ -125,9 +125,9 @@ public sealed class ReorderedTreeFactory
                         StringTable.Get(1511926497)
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
                 }
@@ -146,13 +146,13 @@ public sealed class ReorderedTreeFactory
 
                 // All wrapping factories in this file use the same two wrap keys.
                 LayoutNode wrapped = 
-                    reorderer.cpb(item, 
+                    reorderer.Wrap(item, 
                     new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
                     new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
                 // Mirrors the reorder step: the original is passed in after the wrapper is built
                 // and before the wrapper replaces it at index z.
-                reorderer.cpb(wrapped, item);
+                reorderer.CopyState(wrapped, item);
                 recordSet.ReplaceItem(wrapped, z);
 
             }
@@ -195,7 +195,7 @@ public sealed class AlternateTreeFactory
 
         int iStart = -1;
         int iCount = 0;
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         result.SetTitle(StringTable.Get(1511917121));
@@ -235,7 +235,7 @@ public sealed class ReverseOrderTreeFactory
         int iStart = 4;
         int iCount = 2;
 
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
@@ -253,7 +253,7 @@ public sealed class ReverseOrderTreeFactory
 
                     // The first pair starts and ends with the same two keys as the GrammarFactory
                     // tree's sequences, with one extra key in the middle.
-                    if (Reorderer.cpb(node, new string[] 
+                    if (Reorderer.Matches(node, new string[] 
                     { 
                         StringTable.Get(1511926497), 
                         StringTable.Get(1511926518), 
@@ -262,13 +262,13 @@ public sealed class ReverseOrderTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
 
                     }
-                    else if (Reorderer.cpb(node, new string[] 
+                    else if (Reorderer.Matches(node, new string[] 
                     { 
                         StringTable.Get(1511930046), 
                         StringTable.Get(1511926525),
@@ -277,12 +277,12 @@ public sealed class ReverseOrderTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, new string[] 
+                    else if (Reorderer.Matches(node, new string[] 
                     { 
                         StringTable.Get(1511926859),
                         StringTable.Get(1511926497),
@@ -291,12 +291,12 @@ public sealed class ReverseOrderTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, new string[] 
+                    else if (Reorderer.Matches(node, new string[] 
                     { 
                         StringTable.Get(1511926762),
                         StringTable.Get(1511926648),
@@ -305,9 +305,9 @@ public sealed class ReverseOrderTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
                 }
@@ -325,11 +325,11 @@ public sealed class ReverseOrderTreeFactory
                 LayoutNode item = recordSet.GetSelectedItem(z);
 
                 LayoutNode wrapped = 
-                    reorderer.cpb(item, 
+                    reorderer.Wrap(item, 
                     new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
                     new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
-                reorderer.cpb(wrapped, item);
+                reorderer.CopyState(wrapped, item);
                 recordSet.ReplaceItem(wrapped, z);
 
             }
@@ -369,7 +369,7 @@ public sealed class RotatedTreeFactory
         int iStart = 4;
         int iCount = 2;
 
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
@@ -385,7 +385,7 @@ public sealed class RotatedTreeFactory
 
                     // The first pair and its reverse are tested before the second pair. A node
                     // matching sequences from both pairs is only reordered by the first.
-                    if (Reorderer.cpb(node, 
+                    if (Reorderer.Matches(node, 
                         new string[] { 
                         StringTable.Get(1511926497), 
                         StringTable.Get(1511926648), 
@@ -393,13 +393,13 @@ public sealed class RotatedTreeFactory
                         StringTable.Get(1511930046)
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
 
                     }
-                    else if (Reorderer.cpb(node, new string[] 
+                    else if (Reorderer.Matches(node, new string[] 
                     { 
                         StringTable.Get(1511930046), 
                         StringTable.Get(1511926762),
@@ -407,12 +407,12 @@ public sealed class RotatedTreeFactory
                         StringTable.Get(1511926497)
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, new string[] 
+                    else if (Reorderer.Matches(node, new string[] 
                     { 
                         StringTable.Get(1511926859),
                         StringTable.Get(1511926518),
@@ -421,12 +421,12 @@ public sealed class RotatedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, new string[] 
+                    else if (Reorderer.Matches(node, new string[] 
                     { 
                         StringTable.Get(1511926762),
                         StringTable.Get(1511926525),
@@ -435,9 +435,9 @@ public sealed class RotatedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
                 }
@@ -454,11 +454,11 @@ public sealed class RotatedTreeFactory
                 LayoutNode item = recordSet.GetSelectedItem(z);
 
                 LayoutNode wrapped = 
-                    reorderer.cpb(item, 
+                    reorderer.Wrap(item, 
                     new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
                     new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
-                reorderer.cpb(wrapped, item);
+                reorderer.CopyState(wrapped, item);
                 recordSet.ReplaceItem(wrapped, z);
 
             }
@@ -501,7 +501,7 @@ public sealed class PlainTreeFactory
 
         int iStart = -1;
         int iCount = 0;
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         result.SetTitle(StringTable.Get(1511917203));
@@ -542,7 +542,7 @@ public sealed class LinkedTreeFactory
 
         int iStart = -1;
         int iCount = 0;
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         result.SetTitle(StringTable.Get(1511917162));
@@ -580,7 +580,7 @@ public sealed class ShuffledTreeFactory
         int iStart = 4;
         int iCount = 2;
 
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
@@ -596,7 +596,7 @@ public sealed class ShuffledTreeFactory
 
                     // The first pair shares its end keys with the first pair in RotatedTreeFactory
                     // but has a different key in the third position.
-                    if (Reorderer.cpb(node, 
+                    if (Reorderer.Matches(node, 
                         new string[] { 
                         StringTable.Get(1511926497), 
                         StringTable.Get(1511926648), 
@@ -605,13 +605,13 @@ public sealed class ShuffledTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
 
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                         new string[] { 
                         StringTable.Get(1511930046), 
                         StringTable.Get(1511926525),
@@ -620,12 +620,12 @@ public sealed class ShuffledTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                         new string[] { 
                         StringTable.Get(1511926859),
                         StringTable.Get(1511926518),
@@ -634,12 +634,12 @@ public sealed class ShuffledTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                         new string[] { 
                         StringTable.Get(1511926762),
                         StringTable.Get(1511926648),
@@ -648,9 +648,9 @@ public sealed class ShuffledTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
                 }
@@ -668,11 +668,11 @@ public sealed class ShuffledTreeFactory
                 LayoutNode item = recordSet.GetSelectedItem(z);
 
                 LayoutNode wrapped = 
-                    reorderer.cpb(item, 
+                    reorderer.Wrap(item, 
                     new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
                     new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
-                reorderer.cpb(wrapped, item);
+                reorderer.CopyState(wrapped, item);
                 recordSet.ReplaceItem(wrapped, z);
 
             }
@@ -715,7 +715,7 @@ public sealed class ScatteredTreeFactory
 
         int iStart = -1;
         int iCount = 0;
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         result.SetTitle(StringTable.Get(1511917237));
@@ -753,7 +753,7 @@ public sealed class OrderedTreeFactory
         int iStart = 4;
         int iCount = 2;
 
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
@@ -770,7 +770,7 @@ public sealed class OrderedTreeFactory
                     // This sequence ends with the same key that the wrap pass later uses for its
                     // second cell. Reordering runs first, so matching here sees nodes that have
                     // not been wrapped yet.
-                    if (Reorderer.cpb(node, 
+                    if (Reorderer.Matches(node, 
                         new string[] { 
                         StringTable.Get(1511926497), 
                         StringTable.Get(1511926648), 
@@ -779,13 +779,13 @@ public sealed class OrderedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
 
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                         new string[] { 
                         StringTable.Get(1511925980), 
                         StringTable.Get(1511926762),
@@ -794,12 +794,12 @@ public sealed class OrderedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                         new string[] { 
                         StringTable.Get(1511926859),
                         StringTable.Get(1511926518),
@@ -808,12 +808,12 @@ public sealed class OrderedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                         new string[] { 
                         StringTable.Get(1511930046),
                         StringTable.Get(1511926525),
@@ -822,9 +822,9 @@ public sealed class OrderedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
                 }
@@ -842,11 +842,11 @@ public sealed class OrderedTreeFactory
                 LayoutNode item = recordSet.GetSelectedItem(z);
 
                 LayoutNode wrapped = 
-                    reorderer.cpb(item, 
+                    reorderer.Wrap(item, 
                     new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), 
                     new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 
-                reorderer.cpb(wrapped, item);
+                reorderer.CopyState(wrapped, item);
                 recordSet.ReplaceItem(wrapped, z);
 
             }
@@ -887,7 +887,7 @@ public sealed class PairedTreeFactory
         int iStart = 4;
         int iCount = 2;
 
-        result = reorderer.cpb(source, 
+        result = reorderer.Reorder(source, 
             iStart, iCount, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
@@ -905,42 +905,42 @@ public sealed class PairedTreeFactory
 
                     // Two forward/reverse pairs are tested. The first pair takes precedence over
                     // the second when a node could match both.
-                    if (Reorderer.cpb(node, 
+                    if (Reorderer.Matches(node, 
                         new string[] { StringTable.Get(1511926518), StringTable.Get(1511930046) }, 
                         MatchMode.Exact))
                     {
                         // A match is handled the same way as elsewhere: build from the original,
                         // link, then replace at index m so the position is kept.
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
 
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                              new string[] { StringTable.Get(1511930046), StringTable.Get(1511926518) }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                         new string[] { StringTable.Get(1511926497), 
                     StringTable.Get(1511926762)}, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
-                    else if (Reorderer.cpb(node, 
+                    else if (Reorderer.Matches(node, 
                         new string[] { StringTable.Get(1511926762),
                     StringTable.Get(1511926497)}, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.cpb(node, -1);
+                        LayoutNode reordered = reorderer.Shift(node, -1);
 
-                        reorderer.cpb(reordered, node);
+                        reorderer.CopyState(reordered, node);
                         records.ReplaceItem(reordered, m);
                     }
                 }

@@ -15,7 +15,7 @@ public sealed class GridBuilderOne
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
-        el1 = scr.cpb(el13, 3, 2, uiid);
+        el1 = scr.Reorder(el13, 3, 2, uiid);
         for (int x = 0; x < el1.GetItemCount(); x++)
         {
             var ipl = el1.GetItemAt(x);
@@ -25,16 +25,16 @@ public sealed class GridBuilderOne
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926497) }, MatchMode.Sequence))
+                    if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.cpb(item, -1);
-						scr.cpb(ipb1, item);
+						LayoutNode ipb1 = scr.Shift(item, -1);
+						scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
                 }
@@ -46,8 +46,8 @@ public sealed class GridBuilderOne
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.cpb(ipb2, ipb1);
+                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                scr.CopyState(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
@@ -75,7 +75,7 @@ public sealed class BasicGridBuilders
 		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
-        LicenseRecord el1 = scr.cpb(simulationb1.BuildPrimaryLayout(), 1, 0, uiid);
+        LicenseRecord el1 = scr.Reorder(simulationb1.BuildPrimaryLayout(), 1, 0, uiid);
         el1.SetTitle(StringTable.Get(1511943088));
         el1.priority = 1;
         el1.SetCategory(StringTable.Get(1511943088));
@@ -92,7 +92,7 @@ public sealed class BasicGridBuilders
 		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
-        LicenseRecord el1 = scr.cpb(simulationb1.BuildSecondaryLayout(), 1, 0, uiid);
+        LicenseRecord el1 = scr.Reorder(simulationb1.BuildSecondaryLayout(), 1, 0, uiid);
         el1.SetTitle(StringTable.Get(1511943109));
         el1.priority = 1;
         el1.SetCategory(StringTable.Get(1511943109));
@@ -110,7 +110,7 @@ public sealed class BasicGridBuilders
 		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
-        LicenseRecord el1 = scr.cpb(simulationb1.BuildTertiaryLayout(), 1, 0, uiid);
+        LicenseRecord el1 = scr.Reorder(simulationb1.BuildTertiaryLayout(), 1, 0, uiid);
         el1.SetTitle(StringTable.Get(1511943130));
         el1.priority = 1;
         el1.SetCategory(StringTable.Get(1511943130));
@@ -134,7 +134,7 @@ public sealed class GridBuilderTwo
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
-        el1 = scr.cpb(el13, 3, 2, uiid);
+        el1 = scr.Reorder(el13, 3, 2, uiid);
         for (int x = 0; x < el1.GetItemCount(); x++)
         {
             var ipl = el1.GetItemAt(x);
@@ -144,28 +144,28 @@ public sealed class GridBuilderTwo
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
+                    if (Reorderer.Matches(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.cpb(item, -1);
-						scr.cpb(ipb1, item);
+						LayoutNode ipb1 = scr.Shift(item, -1);
+						scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
                 }
@@ -177,8 +177,8 @@ public sealed class GridBuilderTwo
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.cpb(ipb2, ipb1);
+                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                scr.CopyState(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
@@ -210,15 +210,15 @@ public sealed class IndexedGridBuilder
         LicenseRecord el11 = null;
         if (type == 0)
         {
-            el11 = scr.cpb(el1, 1, 0, uiid, type);
+            el11 = scr.Reorder(el1, 1, 0, uiid, type);
         }
         else if (type == 1)
         {
-            el11 = scr.cpb(el1, 1, 0, uiid, type);
+            el11 = scr.Reorder(el1, 1, 0, uiid, type);
         }
         else if (type == 2)
         {
-            el11 = scr.cpb(el1, 1, 0, uiid, type);
+            el11 = scr.Reorder(el1, 1, 0, uiid, type);
         }
         el11.SetTitle(StringTable.Get(1511943149));
         el11.priority = 1;
@@ -246,7 +246,7 @@ public sealed class GridBuilderThree
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
-        el1 = scr.cpb(el13, 6, 3, uiid);
+        el1 = scr.Reorder(el13, 6, 3, uiid);
         for (int x = 0; x < el1.GetItemCount(); x++)
         {
             var ipl = el1.GetItemAt(x);
@@ -256,28 +256,28 @@ public sealed class GridBuilderThree
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Sequence))
+                    if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.cpb(item, -1);
-						scr.cpb(ipb1, item);
+						LayoutNode ipb1 = scr.Shift(item, -1);
+						scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
                 }
@@ -289,8 +289,8 @@ public sealed class GridBuilderThree
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.cpb(ipb2, ipb1);
+                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                scr.CopyState(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
@@ -317,7 +317,7 @@ public sealed class GridBuilderFour
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
-        el1 = scr.cpb(el13, 3, 2, uiid);
+        el1 = scr.Reorder(el13, 3, 2, uiid);
         for (int x = 0; x < el1.GetItemCount(); x++)
         {
             var ipl = el1.GetItemAt(x);
@@ -327,28 +327,28 @@ public sealed class GridBuilderFour
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
+                    if (Reorderer.Matches(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.cpb(item, -1);
-						scr.cpb(ipb1, item);
+						LayoutNode ipb1 = scr.Shift(item, -1);
+						scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
                 }
@@ -360,8 +360,8 @@ public sealed class GridBuilderFour
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.cpb(ipb2, ipb1);
+                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                scr.CopyState(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
@@ -388,7 +388,7 @@ public sealed class GridBuilderFive
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
-        el1 = scr.cpb(el13, 3, 2, uiid);
+        el1 = scr.Reorder(el13, 3, 2, uiid);
         for (int x = 0; x < el1.GetItemCount(); x++)
         {
             var ipl = el1.GetItemAt(x);
@@ -398,28 +398,28 @@ public sealed class GridBuilderFive
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
+                    if (Reorderer.Matches(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.cpb(item, -1);
-						scr.cpb(ipb1, item);
+						LayoutNode ipb1 = scr.Shift(item, -1);
+						scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511926762) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511930046) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
                 }
@@ -431,8 +431,8 @@ public sealed class GridBuilderFive
             for (int y = 0; y < el2.GetSelectedCount(); ++y)
             {
                 LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.cpb(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.cpb(ipb2, ipb1);
+                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                scr.CopyState(ipb2, ipb1);
                 el2.ReplaceItem(ipb2, y);
             }
         }
@@ -462,7 +462,7 @@ public sealed class SixCellGridBuilder
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
-        el1 = scr.cpb(el13, 6, 3, uiid);
+        el1 = scr.Reorder(el13, 6, 3, uiid);
         el1.SetTitle(StringTable.Get(1511943195));
         el1.priority = 1;
         el1.SetCategory(StringTable.Get(1511943195));
@@ -487,7 +487,7 @@ public sealed class ShortGridBuilder
 		};
         Reorderer scr = new Reorderer();
         LicenseRecord el1 = null;
-        el1 = scr.cpb(el13, 3, 2, uiid);
+        el1 = scr.Reorder(el13, 3, 2, uiid);
         for (int x = 0; x < el1.GetItemCount(); x++)
         {
             var ipl = el1.GetItemAt(x);
@@ -497,16 +497,16 @@ public sealed class ShortGridBuilder
                 if (item.GetChildCount() >= 2)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
-                    if (Reorderer.cpb(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926762) }, MatchMode.Sequence))
+                    if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.cpb(item, -1);
-						scr.cpb(ipb1, item);
+						LayoutNode ipb1 = scr.Shift(item, -1);
+						scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
-                    else if (Reorderer.cpb(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926497) }, MatchMode.Sequence))
+                    else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.cpb(item, -1);
-                        scr.cpb(ipb1, item);
+                        LayoutNode ipb1 = scr.Shift(item, -1);
+                        scr.CopyState(ipb1, item);
                         ipl.ReplaceItem(ipb1, y);
                     }
                 }

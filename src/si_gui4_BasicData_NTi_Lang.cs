@@ -11,7 +11,7 @@ public sealed class NameOrderBuilderA {
         LicenseRecord tmpATL1RTN = null;
         int AnimPlayMPART_CURR = -1;
         int AnimPlayCurrNumObj = -1;
-        tmpATL1RTN = tmpTTLMN_.cpb(tmpTrackTvPlTreeNode, AnimPlayMPART_CURR, AnimPlayCurrNumObj, xArray);
+        tmpATL1RTN = tmpTTLMN_.Reorder(tmpTrackTvPlTreeNode, AnimPlayMPART_CURR, AnimPlayCurrNumObj, xArray);
         for (int v_wid1ab1ID = 0; v_wid1ab1ID < tmpATL1RTN.GetItemCount(); v_wid1ab1ID++) {
             RecordSet c_track = tmpATL1RTN.GetItemAt(v_wid1ab1ID);
             for (int v_wid1ab1LyrCount = 0; v_wid1ab1LyrCount < c_track.GetSelectedCount(); v_wid1ab1LyrCount++) {
@@ -20,25 +20,25 @@ public sealed class NameOrderBuilderA {
                 if (c_layer.GetChildCount() >= 2) {
                     LayoutNode src = c_layer;
                     string[] xArray1 = new string[2] { StringTable.Get(1511925950), StringTable.Get(1511925935) };
-                    if (Reorderer.cpb(src, xArray1, MatchMode.Exact)) {
-                        replacesrc = tmpTTLMN_.cpb(c_layer, 1);
-                        tmpTTLMN_.cpb(replacesrc, c_layer);
+                    if (Reorderer.Matches(src, xArray1, MatchMode.Exact)) {
+                        replacesrc = tmpTTLMN_.Shift(c_layer, 1);
+                        tmpTTLMN_.CopyState(replacesrc, c_layer);
                         c_track.ReplaceItem(replacesrc, v_wid1ab1LyrCount);
                     } else {
                         LayoutNode src2 = c_layer;
                         string[] xArray2 = new string[2] { StringTable.Get(1511925935), StringTable.Get(1511925950) };
                         LayoutNode c_target;
-                        if (Reorderer.cpb(src2, xArray2, MatchMode.Exact)) {
-                            c_target = tmpTTLMN_.cpb(c_layer, 1);
-                            tmpTTLMN_.cpb(c_target, c_layer);
+                        if (Reorderer.Matches(src2, xArray2, MatchMode.Exact)) {
+                            c_target = tmpTTLMN_.Shift(c_layer, 1);
+                            tmpTTLMN_.CopyState(c_target, c_layer);
                             c_track.ReplaceItem(c_target, v_wid1ab1LyrCount);
                         } else {
                             LayoutNode src3 = c_layer;
                             string[] xArray3 = new string[2] { StringTable.Get(1511925942), StringTable.Get(1511925950) };
                             LayoutNode c_layer_New;
-                            if (Reorderer.cpb(src3, xArray3, MatchMode.Exact)) {
-                                c_layer_New = tmpTTLMN_.cpb(c_layer, 1);
-                                tmpTTLMN_.cpb(c_layer_New, c_layer);
+                            if (Reorderer.Matches(src3, xArray3, MatchMode.Exact)) {
+                                c_layer_New = tmpTTLMN_.Shift(c_layer, 1);
+                                tmpTTLMN_.CopyState(c_layer_New, c_layer);
                                 c_track.ReplaceItem(c_layer_New, v_wid1ab1LyrCount);
                             }
                         }
@@ -46,9 +46,9 @@ public sealed class NameOrderBuilderA {
                 } else if (c_layer.GetChildCount() == 1) {
                     LayoutNode dsrc = c_layer;
                     string[] xArray4 = new string[1] { StringTable.Get(1511925950) };
-                    if (Reorderer.cpb(dsrc, xArray4, MatchMode.Exact)) {
-                        LayoutNode new_v = tmpTTLMN_.cpb(c_layer, 1);
-                        tmpTTLMN_.cpb(new_v, c_layer);
+                    if (Reorderer.Matches(dsrc, xArray4, MatchMode.Exact)) {
+                        LayoutNode new_v = tmpTTLMN_.Shift(c_layer, 1);
+                        tmpTTLMN_.CopyState(new_v, c_layer);
                         c_track.ReplaceItem(new_v, v_wid1ab1LyrCount);
                     }
                 }
@@ -76,7 +76,7 @@ public sealed class NameOrderBuilderB {
         LicenseRecord rtnTTL = null;
         int AnimPlayMPART_CURR = -1;
         int AnimPlayCurrNumObj = -1;
-        rtnTTL = tmpTTLMN_.cpb(tmpTL, AnimPlayMPART_CURR, AnimPlayCurrNumObj, xArray);
+        rtnTTL = tmpTTLMN_.Reorder(tmpTL, AnimPlayMPART_CURR, AnimPlayCurrNumObj, xArray);
         for (int i = 0; i < rtnTTL.GetItemCount(); i++) {
             RecordSet c_track = rtnTTL.GetItemAt(i);
             for (int lyrcount = 0; lyrcount < c_track.GetSelectedCount(); lyrcount++) {
@@ -84,25 +84,25 @@ public sealed class NameOrderBuilderB {
                 if (c_layer.GetChildCount() >= 2) {
                     LayoutNode src = c_layer;
                     string[] opts = new string[2] { StringTable.Get(1511925793), StringTable.Get(1511926016) };
-                    if (Reorderer.cpb(src, opts, MatchMode.Exact)) {
-                        LayoutNode neu = tmpTTLMN_.cpb(c_layer, 1);
-                        tmpTTLMN_.cpb(neu, c_layer);
+                    if (Reorderer.Matches(src, opts, MatchMode.Exact)) {
+                        LayoutNode neu = tmpTTLMN_.Shift(c_layer, 1);
+                        tmpTTLMN_.CopyState(neu, c_layer);
                         c_track.ReplaceItem(neu, lyrcount);
                     } else {
                         LayoutNode src2 = c_layer;
                         string[] opts2 = new string[2] { StringTable.Get(1511926016), StringTable.Get(1511925793) };
-                        if (Reorderer.cpb(src2, opts2, MatchMode.Exact)) {
-                            LayoutNode neu2 = tmpTTLMN_.cpb(c_layer, 1);
-                            tmpTTLMN_.cpb(neu2, c_layer);
+                        if (Reorderer.Matches(src2, opts2, MatchMode.Exact)) {
+                            LayoutNode neu2 = tmpTTLMN_.Shift(c_layer, 1);
+                            tmpTTLMN_.CopyState(neu2, c_layer);
                             c_track.ReplaceItem(neu2, lyrcount);
                         }
                     }
                 } else if (c_layer.GetChildCount() == 1) {
                     LayoutNode src3 = c_layer;
                     string[] opts3 = new string[1] { StringTable.Get(1511925950) };
-                    if (Reorderer.cpb(src3, opts3, MatchMode.Exact)) {
-                        LayoutNode neu3 = tmpTTLMN_.cpb(c_layer, 1);
-                        tmpTTLMN_.cpb(neu3, c_layer);
+                    if (Reorderer.Matches(src3, opts3, MatchMode.Exact)) {
+                        LayoutNode neu3 = tmpTTLMN_.Shift(c_layer, 1);
+                        tmpTTLMN_.CopyState(neu3, c_layer);
                         c_track.ReplaceItem(neu3, lyrcount);
                     }
                 }
@@ -130,7 +130,7 @@ public sealed class NameOrderBuilderC {
         LicenseRecord rtnTTL = null;
         int AnimPlayMPART_CURR = -1;
         int AnimPlayCurrNumObj = -1;
-        rtnTTL = tmpTTLMN_.cpb(tmpTL, AnimPlayMPART_CURR, AnimPlayCurrNumObj, xArray);
+        rtnTTL = tmpTTLMN_.Reorder(tmpTL, AnimPlayMPART_CURR, AnimPlayCurrNumObj, xArray);
         for (int i = 0; i < rtnTTL.GetItemCount(); i++) {
             RecordSet c_track = rtnTTL.GetItemAt(i);
             for (int lyrcount = 0; lyrcount < c_track.GetSelectedCount(); lyrcount++) {
@@ -138,16 +138,16 @@ public sealed class NameOrderBuilderC {
                 if (c_layer.GetChildCount() >= 2) {
                     LayoutNode src = c_layer;
                     string[] opts = new string[2] { StringTable.Get(1511925793), StringTable.Get(1511925966) };
-                    if (Reorderer.cpb(src, opts, MatchMode.Exact)) {
-                        LayoutNode neu = tmpTTLMN_.cpb(c_layer, 1);
-                        tmpTTLMN_.cpb(neu, c_layer);
+                    if (Reorderer.Matches(src, opts, MatchMode.Exact)) {
+                        LayoutNode neu = tmpTTLMN_.Shift(c_layer, 1);
+                        tmpTTLMN_.CopyState(neu, c_layer);
                         c_track.ReplaceItem(neu, lyrcount);
                     } else {
                         LayoutNode src2 = c_layer;
                         string[] opts2 = new string[2] { StringTable.Get(1511925966), StringTable.Get(1511925793) };
-                        if (Reorderer.cpb(src2, opts2, MatchMode.Exact)) {
-                            LayoutNode neu2 = tmpTTLMN_.cpb(c_layer, 1);
-                            tmpTTLMN_.cpb(neu2, c_layer);
+                        if (Reorderer.Matches(src2, opts2, MatchMode.Exact)) {
+                            LayoutNode neu2 = tmpTTLMN_.Shift(c_layer, 1);
+                            tmpTTLMN_.CopyState(neu2, c_layer);
                             c_track.ReplaceItem(neu2, lyrcount);
                         }
                     }

@@ -61,7 +61,7 @@ public class ReordererTests
 		Assert.Equal(3, set.GetItem(1).GetAttributeCount());
 		Assert.Same(aMajor[2], set.GetItem(1).GetAttribute(2));
 		// Down a major second into B flat major.
-		set = new Reorderer().cpb(Lesson(Row("c1", "e1")), -2, -1, Key("b" + Flat, "e" + Flat)).GetItemAt(0);
+		set = new Reorderer().Reorder(Lesson(Row("c1", "e1")), -2, -1, Key("b" + Flat, "e" + Flat)).GetItemAt(0);
 		Assert.Equal(new[] { "b0", "d1" }, Names(set.GetItem(0)));
 		// Up a semitone from F major (its b flat from the source key) into F sharp major.
 		LayoutNode inF = Row("f1", "b1", "b1♮");
@@ -93,8 +93,8 @@ public class ReordererTests
 		}
 		// Contains takes any order, so the reversed pattern hits too; the form without a mode is Contains.
 		Assert.True(Reorderer.Matches(row, new[] { "g1", "c1" }, MatchMode.Contains));
-		Assert.True(Reorderer.cpb(row, new[] { "c1", "g1" }));
-		Assert.False(Reorderer.cpb(row, new[] { "c1", "a1" }));
+		Assert.True(Reorderer.Matches(row, new[] { "c1", "g1" }));
+		Assert.False(Reorderer.Matches(row, new[] { "c1", "a1" }));
 	}
 
 	[Fact]
