@@ -8,7 +8,7 @@
 /// SingleStepPlanBuilderA-G, 20-26 the six FiveStepPlanBuilders and SixStepPlanBuilder, 27-33
 /// the seven other finished lessons, 34-40 RulesetA-D and SwapOptimizerOne-Three; 41-45
 /// (category 0, variant 1) GridBuilderOne-Five; 46-56 (category 1, variant 1) the eleven tree
-/// factories of aoc.cs.
+/// factories of TreeFactories.cs.
 /// </summary>
 public sealed class ProviderFactory
 {

@@ -1,6 +1,6 @@
 /// <summary>
 /// Placeholder for lesson data the first commit does not hold: the three lesson sources that
-/// TripleSuffixPlan (_1.14.cs) derive from. Like the other three-method sources (PlanFactory,
+/// TripleSuffixPlan (PrimaryWordOrder.cs) derive from. Like the other three-method sources (PlanFactory,
 /// TimetableFactory) each has 8 sets and mode 3, revision 0 for the first and 1 for the others; its
 /// callers test no cell, so each set holds the template keys.
 /// </summary>
