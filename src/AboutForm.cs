@@ -147,9 +147,9 @@ public sealed class MainMenuForm : Form
 	private System.Windows.Forms.ToolTip toolTip;
 	private System.Windows.Forms.Label titleLabel;
 
-	public MainMenuForm (MainForm fa)
+	public MainMenuForm (MainForm mainForm)
 	{
-		this.mainForm = fa;
+		this.mainForm = mainForm;
 		this.InitializeComponent ();
 		// Switches the player mode each time the menu is built, including when LoadGameForm's back
 		// button reopens it.
@@ -159,18 +159,18 @@ public sealed class MainMenuForm : Form
 		this.panel.Paint	+= new PaintEventHandler (this.OnPanelPaint);
 	}
 	/// <summary>
-	/// At 90 degrees the gradient changes only along y, from num1 at the top to num2 at the bottom
+	/// At 90 degrees the gradient changes only along y, from topColor at the top to bottomColor at the bottom
 	/// over the form's height. The x offset of the brush rectangle therefore has no visible effect.
 	/// </summary>
 	void OnPanelPaint (object sender, PaintEventArgs e)
 	{
 		// Each uint holds a packed ARGB value. The runtime cast to int keeps the same bits for
 		// FromArgb, since a value above int.MaxValue has no positive int form.
-		uint	num1		= ((uint) 4286032639L);
-		uint	num2		= ((uint) 4282681531L);
+		uint	topColor		= ((uint) 4286032639L);
+		uint	bottomColor		= ((uint) 4282681531L);
 		Brush	t_brush 	= new LinearGradientBrush (new Rectangle (this.Width / 2, 0, this.Width, this.Height),
-		Color.FromArgb ((int) num1),
-		Color.FromArgb ((int) num2),
+		Color.FromArgb ((int) topColor),
+		Color.FromArgb ((int) bottomColor),
 		90f);
 		// The form's own size is used, not the panel's. The panel is a few pixels smaller, so the
 		// fill always covers it.
@@ -371,9 +371,9 @@ public sealed class LoadGameForm : Form
 	private System.Windows.Forms.ComboBox variantComboBox;
 	private MainForm mainForm;
 
-	public LoadGameForm (MainForm fa)
+	public LoadGameForm (MainForm mainForm)
 	{
-		this.mainForm = fa;
+		this.mainForm = mainForm;
 		this.InitializeComponent ();
 		// Mode 2 is set here and not reset on close. MainMenuForm.ShowSelection sets mode 0 again
 		// before starting a new session.
@@ -527,11 +527,11 @@ public sealed class LoadGameForm : Form
 	/// </summary>
 	void OnPanelPaint (object sender, PaintEventArgs e)
 	{
-		uint	num1		= ((uint) 4286032639L);
-		uint	num2		= ((uint) 4282681531L);
+		uint	topColor		= ((uint) 4286032639L);
+		uint	bottomColor		= ((uint) 4282681531L);
 		Brush	t_brush 	= new LinearGradientBrush (new Rectangle (this.Width / 2, 0, this.Width, this.Height),
-		Color.FromArgb ((int) num1),
-		Color.FromArgb ((int) num2),
+		Color.FromArgb ((int) topColor),
+		Color.FromArgb ((int) bottomColor),
 		90f);
 		e.Graphics.FillRectangle (t_brush, new Rectangle (0, 0, this.Width, this.Height));
 		t_brush.Dispose ();

@@ -19,9 +19,9 @@ public sealed class MainMenuForm2 : Form
 	private int timetableCount;
 	private int compactCount;
 
-	public MainMenuForm2 (MainForm fa)
+	public MainMenuForm2 (MainForm mainForm)
 	{
-		this.mainForm = fa;
+		this.mainForm = mainForm;
 		this.InitializeComponent ();
 		this.slotComboBox.SelectedIndex = ItemCatalog2.GetSlot ();
 		this.modeComboBox.SelectedIndex = ItemCatalog2.GetMode () - 2;

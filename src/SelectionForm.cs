@@ -13,9 +13,9 @@ public sealed class SelectionForm : Form
 	private System.Windows.Forms.ListView exerciseListView;
 	private System.Windows.Forms.Button closeButton;
 
-	public SelectionForm (MainForm fa)
+	public SelectionForm (MainForm mainForm)
 	{
-		this.mainForm = fa;
+		this.mainForm = mainForm;
 		this.InitializeComponent ();
 		LicenseRecord t_record = this.mainForm.GetPlayer ().GetCurrentSequence ();
 		for (int i = 0; i < t_record.GetItemCount (); i++)
