@@ -191,17 +191,17 @@ public sealed class GroupBuilder
 	{
 		SongFactory2 songFactory = new SongFactory2();
 		LicenseRecord source = songFactory.CreateSong();
-		Cell[] array = new Cell[6];
-		array[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-		array[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-		array[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-		array[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
-		array[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+		Cell[] keyCells = new Cell[6];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+		keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+		keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+		keyCells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		int optionCount = 6;
-		int groupSize = 4;
-		LicenseRecord result = reorderer.Arrange(source, optionCount, groupSize, array);
+		int semitones = 6;
+		int steps = 4;
+		LicenseRecord result = reorderer.Arrange(source, semitones, steps, keyCells);
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
 			RecordSet recordSet = result.GetItemAt(i);
@@ -216,9 +216,9 @@ public sealed class GroupBuilder
 						StringTable.Get(1511926518)
 					}, MatchMode.Ordered))
 					{
-						LayoutNode node2 = reorderer.Derive(node, -1);
-						reorderer.Apply(node2, node);
-						recordSet.ReplaceItem(node2, j);
+						LayoutNode shifted = reorderer.Derive(node, -1);
+						reorderer.Apply(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if (Reorderer.Matches(node, new string[]
 					{
@@ -226,9 +226,9 @@ public sealed class GroupBuilder
 						StringTable.Get(1511926762)
 					}, MatchMode.Ordered))
 					{
-						LayoutNode node3 = reorderer.Derive(node, -1);
-						reorderer.Apply(node3, node);
-						recordSet.ReplaceItem(node3, j);
+						LayoutNode shifted = reorderer.Derive(node, -1);
+						reorderer.Apply(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if (Reorderer.Matches(node, new string[]
 					{
@@ -236,9 +236,9 @@ public sealed class GroupBuilder
 						StringTable.Get(1511926525)
 					}, MatchMode.Ordered))
 					{
-						LayoutNode node4 = reorderer.Derive(node, -1);
-						reorderer.Apply(node4, node);
-						recordSet.ReplaceItem(node4, j);
+						LayoutNode shifted = reorderer.Derive(node, -1);
+						reorderer.Apply(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if (Reorderer.Matches(node, new string[]
 					{
@@ -246,9 +246,9 @@ public sealed class GroupBuilder
 						StringTable.Get(1511926497)
 					}, MatchMode.Ordered))
 					{
-						LayoutNode node5 = reorderer.Derive(node, -1);
-						reorderer.Apply(node5, node);
-						recordSet.ReplaceItem(node5, j);
+						LayoutNode shifted = reorderer.Derive(node, -1);
+						reorderer.Apply(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if (Reorderer.Matches(node, new string[]
 					{
@@ -256,9 +256,9 @@ public sealed class GroupBuilder
 						StringTable.Get(1511926648)
 					}, MatchMode.Ordered))
 					{
-						LayoutNode node6 = reorderer.Derive(node, -1);
-						reorderer.Apply(node6, node);
-						recordSet.ReplaceItem(node6, j);
+						LayoutNode shifted = reorderer.Derive(node, -1);
+						reorderer.Apply(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if (Reorderer.Matches(node, new string[]
 					{
@@ -266,9 +266,9 @@ public sealed class GroupBuilder
 						StringTable.Get(1511930046)
 					}, MatchMode.Ordered))
 					{
-						LayoutNode node7 = reorderer.Derive(node, -1);
-						reorderer.Apply(node7, node);
-						recordSet.ReplaceItem(node7, j);
+						LayoutNode shifted = reorderer.Derive(node, -1);
+						reorderer.Apply(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 				}
 			}
@@ -292,42 +292,42 @@ public sealed class ResultForm : Form
 	public ResultForm(int[] answers, LicenseRecord record)
 	{
 		this.InitializeComponent();
-		int num = 0;
+		int correctCount = 0;
 		for (int i = 0; i < answers.Length; i++)
 		{
 			if (answers[i] == 1)
 			{
-				num++;
+				correctCount++;
 			}
 		}
-		double num2 = (double)(num * 100 / answers.Length);
+		double percent = correctCount * 100 / answers.Length;
 		this.scoreLabel.Text = string.Concat(new object[]
 		{
 			StringTable.Get(1511934122),
-			(int)num2,
+			(int)percent,
 			StringTable.Get(1511934143)
 		});
-		if (num2 >= 0.0 && num2 < 20.0)
+		if (percent >= 0.0 && percent < 20.0)
 		{
 			this.ratingLabel.Text = StringTable.Get(1511934150);
 		}
-		else if (num2 >= 20.0 && num2 < 50.0)
+		else if (percent >= 20.0 && percent < 50.0)
 		{
 			this.ratingLabel.Text = StringTable.Get(1511934169);
 		}
-		else if (num2 >= 50.0 && num2 < 70.0)
+		else if (percent >= 50.0 && percent < 70.0)
 		{
 			this.ratingLabel.Text = StringTable.Get(1511934205);
 		}
-		else if (num2 >= 70.0 && num2 < 90.0)
+		else if (percent >= 70.0 && percent < 90.0)
 		{
 			this.ratingLabel.Text = StringTable.Get(1511934226);
 		}
-		else if (num2 >= 90.0 && num2 < 100.0)
+		else if (percent >= 90.0 && percent < 100.0)
 		{
 			this.ratingLabel.Text = StringTable.Get(1511934241);
 		}
-		else if (num2 == 100.0)
+		else if (percent == 100.0)
 		{
 			this.ratingLabel.Text = StringTable.Get(1511934257);
 		}
