@@ -901,7 +901,7 @@ public sealed class SequenceBuilder3
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
-		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+		node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		recordSet.AddItem(node);
 		node = new LayoutNode();
@@ -1196,7 +1196,7 @@ public sealed class SequenceBuilder3
 		node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926648), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
-		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
+		node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		recordSet.AddItem(node);
 		node = new LayoutNode();
