@@ -81,12 +81,12 @@ public sealed class CustomTrackBar : TrackBar
 
 		if (nMessage.Msg == 0x204E) { // OCM_NOTIFY
 			NativeMessages.NmHeader custmDraw = (NativeMessages.NmHeader)(Marshal.PtrToStructure(nMessage.LParam, typeof(NativeMessages.NmHeader)));
-			if (custmDraw.bdc == -12) { // NM_CUSTOMDRAW
+			if (custmDraw.code == -12) { // NM_CUSTOMDRAW
 				Marshal.StructureToPtr(custmDraw, nMessage.LParam, false);
 
 				NativeMessages.PaintMessage ttCustomDraw = (NativeMessages.PaintMessage)(Marshal.PtrToStructure(nMessage.LParam, typeof(NativeMessages.PaintMessage)));
-				if (ttCustomDraw.bcp == NativeMessages.PaintFlag.PrePaint) {
-					Graphics patchGraphics = Graphics.FromHdc(ttCustomDraw.bcq);
+				if (ttCustomDraw.dwDrawStage == NativeMessages.PaintFlag.PrePaint) {
+					Graphics patchGraphics = Graphics.FromHdc(ttCustomDraw.hdc);
 
 					PaintEventArgs paiarPaint = new PaintEventArgs(patchGraphics, Bounds);
 					paiarPaint.Graphics.TranslateTransform(-Left, -Top);
@@ -101,17 +101,17 @@ public sealed class CustomTrackBar : TrackBar
 					paiarPaint.Dispose();
 					patchGraphics.Dispose();
 					nMessage.Result = new IntPtr(0x30); // CDRF_NOTIFYITEMDRAW | CDRF_NOTIFYPOSTPAINT
-				} else if (ttCustomDraw.bcp == NativeMessages.PaintFlag.PostPaint) {
-					DrawTicks(ttCustomDraw.bcq);
-					DrawChannel(ttCustomDraw.bcq);
-					DrawThumb(ttCustomDraw.bcq);
-				} else if (ttCustomDraw.bcp == NativeMessages.PaintFlag.ItemPrePaint) {
-					if (((System.IntPtr)(ttCustomDraw.bcs)).ToInt32() == 2) {
+				} else if (ttCustomDraw.dwDrawStage == NativeMessages.PaintFlag.PostPaint) {
+					DrawTicks(ttCustomDraw.hdc);
+					DrawChannel(ttCustomDraw.hdc);
+					DrawThumb(ttCustomDraw.hdc);
+				} else if (ttCustomDraw.dwDrawStage == NativeMessages.PaintFlag.ItemPrePaint) {
+					if (ttCustomDraw.dwItemSpec.ToInt32() == 2) {
 						// draw thumb
-						trackBarThumb = ttCustomDraw.bcr.bdh();
+						trackBarThumb = ttCustomDraw.rc.ToRectangle();
 
 						if (Enabled) {
-							if (ttCustomDraw.bct == NativeMessages.ThumbStateFlag.Selected) {
+							if (ttCustomDraw.uItemState == NativeMessages.ThumbStateFlag.Selected) {
 								trackBarThumbState = ThumbStateHot;
 							} else {
 								trackBarThumbState = ThumbStateNormal;
@@ -120,15 +120,15 @@ public sealed class CustomTrackBar : TrackBar
 							trackBarThumbState = ThumbStateDisabled;
 						}
 
-						DrawThumb(ttCustomDraw.bcq);
-					} else if (((System.IntPtr)(ttCustomDraw.bcs)).ToInt32() == 3) {
+						DrawThumb(ttCustomDraw.hdc);
+					} else if (ttCustomDraw.dwItemSpec.ToInt32() == 3) {
 						// draw channel
-						trackBarChannel = ttCustomDraw.bcr.bdh();
+						trackBarChannel = ttCustomDraw.rc.ToRectangle();
 
-						DrawChannel(ttCustomDraw.bcq);
-					} else if (((System.IntPtr)(ttCustomDraw.bcs)).ToInt32() == 1) {
+						DrawChannel(ttCustomDraw.hdc);
+					} else if (ttCustomDraw.dwItemSpec.ToInt32() == 1) {
 						// draw tick
-						DrawTicks(ttCustomDraw.bcq);
+						DrawTicks(ttCustomDraw.hdc);
 					}
 
 					// skip default drawing

@@ -15,7 +15,7 @@ public static class NativeMessages
 	{
 		public IntPtr hwndFrom;
 		public IntPtr idFrom;
-		public int bdc;
+		public int code;
 	}
 
 	/// <summary>
@@ -25,11 +25,11 @@ public static class NativeMessages
 	public struct PaintMessage
 	{
 		public NmHeader hdr;
-		public PaintFlag bcp;
-		public IntPtr bcq;
-		public Rect bcr;
-		public IntPtr bcs;
-		public ThumbStateFlag bct;
+		public PaintFlag dwDrawStage;
+		public IntPtr hdc;
+		public Rect rc;
+		public IntPtr dwItemSpec;
+		public ThumbStateFlag uItemState;
 		public IntPtr lItemlParam;
 	}
 
@@ -44,7 +44,7 @@ public static class NativeMessages
 		public int right;
 		public int bottom;
 
-		public Rectangle bdh()
+		public Rectangle ToRectangle()
 		{
 			return Rectangle.FromLTRB(left, top, right, bottom);
 		}

@@ -11,14 +11,14 @@ public class DisplayTests
 	private static IntPtr SendItemPaint(CustomTrackBar bar, IntPtr hdc, Rectangle bounds, int part)
 	{
 		NativeMessages.PaintMessage paint = new NativeMessages.PaintMessage();
-		paint.hdr.bdc = -12;
-		paint.bcp = NativeMessages.PaintFlag.ItemPrePaint;
-		paint.bcq = hdc;
-		paint.bcr.left = bounds.Left;
-		paint.bcr.top = bounds.Top;
-		paint.bcr.right = bounds.Right;
-		paint.bcr.bottom = bounds.Bottom;
-		paint.bcs = new IntPtr(part);
+		paint.hdr.code = -12;
+		paint.dwDrawStage = NativeMessages.PaintFlag.ItemPrePaint;
+		paint.hdc = hdc;
+		paint.rc.left = bounds.Left;
+		paint.rc.top = bounds.Top;
+		paint.rc.right = bounds.Right;
+		paint.rc.bottom = bounds.Bottom;
+		paint.dwItemSpec = new IntPtr(part);
 		IntPtr memory = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NativeMessages.PaintMessage)));
 		try
 		{
