@@ -16,7 +16,7 @@ public sealed class CustomTrackBar : TrackBar
 
 	// Fields
 	private Rectangle trackBarChannel;
-	private TrackBarOwnerDrawParts gdrawTrackerPart;
+	private TrackBarOwnerDrawParts ownerDrawParts;
 	private Rectangle trackBarThumb;
 	private int trackBarThumbState;
 	// Events
@@ -33,41 +33,41 @@ public sealed class CustomTrackBar : TrackBar
 
 	// OnDrawChannel Events
 	[MethodImpl(MethodImplOptions.Synchronized)]
-	public void AddChannelPaintHandler(EventHandler<ChannelPaintArgs> As)
+	public void AddChannelPaintHandler(EventHandler<ChannelPaintArgs> handler)
 	{
-		OnDrawChannel = (EventHandler<ChannelPaintArgs>)System.Delegate.Combine(OnDrawChannel, As);
+		OnDrawChannel = (EventHandler<ChannelPaintArgs>)System.Delegate.Combine(OnDrawChannel, handler);
 	}
 
 	[MethodImpl(MethodImplOptions.Synchronized)]
-	public void RemoveChannelPaintHandler(EventHandler<ChannelPaintArgs> As)
+	public void RemoveChannelPaintHandler(EventHandler<ChannelPaintArgs> handler)
 	{
-		OnDrawChannel = (EventHandler<ChannelPaintArgs>)System.Delegate.Remove(OnDrawChannel, As);
+		OnDrawChannel = (EventHandler<ChannelPaintArgs>)System.Delegate.Remove(OnDrawChannel, handler);
 	}
 
 	// OnDrawThumb Events
 	[MethodImpl(MethodImplOptions.Synchronized)]
-	public void AddThumbPaintHandler(EventHandler<ChannelPaintArgs> As)
+	public void AddThumbPaintHandler(EventHandler<ChannelPaintArgs> handler)
 	{
-		OnDrawThumb = (EventHandler<ChannelPaintArgs>)System.Delegate.Combine(OnDrawThumb, As);
+		OnDrawThumb = (EventHandler<ChannelPaintArgs>)System.Delegate.Combine(OnDrawThumb, handler);
 	}
 
 	[MethodImpl(MethodImplOptions.Synchronized)]
-	public void RemoveThumbPaintHandler(EventHandler<ChannelPaintArgs> As)
+	public void RemoveThumbPaintHandler(EventHandler<ChannelPaintArgs> handler)
 	{
-		OnDrawThumb = (EventHandler<ChannelPaintArgs>)System.Delegate.Remove(OnDrawThumb, As);
+		OnDrawThumb = (EventHandler<ChannelPaintArgs>)System.Delegate.Remove(OnDrawThumb, handler);
 	}
 
 	// OnDrawTick Events
 	[MethodImpl(MethodImplOptions.Synchronized)]
-	public void AddTicksPaintHandler(EventHandler<ChannelPaintArgs> As)
+	public void AddTicksPaintHandler(EventHandler<ChannelPaintArgs> handler)
 	{
-		OnDrawTick = (EventHandler<ChannelPaintArgs>)System.Delegate.Combine(OnDrawTick, As);
+		OnDrawTick = (EventHandler<ChannelPaintArgs>)System.Delegate.Combine(OnDrawTick, handler);
 	}
 
 	[MethodImpl(MethodImplOptions.Synchronized)]
-	public void RemoveTicksPaintHandler(EventHandler<ChannelPaintArgs> As)
+	public void RemoveTicksPaintHandler(EventHandler<ChannelPaintArgs> handler)
 	{
-		OnDrawTick = (EventHandler<ChannelPaintArgs>)System.Delegate.Remove(OnDrawTick, As);
+		OnDrawTick = (EventHandler<ChannelPaintArgs>)System.Delegate.Remove(OnDrawTick, handler);
 	}
 
 	protected override void WndProc(ref Message nMessage)
@@ -80,38 +80,38 @@ public sealed class CustomTrackBar : TrackBar
 		base.WndProc(ref nMessage);
 
 		if (nMessage.Msg == 0x204E) { // OCM_NOTIFY
-			NativeMessages.NmHeader custmDraw = (NativeMessages.NmHeader)(Marshal.PtrToStructure(nMessage.LParam, typeof(NativeMessages.NmHeader)));
-			if (custmDraw.code == -12) { // NM_CUSTOMDRAW
-				Marshal.StructureToPtr(custmDraw, nMessage.LParam, false);
+			NativeMessages.NmHeader header = (NativeMessages.NmHeader)(Marshal.PtrToStructure(nMessage.LParam, typeof(NativeMessages.NmHeader)));
+			if (header.code == -12) { // NM_CUSTOMDRAW
+				Marshal.StructureToPtr(header, nMessage.LParam, false);
 
-				NativeMessages.PaintMessage ttCustomDraw = (NativeMessages.PaintMessage)(Marshal.PtrToStructure(nMessage.LParam, typeof(NativeMessages.PaintMessage)));
-				if (ttCustomDraw.dwDrawStage == NativeMessages.PaintFlag.PrePaint) {
-					Graphics patchGraphics = Graphics.FromHdc(ttCustomDraw.hdc);
+				NativeMessages.PaintMessage customDraw = (NativeMessages.PaintMessage)(Marshal.PtrToStructure(nMessage.LParam, typeof(NativeMessages.PaintMessage)));
+				if (customDraw.dwDrawStage == NativeMessages.PaintFlag.PrePaint) {
+					Graphics patchGraphics = Graphics.FromHdc(customDraw.hdc);
 
-					PaintEventArgs paiarPaint = new PaintEventArgs(patchGraphics, Bounds);
-					paiarPaint.Graphics.TranslateTransform(-Left, -Top);
-					InvokePaintBackground(Parent, paiarPaint);
-					InvokePaint(Parent, paiarPaint);
+					PaintEventArgs paintArgs = new PaintEventArgs(patchGraphics, Bounds);
+					paintArgs.Graphics.TranslateTransform(-Left, -Top);
+					InvokePaintBackground(Parent, paintArgs);
+					InvokePaint(Parent, paintArgs);
 
-					SolidBrush sbrBackBrush = new SolidBrush(BackColor);
-					paiarPaint.Graphics.FillRectangle(sbrBackBrush, Bounds);
-					sbrBackBrush.Dispose();
+					SolidBrush backBrush = new SolidBrush(BackColor);
+					paintArgs.Graphics.FillRectangle(backBrush, Bounds);
+					backBrush.Dispose();
 
-					paiarPaint.Graphics.ResetTransform();
-					paiarPaint.Dispose();
+					paintArgs.Graphics.ResetTransform();
+					paintArgs.Dispose();
 					patchGraphics.Dispose();
 					nMessage.Result = new IntPtr(0x30); // CDRF_NOTIFYITEMDRAW | CDRF_NOTIFYPOSTPAINT
-				} else if (ttCustomDraw.dwDrawStage == NativeMessages.PaintFlag.PostPaint) {
-					DrawTicks(ttCustomDraw.hdc);
-					DrawChannel(ttCustomDraw.hdc);
-					DrawThumb(ttCustomDraw.hdc);
-				} else if (ttCustomDraw.dwDrawStage == NativeMessages.PaintFlag.ItemPrePaint) {
-					if (ttCustomDraw.dwItemSpec.ToInt32() == 2) {
+				} else if (customDraw.dwDrawStage == NativeMessages.PaintFlag.PostPaint) {
+					DrawTicks(customDraw.hdc);
+					DrawChannel(customDraw.hdc);
+					DrawThumb(customDraw.hdc);
+				} else if (customDraw.dwDrawStage == NativeMessages.PaintFlag.ItemPrePaint) {
+					if (customDraw.dwItemSpec.ToInt32() == 2) {
 						// draw thumb
-						trackBarThumb = ttCustomDraw.rc.ToRectangle();
+						trackBarThumb = customDraw.rc.ToRectangle();
 
 						if (Enabled) {
-							if (ttCustomDraw.uItemState == NativeMessages.ThumbStateFlag.Selected) {
+							if (customDraw.uItemState == NativeMessages.ThumbStateFlag.Selected) {
 								trackBarThumbState = ThumbStateHot;
 							} else {
 								trackBarThumbState = ThumbStateNormal;
@@ -120,15 +120,15 @@ public sealed class CustomTrackBar : TrackBar
 							trackBarThumbState = ThumbStateDisabled;
 						}
 
-						DrawThumb(ttCustomDraw.hdc);
-					} else if (ttCustomDraw.dwItemSpec.ToInt32() == 3) {
+						DrawThumb(customDraw.hdc);
+					} else if (customDraw.dwItemSpec.ToInt32() == 3) {
 						// draw channel
-						trackBarChannel = ttCustomDraw.rc.ToRectangle();
+						trackBarChannel = customDraw.rc.ToRectangle();
 
-						DrawChannel(ttCustomDraw.hdc);
-					} else if (ttCustomDraw.dwItemSpec.ToInt32() == 1) {
+						DrawChannel(customDraw.hdc);
+					} else if (customDraw.dwItemSpec.ToInt32() == 1) {
 						// draw tick
-						DrawTicks(ttCustomDraw.hdc);
+						DrawTicks(customDraw.hdc);
 					}
 
 					// skip default drawing
@@ -138,105 +138,105 @@ public sealed class CustomTrackBar : TrackBar
 		}
 	}
 
-	private void DrawHorizontalTicks(Graphics graBuffer, Color penColor)
+	private void DrawHorizontalTicks(Graphics graphics, Color penColor)
 	{
-		RectangleF lftTopTickStartEnd = default(RectangleF);
-		RectangleF rightTopTickStartEnd = default(RectangleF);
+		RectangleF firstTopLeftTickStartEnd = default(RectangleF);
+		RectangleF lastTickStartEnd = default(RectangleF);
 
-		RectangleF lftBottomTickStartEnd = default(RectangleF);
+		RectangleF firstBottomRightTickStartEnd = default(RectangleF);
 
-		RectangleF currTickStartEnd = default(RectangleF);
+		RectangleF currentTickStartEnd = default(RectangleF);
 		float step = 0;
 		int tickCount = 0;
 
-		using (Pen clrPen = new Pen(penColor)) {
+		using (Pen tickPen = new Pen(penColor)) {
 			tickCount = Maximum / TickFrequency - 1;
 
-			lftTopTickStartEnd = new RectangleF(trackBarChannel.Left + trackBarThumb.Width / 2, trackBarThumb.Top - 5, 0, 3);
-			rightTopTickStartEnd = new RectangleF(trackBarChannel.Right - trackBarThumb.Width / 2 - 1, trackBarThumb.Top - 5, 0, 3);
-			step = (rightTopTickStartEnd.Left - lftTopTickStartEnd.Left) / (tickCount + 1);
+			firstTopLeftTickStartEnd = new RectangleF(trackBarChannel.Left + trackBarThumb.Width / 2, trackBarThumb.Top - 5, 0, 3);
+			lastTickStartEnd = new RectangleF(trackBarChannel.Right - trackBarThumb.Width / 2 - 1, trackBarThumb.Top - 5, 0, 3);
+			step = (lastTickStartEnd.Left - firstTopLeftTickStartEnd.Left) / (tickCount + 1);
 
 			if ((TickStyle != TickStyle.BottomRight)) {
-				graBuffer.DrawLine(clrPen, lftTopTickStartEnd.Left, lftTopTickStartEnd.Top, lftTopTickStartEnd.Right, lftTopTickStartEnd.Bottom);
-				graBuffer.DrawLine(clrPen, rightTopTickStartEnd.Left, rightTopTickStartEnd.Top, rightTopTickStartEnd.Right, rightTopTickStartEnd.Bottom);
+				graphics.DrawLine(tickPen, firstTopLeftTickStartEnd.Left, firstTopLeftTickStartEnd.Top, firstTopLeftTickStartEnd.Right, firstTopLeftTickStartEnd.Bottom);
+				graphics.DrawLine(tickPen, lastTickStartEnd.Left, lastTickStartEnd.Top, lastTickStartEnd.Right, lastTickStartEnd.Bottom);
 
-				currTickStartEnd = lftTopTickStartEnd;
-				currTickStartEnd.Height -= 1;
-				currTickStartEnd.Offset(step, 1);
+				currentTickStartEnd = firstTopLeftTickStartEnd;
+				currentTickStartEnd.Height -= 1;
+				currentTickStartEnd.Offset(step, 1);
 				for (int i = 0; i <= tickCount - 1; i++) {
-					graBuffer.DrawLine(clrPen, currTickStartEnd.Left, currTickStartEnd.Top, currTickStartEnd.Left, currTickStartEnd.Bottom);
-					currTickStartEnd.Offset(step, 0);
+					graphics.DrawLine(tickPen, currentTickStartEnd.Left, currentTickStartEnd.Top, currentTickStartEnd.Left, currentTickStartEnd.Bottom);
+					currentTickStartEnd.Offset(step, 0);
 				}
 			}
 
-			lftBottomTickStartEnd = lftTopTickStartEnd;
-			lftBottomTickStartEnd.Offset(0, trackBarThumb.Height + 6);
-			rightTopTickStartEnd.Offset(0, trackBarThumb.Height + 6);
+			firstBottomRightTickStartEnd = firstTopLeftTickStartEnd;
+			firstBottomRightTickStartEnd.Offset(0, trackBarThumb.Height + 6);
+			lastTickStartEnd.Offset(0, trackBarThumb.Height + 6);
 			if ((TickStyle != TickStyle.TopLeft)) {
-				graBuffer.DrawLine(clrPen, lftBottomTickStartEnd.Left, lftBottomTickStartEnd.Top, lftBottomTickStartEnd.Left, lftBottomTickStartEnd.Bottom);
-				graBuffer.DrawLine(clrPen, rightTopTickStartEnd.Left, rightTopTickStartEnd.Top, rightTopTickStartEnd.Left, rightTopTickStartEnd.Bottom);
+				graphics.DrawLine(tickPen, firstBottomRightTickStartEnd.Left, firstBottomRightTickStartEnd.Top, firstBottomRightTickStartEnd.Left, firstBottomRightTickStartEnd.Bottom);
+				graphics.DrawLine(tickPen, lastTickStartEnd.Left, lastTickStartEnd.Top, lastTickStartEnd.Left, lastTickStartEnd.Bottom);
 
-				currTickStartEnd = lftBottomTickStartEnd;
-				currTickStartEnd.Height -= 1;
-				currTickStartEnd.Offset(step, 0);
+				currentTickStartEnd = firstBottomRightTickStartEnd;
+				currentTickStartEnd.Height -= 1;
+				currentTickStartEnd.Offset(step, 0);
 				for (int i = 0; i <= tickCount - 1; i++) {
-					graBuffer.DrawLine(clrPen, currTickStartEnd.Left, currTickStartEnd.Top, currTickStartEnd.Left, currTickStartEnd.Bottom);
-					currTickStartEnd.Offset(step, 0);
+					graphics.DrawLine(tickPen, currentTickStartEnd.Left, currentTickStartEnd.Top, currentTickStartEnd.Left, currentTickStartEnd.Bottom);
+					currentTickStartEnd.Offset(step, 0);
 				}
 			}
 		}
 	}
 
-	private void DrawVerticalTicks(Graphics graBuffer, Color penColor)
+	private void DrawVerticalTicks(Graphics graphics, Color penColor)
 	{
-		RectangleF lftTopTickStartEnd = default(RectangleF);
-		RectangleF rightTopTickStartEnd = default(RectangleF);
+		RectangleF firstTopLeftTickStartEnd = default(RectangleF);
+		RectangleF lastTickStartEnd = default(RectangleF);
 
-		RectangleF lftBottomTickStartEnd = default(RectangleF);
+		RectangleF firstBottomRightTickStartEnd = default(RectangleF);
 
-		RectangleF currTickStartEnd = default(RectangleF);
+		RectangleF currentTickStartEnd = default(RectangleF);
 		float step = 0;
 		int tickCount = 0;
 
-		using (Pen clrPen = new Pen(penColor)) {
+		using (Pen tickPen = new Pen(penColor)) {
 			tickCount = Maximum / TickFrequency - 1;
 
-			lftTopTickStartEnd = new RectangleF(trackBarThumb.Left - 5, trackBarChannel.Bottom - trackBarThumb.Height / 2 - 1, 3, 0);
-			rightTopTickStartEnd = new RectangleF(trackBarThumb.Left - 5, trackBarChannel.Top + trackBarThumb.Height / 2, 3, 0);
-			step = (rightTopTickStartEnd.Bottom - lftTopTickStartEnd.Top) / (tickCount + 1);
+			firstTopLeftTickStartEnd = new RectangleF(trackBarThumb.Left - 5, trackBarChannel.Bottom - trackBarThumb.Height / 2 - 1, 3, 0);
+			lastTickStartEnd = new RectangleF(trackBarThumb.Left - 5, trackBarChannel.Top + trackBarThumb.Height / 2, 3, 0);
+			step = (lastTickStartEnd.Bottom - firstTopLeftTickStartEnd.Top) / (tickCount + 1);
 
 			if ((TickStyle != TickStyle.BottomRight)) {
-				graBuffer.DrawLine(clrPen, lftTopTickStartEnd.Left, lftTopTickStartEnd.Top, lftTopTickStartEnd.Right, lftTopTickStartEnd.Bottom);
-				graBuffer.DrawLine(clrPen, rightTopTickStartEnd.Left, rightTopTickStartEnd.Top, rightTopTickStartEnd.Right, rightTopTickStartEnd.Bottom);
+				graphics.DrawLine(tickPen, firstTopLeftTickStartEnd.Left, firstTopLeftTickStartEnd.Top, firstTopLeftTickStartEnd.Right, firstTopLeftTickStartEnd.Bottom);
+				graphics.DrawLine(tickPen, lastTickStartEnd.Left, lastTickStartEnd.Top, lastTickStartEnd.Right, lastTickStartEnd.Bottom);
 
-				currTickStartEnd = lftTopTickStartEnd;
-				currTickStartEnd.Width -= 1;
-				currTickStartEnd.Offset(1, step);
+				currentTickStartEnd = firstTopLeftTickStartEnd;
+				currentTickStartEnd.Width -= 1;
+				currentTickStartEnd.Offset(1, step);
 				for (int i = 0; i <= tickCount - 1; i++) {
-					graBuffer.DrawLine(clrPen, currTickStartEnd.Left, currTickStartEnd.Top, currTickStartEnd.Right, currTickStartEnd.Bottom);
-					currTickStartEnd.Offset(0, step);
+					graphics.DrawLine(tickPen, currentTickStartEnd.Left, currentTickStartEnd.Top, currentTickStartEnd.Right, currentTickStartEnd.Bottom);
+					currentTickStartEnd.Offset(0, step);
 				}
 			}
 
-			lftBottomTickStartEnd = lftTopTickStartEnd;
-			lftBottomTickStartEnd.Offset(trackBarThumb.Width + 6, 0);
-			rightTopTickStartEnd.Offset(trackBarThumb.Width + 6, 0);
+			firstBottomRightTickStartEnd = firstTopLeftTickStartEnd;
+			firstBottomRightTickStartEnd.Offset(trackBarThumb.Width + 6, 0);
+			lastTickStartEnd.Offset(trackBarThumb.Width + 6, 0);
 			if ((TickStyle != TickStyle.TopLeft)) {
-				graBuffer.DrawLine(clrPen, lftBottomTickStartEnd.Left, lftBottomTickStartEnd.Top, lftBottomTickStartEnd.Right, lftBottomTickStartEnd.Bottom);
-				graBuffer.DrawLine(clrPen, rightTopTickStartEnd.Left, rightTopTickStartEnd.Top, rightTopTickStartEnd.Right, rightTopTickStartEnd.Bottom);
+				graphics.DrawLine(tickPen, firstBottomRightTickStartEnd.Left, firstBottomRightTickStartEnd.Top, firstBottomRightTickStartEnd.Right, firstBottomRightTickStartEnd.Bottom);
+				graphics.DrawLine(tickPen, lastTickStartEnd.Left, lastTickStartEnd.Top, lastTickStartEnd.Right, lastTickStartEnd.Bottom);
 
-				currTickStartEnd = lftBottomTickStartEnd;
-				currTickStartEnd.Width -= 1;
-				currTickStartEnd.Offset(0, step);
+				currentTickStartEnd = firstBottomRightTickStartEnd;
+				currentTickStartEnd.Width -= 1;
+				currentTickStartEnd.Offset(0, step);
 				for (int i = 0; i <= tickCount - 1; i++) {
-					graBuffer.DrawLine(clrPen, currTickStartEnd.Left, currTickStartEnd.Top, currTickStartEnd.Right, currTickStartEnd.Bottom);
-					currTickStartEnd.Offset(0, step);
+					graphics.DrawLine(tickPen, currentTickStartEnd.Left, currentTickStartEnd.Top, currentTickStartEnd.Right, currentTickStartEnd.Bottom);
+					currentTickStartEnd.Offset(0, step);
 				}
 			}
 		}
 	}
 
-	private void OwnerDrawBottomThumb(Graphics graBuffer)
+	private void OwnerDrawBottomThumb(Graphics graphics)
 	{
 		// background
 		Point[] thumbPoints = new Point[6];
@@ -263,14 +263,14 @@ public sealed class CustomTrackBar : TrackBar
 		gdiPath.AddLines(thumbPoints);
 
 		gdiRegion = new Region(gdiPath);
-		graBuffer.Clip = gdiRegion;
+		graphics.Clip = gdiRegion;
 		if ((trackBarThumbState == ThumbStateHot) | (!Enabled)) {
-			ControlPaint.DrawButton(graBuffer, trackBarThumb, ButtonState.All);
+			ControlPaint.DrawButton(graphics, trackBarThumb, ButtonState.All);
 		} else {
-			graBuffer.Clear(SystemColors.Control);
+			graphics.Clear(SystemColors.Control);
 		}
 
-		graBuffer.ResetClip();
+		graphics.ResetClip();
 		gdiRegion.Dispose();
 		gdiPath.Dispose();
 
@@ -280,14 +280,14 @@ public sealed class CustomTrackBar : TrackBar
 		thumbLightLightPoints[1] = thumbPoints[1];
 		thumbLightLightPoints[2] = thumbPoints[2];
 		thumbLightLightPoints[3] = thumbPoints[3];
-		graBuffer.DrawLines(SystemPens.ControlLightLight, thumbLightLightPoints);
+		graphics.DrawLines(SystemPens.ControlLightLight, thumbLightLightPoints);
 
 		// lower and right
 		thumbDarkDarkPoints = new System.Drawing.Point[3];
 		thumbDarkDarkPoints[0] = thumbPoints[3];
 		thumbDarkDarkPoints[1] = thumbPoints[4];
 		thumbDarkDarkPoints[2] = thumbPoints[5];
-		graBuffer.DrawLines(SystemPens.ControlDarkDark, thumbDarkDarkPoints);
+		graphics.DrawLines(SystemPens.ControlDarkDark, thumbDarkDarkPoints);
 
 		thumbPoints[0].Offset(0, -1);
 		thumbPoints[1].Offset(1, 0);
@@ -302,17 +302,17 @@ public sealed class CustomTrackBar : TrackBar
 		thumbLightPoints[1] = thumbPoints[1];
 		thumbLightPoints[2] = thumbPoints[2];
 		thumbLightPoints[3] = thumbPoints[3];
-		graBuffer.DrawLines(SystemPens.ControlLight, thumbLightPoints);
+		graphics.DrawLines(SystemPens.ControlLight, thumbLightPoints);
 
 		// lower and right
 		thumbDarkPoints = new System.Drawing.Point[3];
 		thumbDarkPoints[0] = thumbPoints[3];
 		thumbDarkPoints[1] = thumbPoints[4];
 		thumbDarkPoints[2] = thumbPoints[5];
-		graBuffer.DrawLines(SystemPens.ControlDark, thumbDarkPoints);
+		graphics.DrawLines(SystemPens.ControlDark, thumbDarkPoints);
 	}
 
-	private void OwnerDrawLeftThumb(Graphics graBuffer)
+	private void OwnerDrawLeftThumb(Graphics graphics)
 	{
 		// background
 		Point[] thumbPoints = new Point[6];
@@ -339,14 +339,14 @@ public sealed class CustomTrackBar : TrackBar
 		gdiPath.AddLines(thumbPoints);
 
 		gdiRegion = new Region(gdiPath);
-		graBuffer.Clip = gdiRegion;
+		graphics.Clip = gdiRegion;
 		if ((trackBarThumbState == ThumbStateHot) | (!Enabled)) {
-			ControlPaint.DrawButton(graBuffer, trackBarThumb, ButtonState.All);
+			ControlPaint.DrawButton(graphics, trackBarThumb, ButtonState.All);
 		} else {
-			graBuffer.Clear(SystemColors.Control);
+			graphics.Clear(SystemColors.Control);
 		}
 
-		graBuffer.ResetClip();
+		graphics.ResetClip();
 		gdiRegion.Dispose();
 		gdiPath.Dispose();
 
@@ -355,7 +355,7 @@ public sealed class CustomTrackBar : TrackBar
 		thumbLightLightPoints[0] = thumbPoints[0];
 		thumbLightLightPoints[1] = thumbPoints[1];
 		thumbLightLightPoints[2] = thumbPoints[2];
-		graBuffer.DrawLines(SystemPens.ControlLightLight, thumbLightLightPoints);
+		graphics.DrawLines(SystemPens.ControlLightLight, thumbLightLightPoints);
 
 		// lower and right
 		thumbDarkDarkPoints = new System.Drawing.Point[4];
@@ -363,7 +363,7 @@ public sealed class CustomTrackBar : TrackBar
 		thumbDarkDarkPoints[1] = thumbPoints[3];
 		thumbDarkDarkPoints[2] = thumbPoints[4];
 		thumbDarkDarkPoints[3] = thumbPoints[5];
-		graBuffer.DrawLines(SystemPens.ControlDarkDark, thumbDarkDarkPoints);
+		graphics.DrawLines(SystemPens.ControlDarkDark, thumbDarkDarkPoints);
 
 		thumbPoints[0].Offset(1, 0);
 		thumbPoints[1].Offset(0, 1);
@@ -377,7 +377,7 @@ public sealed class CustomTrackBar : TrackBar
 		thumbLightPoints[0] = thumbPoints[0];
 		thumbLightPoints[1] = thumbPoints[1];
 		thumbLightPoints[2] = thumbPoints[2];
-		graBuffer.DrawLines(SystemPens.ControlLight, thumbLightPoints);
+		graphics.DrawLines(SystemPens.ControlLight, thumbLightPoints);
 
 		// lower and right
 		thumbDarkPoints = new System.Drawing.Point[4];
@@ -385,10 +385,10 @@ public sealed class CustomTrackBar : TrackBar
 		thumbDarkPoints[1] = thumbPoints[3];
 		thumbDarkPoints[2] = thumbPoints[4];
 		thumbDarkPoints[3] = thumbPoints[5];
-		graBuffer.DrawLines(SystemPens.ControlDark, thumbDarkPoints);
+		graphics.DrawLines(SystemPens.ControlDark, thumbDarkPoints);
 	}
 
-	private void OwnerDrawRightThumb(Graphics graBuffer)
+	private void OwnerDrawRightThumb(Graphics graphics)
 	{
 		// background
 		Point[] thumbPoints = new Point[6];
@@ -415,14 +415,14 @@ public sealed class CustomTrackBar : TrackBar
 		gdiPath.AddLines(thumbPoints);
 
 		gdiRegion = new Region(gdiPath);
-		graBuffer.Clip = gdiRegion;
+		graphics.Clip = gdiRegion;
 		if ((trackBarThumbState == ThumbStateHot) | (!Enabled)) {
-			ControlPaint.DrawButton(graBuffer, trackBarThumb, ButtonState.All);
+			ControlPaint.DrawButton(graphics, trackBarThumb, ButtonState.All);
 		} else {
-			graBuffer.Clear(SystemColors.Control);
+			graphics.Clear(SystemColors.Control);
 		}
 
-		graBuffer.ResetClip();
+		graphics.ResetClip();
 		gdiRegion.Dispose();
 		gdiPath.Dispose();
 
@@ -432,14 +432,14 @@ public sealed class CustomTrackBar : TrackBar
 		thumbLightLightPoints[1] = thumbPoints[1];
 		thumbLightLightPoints[2] = thumbPoints[2];
 		thumbLightLightPoints[3] = thumbPoints[3];
-		graBuffer.DrawLines(SystemPens.ControlLightLight, thumbLightLightPoints);
+		graphics.DrawLines(SystemPens.ControlLightLight, thumbLightLightPoints);
 
 		// lower and right
 		thumbDarkDarkPoints = new System.Drawing.Point[3];
 		thumbDarkDarkPoints[0] = thumbPoints[3];
 		thumbDarkDarkPoints[1] = thumbPoints[4];
 		thumbDarkDarkPoints[2] = thumbPoints[5];
-		graBuffer.DrawLines(SystemPens.ControlDarkDark, thumbDarkDarkPoints);
+		graphics.DrawLines(SystemPens.ControlDarkDark, thumbDarkDarkPoints);
 
 		thumbPoints[0].Offset(1, -1);
 		thumbPoints[1].Offset(1, 1);
@@ -454,17 +454,17 @@ public sealed class CustomTrackBar : TrackBar
 		thumbLightPoints[1] = thumbPoints[1];
 		thumbLightPoints[2] = thumbPoints[2];
 		thumbLightPoints[3] = thumbPoints[3];
-		graBuffer.DrawLines(SystemPens.ControlLight, thumbLightPoints);
+		graphics.DrawLines(SystemPens.ControlLight, thumbLightPoints);
 
 		// lower and right
 		thumbDarkPoints = new System.Drawing.Point[3];
 		thumbDarkPoints[0] = thumbPoints[3];
 		thumbDarkPoints[1] = thumbPoints[4];
 		thumbDarkPoints[2] = thumbPoints[5];
-		graBuffer.DrawLines(SystemPens.ControlDark, thumbDarkPoints);
+		graphics.DrawLines(SystemPens.ControlDark, thumbDarkPoints);
 	}
 
-	private void OwnerDrawTopThumb(Graphics graBuffer)
+	private void OwnerDrawTopThumb(Graphics graphics)
 	{
 		// background
 		Point[] thumbPoints = new Point[6];
@@ -491,14 +491,14 @@ public sealed class CustomTrackBar : TrackBar
 		gdiPath.AddLines(thumbPoints);
 
 		gdiRegion = new Region(gdiPath);
-		graBuffer.Clip = gdiRegion;
+		graphics.Clip = gdiRegion;
 		if ((trackBarThumbState == ThumbStateHot) | (!Enabled)) {
-			ControlPaint.DrawButton(graBuffer, trackBarThumb, ButtonState.All);
+			ControlPaint.DrawButton(graphics, trackBarThumb, ButtonState.All);
 		} else {
-			graBuffer.Clear(SystemColors.Control);
+			graphics.Clear(SystemColors.Control);
 		}
 
-		graBuffer.ResetClip();
+		graphics.ResetClip();
 		gdiRegion.Dispose();
 		gdiPath.Dispose();
 
@@ -507,7 +507,7 @@ public sealed class CustomTrackBar : TrackBar
 		thumbLightLightPoints[0] = thumbPoints[0];
 		thumbLightLightPoints[1] = thumbPoints[1];
 		thumbLightLightPoints[2] = thumbPoints[2];
-		graBuffer.DrawLines(SystemPens.ControlLightLight, thumbLightLightPoints);
+		graphics.DrawLines(SystemPens.ControlLightLight, thumbLightLightPoints);
 
 		// lower and right
 		thumbDarkDarkPoints = new System.Drawing.Point[4];
@@ -515,7 +515,7 @@ public sealed class CustomTrackBar : TrackBar
 		thumbDarkDarkPoints[1] = thumbPoints[3];
 		thumbDarkDarkPoints[2] = thumbPoints[4];
 		thumbDarkDarkPoints[3] = thumbPoints[5];
-		graBuffer.DrawLines(SystemPens.ControlDarkDark, thumbDarkDarkPoints);
+		graphics.DrawLines(SystemPens.ControlDarkDark, thumbDarkDarkPoints);
 
 		thumbPoints[0].Offset(1, -1);
 		thumbPoints[1].Offset(1, 0);
@@ -529,7 +529,7 @@ public sealed class CustomTrackBar : TrackBar
 		thumbLightPoints[0] = thumbPoints[0];
 		thumbLightPoints[1] = thumbPoints[1];
 		thumbLightPoints[2] = thumbPoints[2];
-		graBuffer.DrawLines(SystemPens.ControlLight, thumbLightPoints);
+		graphics.DrawLines(SystemPens.ControlLight, thumbLightPoints);
 
 		// lower and right
 		thumbDarkPoints = new System.Drawing.Point[4];
@@ -537,17 +537,17 @@ public sealed class CustomTrackBar : TrackBar
 		thumbDarkPoints[1] = thumbPoints[3];
 		thumbDarkPoints[2] = thumbPoints[4];
 		thumbDarkPoints[3] = thumbPoints[5];
-		graBuffer.DrawLines(SystemPens.ControlDark, thumbDarkPoints);
+		graphics.DrawLines(SystemPens.ControlDark, thumbDarkPoints);
 	}
 
 	protected void DrawTicks(System.IntPtr hdc)
 	{
-		Graphics graBuffer = Graphics.FromHdc(hdc);
+		Graphics graphics = Graphics.FromHdc(hdc);
 
 		if ((GetOwnerDrawParts() & TrackBarOwnerDrawParts.Ticks) == TrackBarOwnerDrawParts.Ticks && !DesignMode) {
-			ChannelPaintArgs gdrawTickArg = new ChannelPaintArgs(graBuffer, this.ClientRectangle, (ThumbState)trackBarThumbState);
+			ChannelPaintArgs tickPaintArgs = new ChannelPaintArgs(graphics, this.ClientRectangle, (ThumbState)trackBarThumbState);
 			if (OnDrawTick != null) {
-				OnDrawTick(this, gdrawTickArg);
+				OnDrawTick(this, tickPaintArgs);
 			}
 		} else {
 			// draw nothing...
@@ -561,33 +561,33 @@ public sealed class CustomTrackBar : TrackBar
 			Color cTickColor = System.Drawing.Color.Black;
 
 			if (VisualStyleRenderer.IsSupported) {
-				VisualStyleRenderer vsr = new VisualStyleRenderer(StringTable.Get(1511936877), 9, trackBarThumbState);
-				cTickColor = vsr.GetColor(ColorProperty.TextColor);
+				VisualStyleRenderer tickRenderer = new VisualStyleRenderer(StringTable.Get(1511936877), 9, trackBarThumbState);
+				cTickColor = tickRenderer.GetColor(ColorProperty.TextColor);
 			}
 
 			if ((Orientation == Orientation.Horizontal)) {
-				DrawHorizontalTicks(graBuffer, cTickColor);
+				DrawHorizontalTicks(graphics, cTickColor);
 			} else {
-				DrawVerticalTicks(graBuffer, cTickColor);
+				DrawVerticalTicks(graphics, cTickColor);
 			}
 		}
-		graBuffer.Dispose();
+		graphics.Dispose();
 	}
 
 	protected void DrawThumb(System.IntPtr hdc)
 	{
-		Graphics graBuffer = Graphics.FromHdc(hdc);
+		Graphics graphics = Graphics.FromHdc(hdc);
 
 		// Clip to the thumb bar region
-		graBuffer.Clip = new Region(trackBarThumb);
+		graphics.Clip = new Region(trackBarThumb);
 
 		if ((GetOwnerDrawParts() & TrackBarOwnerDrawParts.Thumb) == TrackBarOwnerDrawParts.Thumb && !DesignMode) {
-			ChannelPaintArgs gdrawThumbArg = new ChannelPaintArgs(graBuffer, trackBarThumb, (ThumbState)trackBarThumbState);
+			ChannelPaintArgs thumbPaintArgs = new ChannelPaintArgs(graphics, trackBarThumb, (ThumbState)trackBarThumbState);
 			if (OnDrawThumb != null) {
-				OnDrawThumb(this, gdrawThumbArg);
+				OnDrawThumb(this, thumbPaintArgs);
 			}
 		} else {
-			NativeMessages.ThumbPartKind pa = NativeMessages.ThumbPartKind.Thumb;
+			NativeMessages.ThumbPartKind thumbPart = NativeMessages.ThumbPartKind.Thumb;
 			// draw nothing
 			if (trackBarThumb.Equals(Rectangle.Empty))
 				return;
@@ -596,68 +596,68 @@ public sealed class CustomTrackBar : TrackBar
 				case (TickStyle.None):
 				case (TickStyle.BottomRight):
 					if ((Orientation == Orientation.Horizontal))
-						pa = NativeMessages.ThumbPartKind.ThumbBottom;
+						thumbPart = NativeMessages.ThumbPartKind.ThumbBottom;
 					else
-						pa = NativeMessages.ThumbPartKind.ThumbRight;
+						thumbPart = NativeMessages.ThumbPartKind.ThumbRight;
 					break;
 				case (TickStyle.TopLeft):
 					if ((Orientation == Orientation.Horizontal))
-						pa = NativeMessages.ThumbPartKind.ThumbTop;
+						thumbPart = NativeMessages.ThumbPartKind.ThumbTop;
 					else
-						pa = NativeMessages.ThumbPartKind.ThumbLeft;
+						thumbPart = NativeMessages.ThumbPartKind.ThumbLeft;
 					break;
 				case (TickStyle.Both):
 					if ((Orientation == Orientation.Horizontal))
-						pa = NativeMessages.ThumbPartKind.Thumb;
+						thumbPart = NativeMessages.ThumbPartKind.Thumb;
 					else
-						pa = NativeMessages.ThumbPartKind.ThumbVert;
+						thumbPart = NativeMessages.ThumbPartKind.ThumbVert;
 					break;
 			}
 
 			if (VisualStyleRenderer.IsSupported) {
-				VisualStyleRenderer vsrThumb = new VisualStyleRenderer(StringTable.Get(1511936877), (int)pa, trackBarThumbState);
-				vsrThumb.DrawBackground(graBuffer, trackBarThumb);
-				graBuffer.ResetClip();
-				graBuffer.Dispose();
+				VisualStyleRenderer thumbRenderer = new VisualStyleRenderer(StringTable.Get(1511936877), (int)thumbPart, trackBarThumbState);
+				thumbRenderer.DrawBackground(graphics, trackBarThumb);
+				graphics.ResetClip();
+				graphics.Dispose();
 				return;
 			} else {
-				switch (pa) {
+				switch (thumbPart) {
 					case NativeMessages.ThumbPartKind.ThumbBottom:
-						OwnerDrawBottomThumb(graBuffer);
+						OwnerDrawBottomThumb(graphics);
 						break;
 					case NativeMessages.ThumbPartKind.ThumbTop:
-						OwnerDrawTopThumb(graBuffer);
+						OwnerDrawTopThumb(graphics);
 						break;
 					case NativeMessages.ThumbPartKind.ThumbLeft:
-						OwnerDrawLeftThumb(graBuffer);
+						OwnerDrawLeftThumb(graphics);
 						break;
 					case NativeMessages.ThumbPartKind.ThumbRight:
-						OwnerDrawRightThumb(graBuffer);
+						OwnerDrawRightThumb(graphics);
 						break;
 					default:
 						if ((trackBarThumbState == ThumbStateHot) | (!Enabled)) {
-							ControlPaint.DrawButton(graBuffer, trackBarThumb, ButtonState.All);
+							ControlPaint.DrawButton(graphics, trackBarThumb, ButtonState.All);
 						} else {
-							graBuffer.FillRectangle(SystemBrushes.Control, trackBarThumb);
+							graphics.FillRectangle(SystemBrushes.Control, trackBarThumb);
 						}
-						ControlPaint.DrawBorder3D(graBuffer, trackBarThumb, Border3DStyle.Raised);
+						ControlPaint.DrawBorder3D(graphics, trackBarThumb, Border3DStyle.Raised);
 						break;
 				}
 			}
 		}
 		// dispose resources
-		graBuffer.ResetClip();
-		graBuffer.Dispose();
+		graphics.ResetClip();
+		graphics.Dispose();
 	}
 
 	protected void DrawChannel(System.IntPtr hdc)
 	{
-		Graphics graBuffer = Graphics.FromHdc(hdc);
+		Graphics graphics = Graphics.FromHdc(hdc);
 
 		if ((GetOwnerDrawParts() & TrackBarOwnerDrawParts.Channel) == TrackBarOwnerDrawParts.Channel && !DesignMode) {
-			ChannelPaintArgs gdrawChannelArg = new ChannelPaintArgs(graBuffer, trackBarChannel, (ThumbState)trackBarThumbState);
+			ChannelPaintArgs channelPaintArgs = new ChannelPaintArgs(graphics, trackBarChannel, (ThumbState)trackBarThumbState);
 			if (OnDrawChannel != null) {
-				OnDrawChannel(this, gdrawChannelArg);
+				OnDrawChannel(this, channelPaintArgs);
 			}
 		} else {
 			// draw nothing
@@ -665,25 +665,25 @@ public sealed class CustomTrackBar : TrackBar
 				return;
 
 			if (VisualStyleRenderer.IsSupported) {
-				VisualStyleRenderer vsr = new VisualStyleRenderer(StringTable.Get(1511936877), 1, 1);
-				vsr.DrawBackground(graBuffer, trackBarChannel);
-				graBuffer.ResetClip();
-				graBuffer.Dispose();
+				VisualStyleRenderer channelRenderer = new VisualStyleRenderer(StringTable.Get(1511936877), 1, 1);
+				channelRenderer.DrawBackground(graphics, trackBarChannel);
+				graphics.ResetClip();
+				graphics.Dispose();
 				return;
 			} else {
-				ControlPaint.DrawBorder3D(graBuffer, trackBarChannel, Border3DStyle.Sunken);
+				ControlPaint.DrawBorder3D(graphics, trackBarChannel, Border3DStyle.Sunken);
 			}
 		}
-		graBuffer.Dispose();
+		graphics.Dispose();
 	}
 
 	public TrackBarOwnerDrawParts GetOwnerDrawParts()
 	{
-		return gdrawTrackerPart;
+		return ownerDrawParts;
 	}
 
 	public void SetOwnerDrawParts(TrackBarOwnerDrawParts value)
 	{
-		gdrawTrackerPart = value;
+		ownerDrawParts = value;
 	}
 }
