@@ -20,9 +20,9 @@ public sealed class OptionsForm : Form
 	private System.Windows.Forms.Button okButton;
 	private System.Windows.Forms.Button cancelButton;
 
-	public OptionsForm (MainForm fa)
+	public OptionsForm (MainForm mainForm)
 	{
-		this.mainForm = fa;
+		this.mainForm = mainForm;
 		this.InitializeComponent ();
 		ScoreRenderer t_renderer = this.mainForm.GetRenderer ();
 		this.mirrorCheckBox.Checked = SequencePlayer.mirrorMode == -1;
