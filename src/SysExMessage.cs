@@ -17,14 +17,14 @@ public sealed class SysExMessage : IEnumerable, IMidiMessage
         }
 
         this.data = new byte[buffer.Length];
-        buffer.CopyTo((System.Array)data, 0);
+        buffer.CopyTo(data, 0);
     }
 
     private byte[] data;
 
     public void CopyDataTo(byte[] buffer, int index)
     {
-        data.CopyTo((System.Array)buffer, index);
+        data.CopyTo(buffer, index);
     }
 
     public override bool Equals(object obj)
@@ -55,13 +55,13 @@ public sealed class SysExMessage : IEnumerable, IMidiMessage
     public byte[] GetBytes()
     {
         byte[] result = new byte[data.Length];
-        data.CopyTo((System.Array)result, 0);
+        data.CopyTo(result, 0);
         return result;
     }
 
     public IEnumerator GetEnumerator()
     {
-        return (IEnumerator)data.GetEnumerator();
+        return data.GetEnumerator();
     }
 
     public override int GetHashCode()
@@ -73,7 +73,7 @@ public sealed class SysExMessage : IEnumerable, IMidiMessage
     {
         if (index < 0 || index >= GetLength())
         {
-            throw new System.ArgumentOutOfRangeException("index", (object)index, "Out of bounds.");
+            throw new System.ArgumentOutOfRangeException("index", index, "Out of bounds.");
         }
 
         return data[index];
