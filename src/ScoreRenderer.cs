@@ -357,19 +357,19 @@ public sealed class ScoreRenderer : IDisposable
     }
 
     /// <summary>
-    /// This must add exactly what DrawStaff advances ax by, because the result becomes pod.endIndex
-    /// and DrawStaff draws its bars and fill to that width. Example at scale 1, with bpf false and
-    /// bol true, NoteImage 9 px wide and AccidentalUpImage 6 px, and one sharp note plus one plain
+    /// This must add exactly what DrawStaff advances cursorX by, because the result becomes column.endIndex
+    /// and DrawStaff draws its bars and fill to that width. Example at scale 1, with showClef false and
+    /// isLast true, NoteImage 9 px wide and AccidentalUpImage 6 px, and one sharp note plus one plain
     /// note: 12 + 2, then 6 + 1 + 9 + 12, then 9 + 12, then 3, giving 66.
     /// </summary>
-    public int MeasureColumnWidth(LayoutNode pod, bool bpf, bool bol)
+    public int MeasureColumnWidth(LayoutNode column, bool showClef, bool isLast)
     {
         int result = 0;
-        Cell not;
+        Cell note;
 
-        // bpf adds the clef and the key signature. DrawStaff adds 3*scale before the key-signature
+        // showClef adds the clef and the key signature. DrawStaff adds 3*scale before the key-signature
         // accidentals and 2*scale after them, which is the 5*scale added here.
-        if (bpf)
+        if (showClef)
         {
             result += (int)((float)2 * scale);
 
@@ -380,17 +380,17 @@ public sealed class ScoreRenderer : IDisposable
             else
                 result += BassClefImage.Width;
 
-            if (pod.GetAttributeCount() > 0)
+            if (column.GetAttributeCount() > 0)
             {
                 result += (int)((float)5 * scale);
 
-                for (int i = 0; i < pod.GetAttributeCount(); i++)
+                for (int i = 0; i < column.GetAttributeCount(); i++)
                 {
-                    not = pod.GetAttribute(i);
+                    note = column.GetAttribute(i);
 
-                    if (not.HasAccidentalUp())
+                    if (note.HasAccidentalUp())
                         result += AccidentalUpImage.Width + (int)scale;
-                    else if (not.HasAccidentalDown())
+                    else if (note.HasAccidentalDown())
                         result += AccidentalDownImage.Width + (int)scale;
                 }
             }
@@ -398,31 +398,31 @@ public sealed class ScoreRenderer : IDisposable
 
         result += noteSpacing + (int)((float)2 * scale);
 
-        for (int i = 0; i < pod.GetChildCount(); i++) /* бежим по нотам в подписи шаблона */
+        for (int i = 0; i < column.GetChildCount(); i++) /* бежим по нотам в подписи шаблона */
         {
-            not = pod.GetChild(i);
-            int acc = 0;
+            note = column.GetChild(i);
+            int accidental = 0;
 
-            if (not.HasAccidentalUp())
-                acc = 1;
-            else if (not.HasDoubleUp())
-                acc = 2;
-            else if (not.HasAccidentalDown())
-                acc = -1;
-            else if (not.HasDoubleDown())
-                acc = -2;
+            if (note.HasAccidentalUp())
+                accidental = 1;
+            else if (note.HasDoubleUp())
+                accidental = 2;
+            else if (note.HasAccidentalDown())
+                accidental = -1;
+            else if (note.HasDoubleDown())
+                accidental = -2;
 
             // The mark takes precedence over any accidental, which is the same order DrawStaff
             // draws in.
-            if (not.HasMark())
+            if (note.HasMark())
                 result += MarkImage.Width + (int)scale;
-            else if (acc == 1)
+            else if (accidental == 1)
                 result += AccidentalUpImage.Width + (int)scale;
-            else if (acc == -1)
+            else if (accidental == -1)
                 result += AccidentalDownImage.Width + (int)scale;
-            else if (acc == 2)
+            else if (accidental == 2)
                 result += DoubleUpImage.Width + (int)scale;
-            else if (acc == -2)
+            else if (accidental == -2)
                 result += DoubleDownImage.Width + (int)scale;
 
             result += NoteImage.Width + noteSpacing;
@@ -430,12 +430,12 @@ public sealed class ScoreRenderer : IDisposable
 
         // A one-note column gets 5*scale extra padding, which DrawStaff does not fill with
         // anything.
-        if(pod.GetChildCount() == 1)
+        if(column.GetChildCount() == 1)
             result += (int)((float)5 * scale);
 
         // This pays for the double bar that DrawStaff draws 1 and 3 px in from the right edge when
         // isLast is set.
-        if (bol)
+        if (isLast)
             result += (int)((float)3 * scale);
 
         return result;
@@ -444,34 +444,34 @@ public sealed class ScoreRenderer : IDisposable
     /// <summary>
     /// рисует подпись монопанели 1на1
     /// </summary>
-    private void DrawStaff(Graphics graphics, LayoutNode pod, bool showResizeBut, bool isLast, Image pix, Color color, bool bpg)
+    private void DrawStaff(Graphics graphics, LayoutNode column, bool showClef, bool isLast, Image noteImage, Color color, bool isFocused)
     {
         /* определяем координаты подписи */
-        int x = pod.left;
-        int y = pod.startIndex;
+        int x = column.left;
+        int y = column.startIndex;
         
         /* Очищаем её цветом фона */
         fillPen.Color = color;
         // The fill is inset by one pixel on each side so that it leaves the bar lines at x and x +
         // endIndex visible.
-        graphics.FillRectangle(fillPen.Brush, x + 1, y, pod.endIndex - 2, staffHeight);
+        graphics.FillRectangle(fillPen.Brush, x + 1, y, column.endIndex - 2, staffHeight);
 
-        if (bpg == true)
+        if (isFocused == true)
         {
             /* эта пабасонь активна и играется */
             /* рисуем подсветку контура */
             Pen pen = new Pen(Color.FromArgb(40, 20, 20));
-            graphics.DrawRectangle(pen, x + 1, y, pod.endIndex - 2, staffHeight);
+            graphics.DrawRectangle(pen, x + 1, y, column.endIndex - 2, staffHeight);
             pen.Dispose();
         }
 
         /* определяем положение первой ноты подписи */
-        int ax = x;
+        int cursorX = x;
 
         /* рисуем линейку */
         staffPen.Width = (float)((int)System.Math.Round((double)scale));
 
-        if (bpg == true)
+        if (isFocused == true)
             ledgerPen.Color = Color.FromArgb((int)highlightColor.R, (int)highlightColor.G, (int)highlightColor.B);
         else
             ledgerPen.Color = Color.FromArgb((int)normalColor.R, (int)normalColor.G, (int)normalColor.B);
@@ -479,237 +479,237 @@ public sealed class ScoreRenderer : IDisposable
         ledgerPen.Width = (float)((int)System.Math.Round((double)scale));
 
         for (int i = 0; i < 5; i++)
-            graphics.DrawLine(staffPen, x, y + i * lineSpacing, x + pod.endIndex, y + i * lineSpacing);
+            graphics.DrawLine(staffPen, x, y + i * lineSpacing, x + column.endIndex, y + i * lineSpacing);
 
-        if (showResizeBut == true)
+        if (showClef == true)
         {
-            ax += (int)((float)2 * scale);
+            cursorX += (int)((float)2 * scale);
 
             if (SequencePlayer.defaultMode == 0)
-                graphics.DrawImage(TrebleClefImage, ax, (float)y - (float)7 * scale, (float)TrebleClefImage.Width, (float)TrebleClefImage.Height);
+                graphics.DrawImage(TrebleClefImage, cursorX, (float)y - (float)7 * scale, (float)TrebleClefImage.Width, (float)TrebleClefImage.Height);
             else
-                graphics.DrawImage(BassClefImage, ax, y - scale, (float)BassClefImage.Width, (float)BassClefImage.Height);
+                graphics.DrawImage(BassClefImage, cursorX, y - scale, (float)BassClefImage.Width, (float)BassClefImage.Height);
             
             if (SequencePlayer.defaultMode == 0)
-                ax += TrebleClefImage.Width;
+                cursorX += TrebleClefImage.Width;
             else 
-                ax += BassClefImage.Width;
+                cursorX += BassClefImage.Width;
 
-            if (pod.GetAttributeCount() > 0) /* есть дополнительные символы */
+            if (column.GetAttributeCount() > 0) /* есть дополнительные символы */
             {
-                ax += (int)((float)3 * scale);
+                cursorX += (int)((float)3 * scale);
 
-                for (int i = 0; i < pod.GetAttributeCount(); i++)
+                for (int i = 0; i < column.GetAttributeCount(); i++)
                 {
-                    Cell not = pod.GetAttribute(i);
-                    int yy;
+                    Cell note = column.GetAttribute(i);
+                    int lineIndex;
                     
                     if (SequencePlayer.defaultMode == 0)
-                        yy = not.GetLine();
+                        lineIndex = note.GetLine();
                     else
-                        yy = not.GetLine() - 2;
+                        lineIndex = note.GetLine() - 2;
 
-                    if (not.HasAccidentalUp())
+                    if (note.HasAccidentalUp())
                     {
-                        graphics.DrawImage(AccidentalUpImage, ax, y + staffHeight - (yy * lineSpacing) / 2 + lineSpacing - AccidentalUpImage.Height / 2);
-                        ax += AccidentalUpImage.Width + (int)scale;
+                        graphics.DrawImage(AccidentalUpImage, cursorX, y + staffHeight - (lineIndex * lineSpacing) / 2 + lineSpacing - AccidentalUpImage.Height / 2);
+                        cursorX += AccidentalUpImage.Width + (int)scale;
                     }
-                    else if (not.HasAccidentalDown())
+                    else if (note.HasAccidentalDown())
                     {
-                        graphics.DrawImage(AccidentalDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2))+(float)lineSpacing - (float)2 * scale - (float)(AccidentalDownImage.Height / 2));
-                        ax += AccidentalDownImage.Width + (int)scale;
+                        graphics.DrawImage(AccidentalDownImage, (float)cursorX, (float)y + (float)staffHeight - (float)((int)((float)lineIndex * (float)lineSpacing / (float)2))+(float)lineSpacing - (float)2 * scale - (float)(AccidentalDownImage.Height / 2));
+                        cursorX += AccidentalDownImage.Width + (int)scale;
                     }
                 }
-                ax += (int)((float)2 * scale);
+                cursorX += (int)((float)2 * scale);
             }
 
         }
         
-        ax += (noteSpacing + (int)((float)2 * scale)); /* сдвиг знака */
+        cursorX += (noteSpacing + (int)((float)2 * scale)); /* сдвиг знака */
         
-        for (int i = 0; i < pod.GetChildCount(); i++) /* перебираем ноты для подписи, рисуем их */
+        for (int i = 0; i < column.GetChildCount(); i++) /* перебираем ноты для подписи, рисуем их */
         {
-            Cell not = pod.GetChild(i);
-            int yy;
+            Cell note = column.GetChild(i);
+            int lineIndex;
 
             // In bass mode the note line index is shifted up by 5 half-spaces, while the
             // key-signature index is shifted down by 2. The two offsets are not interchangeable.
             if (SequencePlayer.defaultMode == 0)
-                yy = not.GetLine();
+                lineIndex = note.GetLine();
             else
-                yy = not.GetLine() + 5;
+                lineIndex = note.GetLine() + 5;
 
-            int acc = 0;
+            int accidental = 0;
 
-            if (not.HasAccidentalUp())
-                acc = 1;
-            else if (not.HasDoubleUp())
-                acc = 2;
-            else if (not.HasAccidentalDown())
-                acc = -1;
-            else if (not.HasDoubleDown())
-                acc = -2;
+            if (note.HasAccidentalUp())
+                accidental = 1;
+            else if (note.HasDoubleUp())
+                accidental = 2;
+            else if (note.HasAccidentalDown())
+                accidental = -1;
+            else if (note.HasDoubleDown())
+                accidental = -2;
 
-            bool red = false;
+            bool showMark = false;
             // Inside the active column, the bias changes what is drawn. For the current cell
             // (state 1), a bias of -1 shows the mark, -2 a single flat and 1 a double-up. For an
             // already played cell (state -1), a bias of 1 shows the mark, 2 a single up and -1 a
             // double-down. Every other cell adds the bias to its own accidental, so a sharp with a
             // bias of 1 becomes 2. A sum outside -2..2 matches no branch below and draws no
             // accidental.
-            int prev = player.GetBias();
+            int bias = player.GetBias();
 
-            if (bpg)
+            if (isFocused)
             {
-                red = false;
+                showMark = false;
 
-                if (LayoutHelper.GetCellState(pod,not) == 1)
+                if (LayoutHelper.GetCellState(column,note) == 1)
                 { /* это указатель текущего времени */
-                    if (prev == -1)
-                        red = true;
-                    else if (prev == -2)
-                        acc = -1;
-                    else if (prev == 1)
-                        acc = 2;
+                    if (bias == -1)
+                        showMark = true;
+                    else if (bias == -2)
+                        accidental = -1;
+                    else if (bias == 1)
+                        accidental = 2;
                 }
-                else if (LayoutHelper.GetCellState(pod,not) == -1)
+                else if (LayoutHelper.GetCellState(column,note) == -1)
                 { /* это игравшая нота */
-                    if (prev == 1)
-                        red = true;
-                    else if (prev == 2)
-                        acc = 1;
-                    else if (prev == -1)
-                        acc = -2;
+                    if (bias == 1)
+                        showMark = true;
+                    else if (bias == 2)
+                        accidental = 1;
+                    else if (bias == -1)
+                        accidental = -2;
                 }
                 else 
-                    acc += prev;
+                    accidental += bias;
             }
             
-            // A separator occupies one note slot so that ax stays in step with MeasureColumnWidth,
+            // A separator occupies one note slot so that cursorX stays in step with MeasureColumnWidth,
             // which counts separators as children. Only kind 0 draws the short tick across the top
             // line.
-            if (not.isSeparator)
+            if (note.isSeparator)
             {
-                if (not.separatorKind == 0)
-                    graphics.DrawLine(staffPen, (float)ax + (float)6 * scale, (float)y - (float)2 * scale, (float)ax + (float)6 * scale, (float)y + (float)2 * scale);
-                ax += NoteImage.Width + noteSpacing;
+                if (note.separatorKind == 0)
+                    graphics.DrawLine(staffPen, (float)cursorX + (float)6 * scale, (float)y - (float)2 * scale, (float)cursorX + (float)6 * scale, (float)y + (float)2 * scale);
+                cursorX += NoteImage.Width + noteSpacing;
                 continue;
             }
 
-            // red is only set when bpg is true, so the second condition shows the mark only in the
+            // showMark is only set when isFocused is true, so the second condition shows the mark only in the
             // active column.
-            if (not.HasMark() || (red && bpg != false))
+            if (note.HasMark() || (showMark && isFocused != false))
             {
-                if (!bpg)
-                    graphics.DrawImage(MarkImage, ax, (float)y + (float)staffHeight + (float)scale - (float)((yy * lineSpacing) / 2) + (float)lineSpacing-(float)scale - (float)(MarkImage.Height / 2), (float)MarkImage.Width, (float)MarkImage.Height);
+                if (!isFocused)
+                    graphics.DrawImage(MarkImage, cursorX, (float)y + (float)staffHeight + (float)scale - (float)((lineIndex * lineSpacing) / 2) + (float)lineSpacing-(float)scale - (float)(MarkImage.Height / 2), (float)MarkImage.Width, (float)MarkImage.Height);
                 else
-                    graphics.DrawImage(SelectedMarkImage, ax, (float)y + (float)staffHeight + (float)scale - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)scale - (float)(SelectedMarkImage.Height / 2), (float)MarkImage.Width, (float)MarkImage.Height);
+                    graphics.DrawImage(SelectedMarkImage, cursorX, (float)y + (float)staffHeight + (float)scale - (float)((int)((float)lineIndex * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)scale - (float)(SelectedMarkImage.Height / 2), (float)MarkImage.Width, (float)MarkImage.Height);
        
-                ax += MarkImage.Width + (int)scale;
+                cursorX += MarkImage.Width + (int)scale;
             }
-            else if (acc == 1)
+            else if (accidental == 1)
             {
-                if (!bpg)
-                    graphics.DrawImage(AccidentalUpImage, ax, y + staffHeight - (yy * lineSpacing) / 2 + lineSpacing - AccidentalUpImage.Height / 2, AccidentalUpImage.Width, AccidentalUpImage.Height);
+                if (!isFocused)
+                    graphics.DrawImage(AccidentalUpImage, cursorX, y + staffHeight - (lineIndex * lineSpacing) / 2 + lineSpacing - AccidentalUpImage.Height / 2, AccidentalUpImage.Width, AccidentalUpImage.Height);
                 else
-                    graphics.DrawImage(SelectedAccidentalUpImage, ax, y + staffHeight - (yy * lineSpacing) / 2 + lineSpacing - SelectedAccidentalUpImage.Height / 2, AccidentalUpImage.Width, AccidentalUpImage.Height);
+                    graphics.DrawImage(SelectedAccidentalUpImage, cursorX, y + staffHeight - (lineIndex * lineSpacing) / 2 + lineSpacing - SelectedAccidentalUpImage.Height / 2, AccidentalUpImage.Width, AccidentalUpImage.Height);
                  
-                ax += AccidentalUpImage.Width + (int)scale;
+                cursorX += AccidentalUpImage.Width + (int)scale;
             }
-            else if (acc == -1)
+            else if (accidental == -1)
             {
-                if (!bpg)
-                    graphics.DrawImage(AccidentalDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)2 * scale - (float)(AccidentalDownImage.Height / 2), (float)AccidentalDownImage.Width, (float)AccidentalDownImage.Height);
+                if (!isFocused)
+                    graphics.DrawImage(AccidentalDownImage, (float)cursorX, (float)y + (float)staffHeight - (float)((int)((float)lineIndex * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)2 * scale - (float)(AccidentalDownImage.Height / 2), (float)AccidentalDownImage.Width, (float)AccidentalDownImage.Height);
                 else
-                    graphics.DrawImage(SelectedAccidentalDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)2 * scale - (float)(SelectedAccidentalDownImage.Height / 2), (float)AccidentalDownImage.Width, (float)AccidentalDownImage.Height); 
+                    graphics.DrawImage(SelectedAccidentalDownImage, (float)cursorX, (float)y + (float)staffHeight - (float)((int)((float)lineIndex * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)2 * scale - (float)(SelectedAccidentalDownImage.Height / 2), (float)AccidentalDownImage.Width, (float)AccidentalDownImage.Height); 
 
-                ax += AccidentalDownImage.Width + (int)scale;
+                cursorX += AccidentalDownImage.Width + (int)scale;
             }
-            else if (acc == 2)
+            else if (accidental == 2)
             {
-                if (!bpg)
-                    graphics.DrawImage(DoubleUpImage, (float)ax, (float)y + (float)staffHeight + (float)scale - (float)1 - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)(DoubleUpImage.Height / 2), (float)DoubleUpImage.Width, (float)DoubleUpImage.Height);
+                if (!isFocused)
+                    graphics.DrawImage(DoubleUpImage, (float)cursorX, (float)y + (float)staffHeight + (float)scale - (float)1 - (float)((int)((float)lineIndex * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)(DoubleUpImage.Height / 2), (float)DoubleUpImage.Width, (float)DoubleUpImage.Height);
                 else
-                    graphics.DrawImage(SelectedDoubleUpImage, (float)ax, (float)y + (float)staffHeight + (float)scale - (float)1 - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)(SelectedDoubleUpImage.Height / 2), (float)DoubleUpImage.Width, (float)DoubleUpImage.Height);
+                    graphics.DrawImage(SelectedDoubleUpImage, (float)cursorX, (float)y + (float)staffHeight + (float)scale - (float)1 - (float)((int)((float)lineIndex * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)(SelectedDoubleUpImage.Height / 2), (float)DoubleUpImage.Width, (float)DoubleUpImage.Height);
 
-                ax += DoubleUpImage.Width + (int)scale;
+                cursorX += DoubleUpImage.Width + (int)scale;
             }
-            else if (acc == -2)
+            else if (accidental == -2)
             {
-                if (!bpg)
-                    graphics.DrawImage(DoubleDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)3 * scale - (float)(DoubleDownImage.Height / 2), (float)DoubleDownImage.Width, (float)DoubleDownImage.Height);
+                if (!isFocused)
+                    graphics.DrawImage(DoubleDownImage, (float)cursorX, (float)y + (float)staffHeight - (float)((int)((float)lineIndex * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)3 * scale - (float)(DoubleDownImage.Height / 2), (float)DoubleDownImage.Width, (float)DoubleDownImage.Height);
                 else
-                    graphics.DrawImage(SelectedDoubleDownImage, (float)ax, (float)y + (float)staffHeight - (float)((int)((float)yy * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)3 * scale - (float)(SelectedDoubleDownImage.Height / 2), (float)DoubleDownImage.Width, (float)DoubleDownImage.Height);
+                    graphics.DrawImage(SelectedDoubleDownImage, (float)cursorX, (float)y + (float)staffHeight - (float)((int)((float)lineIndex * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)3 * scale - (float)(SelectedDoubleDownImage.Height / 2), (float)DoubleDownImage.Width, (float)DoubleDownImage.Height);
 
-                ax += DoubleDownImage.Width + (int)scale;
+                cursorX += DoubleDownImage.Width + (int)scale;
             }
 
-            // yy counts half-spaces up from below the staff. The +0.5 rounds to the nearest pixel.
-            // With a note image one lineSpacing tall, yy = 2 centres the note on the bottom line
-            // (y + staffHeight) and yy = 10 centres it on the top line (y).
-            graphics.DrawImage(pix, ax, (int)(y + staffHeight + 0.5 + lineSpacing / 2f - yy * lineSpacing / 2f), pix.Width, pix.Height);
+            // lineIndex counts half-spaces up from below the staff. The +0.5 rounds to the nearest pixel.
+            // With a note image one lineSpacing tall, lineIndex = 2 centres the note on the bottom line
+            // (y + staffHeight) and lineIndex = 10 centres it on the top line (y).
+            graphics.DrawImage(noteImage, cursorX, (int)(y + staffHeight + 0.5 + lineSpacing / 2f - lineIndex * lineSpacing / 2f), noteImage.Width, noteImage.Height);
 
-            // C# integer division truncates toward zero. For yy = 0 or -1 this gives one ledger
-            // line below the staff, and for yy = -2 it gives two.
-            if (yy <= 0)
+            // C# integer division truncates toward zero. For lineIndex = 0 or -1 this gives one ledger
+            // line below the staff, and for lineIndex = -2 it gives two.
+            if (lineIndex <= 0)
             {
-                int times = (1 - yy / 2);
+                int ledgerCount = (1 - lineIndex / 2);
 
-                for (int m = 0; m < times; m++)
-                    graphics.DrawLine(ledgerPen, ax - (float)2 * scale, (float)y + (float)staffHeight+ lineSpacing + m * lineSpacing, ax + NoteImage.Width + (int)System.Math.Round((double)(scale)), (float)y + (float)staffHeight+ lineSpacing + m * lineSpacing);
+                for (int m = 0; m < ledgerCount; m++)
+                    graphics.DrawLine(ledgerPen, cursorX - (float)2 * scale, (float)y + (float)staffHeight+ lineSpacing + m * lineSpacing, cursorX + NoteImage.Width + (int)System.Math.Round((double)(scale)), (float)y + (float)staffHeight+ lineSpacing + m * lineSpacing);
             }
-            else if(yy>=12)
+            else if(lineIndex>=12)
             {
-                int times = (1 + (yy - 12) / 2);
+                int ledgerCount = (1 + (lineIndex - 12) / 2);
 
-                for (int m = 0; m < times; m++)
-                    graphics.DrawLine(ledgerPen, ax - (float)2 * scale, (float)(y - ((m + 1) * lineSpacing)), ax + NoteImage.Width + (int)System.Math.Round((double)(scale)), (float)(y - ((m + 1) * lineSpacing)));
+                for (int m = 0; m < ledgerCount; m++)
+                    graphics.DrawLine(ledgerPen, cursorX - (float)2 * scale, (float)(y - ((m + 1) * lineSpacing)), cursorX + NoteImage.Width + (int)System.Math.Round((double)(scale)), (float)(y - ((m + 1) * lineSpacing)));
             }
 
             // The dot is a 2*scale square placed 3*scale to the right of the note image.
-            if (not.dotCount > 0)
-                graphics.FillRectangle(staffPen.Brush, pix.Width + ax + (float)3 * scale, (float)(y + pix.Height + staffHeight + lineSpacing / 2) - scale - (float)(yy * lineSpacing / 2), (float)2 * scale, (float)2 * scale);
+            if (note.dotCount > 0)
+                graphics.FillRectangle(staffPen.Brush, noteImage.Width + cursorX + (float)3 * scale, (float)(y + noteImage.Height + staffHeight + lineSpacing / 2) - scale - (float)(lineIndex * lineSpacing / 2), (float)2 * scale, (float)2 * scale);
                
             if (ShowNames)
             {
-                short ny = 0;
+                short bassOffset = 0;
 
                 // In bass mode the names are raised by 10*scale.
                 if (SequencePlayer.defaultMode == 1)
-                    ny = (short)((float)10 * scale);
+                    bassOffset = (short)((float)10 * scale);
 
-                string name = not.GetName();
+                string name = note.GetName();
 
                 if (name != null)
                 {
-                    float xs = ax + (float)2 * scale;
-                    float ys = (float)y - ny + staffHeight + lineSpacing * 3 + (float)8 * scale;
-                    graphics.DrawString(name, largeFont, namePen.Brush, xs, ys);
+                    float nameX = cursorX + (float)2 * scale;
+                    float nameY = (float)y - bassOffset + staffHeight + lineSpacing * 3 + (float)8 * scale;
+                    graphics.DrawString(name, largeFont, namePen.Brush, nameX, nameY);
                     SizeF size = graphics.MeasureString(name, largeFont);
 
-                    if (not.HasAccidentalDown() || not.HasDoubleDown())
+                    if (note.HasAccidentalDown() || note.HasDoubleDown())
                     {
                         size = graphics.MeasureString("b", mediumFont);
-                        graphics.DrawString("b", largeFont, namePen.Brush, xs - size.Width + scale, ys);
+                        graphics.DrawString("b", largeFont, namePen.Brush, nameX - size.Width + scale, nameY);
                     }
-                    else if (not.HasAccidentalUp() || not.HasDoubleUp())
+                    else if (note.HasAccidentalUp() || note.HasDoubleUp())
                     {
                         size = graphics.MeasureString("#", mediumFont);
-                        graphics.DrawString("#", largeFont, namePen.Brush, xs - size.Width + scale, ys);
+                        graphics.DrawString("#", largeFont, namePen.Brush, nameX - size.Width + scale, nameY);
                     }
-                    else if (not.HasMark())
+                    else if (note.HasMark())
                     {
-                        int pre = LayoutHelper.GetPreviousAccidental(pod, i, SequencePlayer.mirrorMode);
+                        int naturalDirection = LayoutHelper.GetPreviousAccidental(column, i, SequencePlayer.mirrorMode);
 
-                        if (pre == -1) /* убираем диез, он возлагается бекаром */
+                        if (naturalDirection == -1) /* убираем диез, он возлагается бекаром */
                         {
                             size = graphics.MeasureString("b", mediumFont);
-                            graphics.DrawString("b", largeFont, namePen.Brush, xs - size.Width + scale, ys);
+                            graphics.DrawString("b", largeFont, namePen.Brush, nameX - size.Width + scale, nameY);
                         }
-                        else if (pre == 1) /* убираем бемоль, он возлагается бекаром */
+                        else if (naturalDirection == 1) /* убираем бемоль, он возлагается бекаром */
                         {
                             size = graphics.MeasureString("#", mediumFont);
-                            graphics.DrawString("#", largeFont, namePen.Brush, xs - size.Width + scale, ys);
+                            graphics.DrawString("#", largeFont, namePen.Brush, nameX - size.Width + scale, nameY);
                         }
                     }
                 }
@@ -717,21 +717,21 @@ public sealed class ScoreRenderer : IDisposable
             else if ((ShowNumbers || UpperCaseLetters))
             { /* если надо выводим альтерацию и тональную группу */
                 // Any exception in this label block, such as Substring on a null or empty pitch
-                // name, drops only this note's label. ax is still advanced after the catch.
+                // name, drops only this note's label. cursorX is still advanced after the catch.
                 try
                 {
-                    byte ny = 0;
+                    byte bassOffset = 0;
 
                     if (SequencePlayer.defaultMode == 1)
-                        ny = 10;
+                        bassOffset = 10;
 
-                    char pitch = char.Parse(not.GetPitchName().Substring(0, 1));
-                    int x1 = ax;
+                    char pitch = char.Parse(note.GetPitchName().Substring(0, 1));
+                    int labelX = cursorX;
 
-                    if (not.HasAccidentalUp() || not.HasAccidentalDown() || not.HasDoubleUp() || not.HasDoubleDown())
-                        x1 -= (int)((float)2 * scale);
+                    if (note.HasAccidentalUp() || note.HasAccidentalDown() || note.HasDoubleUp() || note.HasDoubleDown())
+                        labelX -= (int)((float)2 * scale);
 
-                    int group = not.GetOctave();
+                    int group = note.GetOctave();
 
                     // In bass mode octave 0 is shifted to upper case by subtracting 32, which is
                     // right only for a lower-case ASCII letter. The group is then lowered by one.
@@ -758,7 +758,7 @@ public sealed class ScoreRenderer : IDisposable
                         str = str.ToUpper();
 
                     SizeF sizeF = graphics.MeasureString(str, mediumFont);
-                    graphics.DrawString(str, mediumFont, Brushes.Black, x1, (float)(int)((float)y - (float)ny + (float)staffHeight + (float)lineSpacing * (float)3 + 10f * scale));
+                    graphics.DrawString(str, mediumFont, Brushes.Black, labelX, (float)(int)((float)y - (float)bassOffset + (float)staffHeight + (float)lineSpacing * (float)3 + 10f * scale));
 
                     if (ShowNumbers)
                     { /* выводим тональность */
@@ -766,68 +766,68 @@ public sealed class ScoreRenderer : IDisposable
                         // -group-1, so -2 shows 1 and -3 shows 2. Groups 0 and -1 print no number.
                         if (group > 0)
                         {
-                            int sx = (int)(x1 + sizeF.Width - 2f * scale);
-                            int sy = (int)(y - ny + staffHeight + lineSpacing * 3 + mediumFont.Height + 2f*scale);
-                            graphics.DrawString(group.ToString(), smallFont, Brushes.Black, sx, sy);
+                            int numberX = (int)(labelX + sizeF.Width - 2f * scale);
+                            int numberY = (int)(y - bassOffset + staffHeight + lineSpacing * 3 + mediumFont.Height + 2f*scale);
+                            graphics.DrawString(group.ToString(), smallFont, Brushes.Black, numberX, numberY);
                         }
                         else if(group<-1)
                         {
-                            int sx = (int)(x1 + sizeF.Width - 2f * scale);
-                            int sy = (int)(y - ny + staffHeight + lineSpacing * 3 + mediumFont.Height + 2f * scale);
-                            graphics.DrawString((-group-1).ToString(), smallFont, Brushes.Black, sx, sy);
+                            int numberX = (int)(labelX + sizeF.Width - 2f * scale);
+                            int numberY = (int)(y - bassOffset + staffHeight + lineSpacing * 3 + mediumFont.Height + 2f * scale);
+                            graphics.DrawString((-group-1).ToString(), smallFont, Brushes.Black, numberX, numberY);
                         }
                     }
                   
-                    if (not.HasAccidentalUp()) /* last accidental for this note is sharp */
-                        graphics.DrawImage(UpArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpArrowImage.Height / 2 + 2.0f*scale));
-                    else if (not.HasDoubleUp()) /* last accidental for previous note is sharp */
-                        graphics.DrawImage(UpLongArrowImage, (int)(x1 + sizeF.Width), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpLongArrowImage.Height / 2 + 4.0f*scale));
-                    else if (not.HasAccidentalDown()) /* last accidental for this note is flat */
-                        graphics.DrawImage(DownArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (y - ny + staffHeight + (lineSpacing * 3) + DownArrowImage.Height / 2 + 2));
-                    else if (not.HasDoubleDown()) /* last accidental for previous note is flat */
-                        graphics.DrawImage(DownLongArrowImage, (int)(x1 + sizeF.Width), (y - ny + staffHeight + (lineSpacing * 3) + DownLongArrowImage.Height / 2 + 2));
-                    else if (!not.HasMark()) /* последний знак на предыдущей ноте или нет */
+                    if (note.HasAccidentalUp()) /* last accidental for this note is sharp */
+                        graphics.DrawImage(UpArrowImage, (int)(labelX + sizeF.Width - 1f * scale), (int)(y - bassOffset + staffHeight + (lineSpacing * 3) + UpArrowImage.Height / 2 + 2.0f*scale));
+                    else if (note.HasDoubleUp()) /* last accidental for previous note is sharp */
+                        graphics.DrawImage(UpLongArrowImage, (int)(labelX + sizeF.Width), (int)(y - bassOffset + staffHeight + (lineSpacing * 3) + UpLongArrowImage.Height / 2 + 4.0f*scale));
+                    else if (note.HasAccidentalDown()) /* last accidental for this note is flat */
+                        graphics.DrawImage(DownArrowImage, (int)(labelX + sizeF.Width - 1f * scale), (y - bassOffset + staffHeight + (lineSpacing * 3) + DownArrowImage.Height / 2 + 2));
+                    else if (note.HasDoubleDown()) /* last accidental for previous note is flat */
+                        graphics.DrawImage(DownLongArrowImage, (int)(labelX + sizeF.Width), (y - bassOffset + staffHeight + (lineSpacing * 3) + DownLongArrowImage.Height / 2 + 2));
+                    else if (!note.HasMark()) /* последний знак на предыдущей ноте или нет */
                     {
                         // -5 means the last accidental has to come from the key signature. In that
                         // case the attributes are searched instead.
-                        int redacc = LayoutHelper.GetLastAccidental(pod, i);
+                        int lastAccidental = LayoutHelper.GetLastAccidental(column, i);
 
-                        if (redacc != -5)
+                        if (lastAccidental != -5)
                         { /* нет таких нот - выводим знак на ноте */
-                            if (redacc == 1) /* последний знак на этой ноте диез */
-                                graphics.DrawImage(UpArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpArrowImage.Height / 2 + 2f*scale));
-                            else if (redacc == 2) /* последний знак на предыдущей ноте диез */
-                                graphics.DrawImage(UpLongArrowImage, (int)(x1 + sizeF.Width), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpLongArrowImage.Height / 2 + 4f*scale));
-                            else if (redacc == -1) /* последний знак на этой ноте бемоль */
-                                graphics.DrawImage(DownArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + DownArrowImage.Height / 2 + 2f*scale));
-                            else if (redacc == -2) /* последний знак на предыдущей ноте бемоль */
-                                graphics.DrawImage(DownLongArrowImage, (int)(x1 + sizeF.Width), (int)(y - ny + staffHeight + (lineSpacing * 3) - DownLongArrowImage.Height / 2 + 2f*scale));
+                            if (lastAccidental == 1) /* последний знак на этой ноте диез */
+                                graphics.DrawImage(UpArrowImage, (int)(labelX + sizeF.Width - 1f * scale), (int)(y - bassOffset + staffHeight + (lineSpacing * 3) + UpArrowImage.Height / 2 + 2f*scale));
+                            else if (lastAccidental == 2) /* последний знак на предыдущей ноте диез */
+                                graphics.DrawImage(UpLongArrowImage, (int)(labelX + sizeF.Width), (int)(y - bassOffset + staffHeight + (lineSpacing * 3) + UpLongArrowImage.Height / 2 + 4f*scale));
+                            else if (lastAccidental == -1) /* последний знак на этой ноте бемоль */
+                                graphics.DrawImage(DownArrowImage, (int)(labelX + sizeF.Width - 1f * scale), (int)(y - bassOffset + staffHeight + (lineSpacing * 3) + DownArrowImage.Height / 2 + 2f*scale));
+                            else if (lastAccidental == -2) /* последний знак на предыдущей ноте бемоль */
+                                graphics.DrawImage(DownLongArrowImage, (int)(labelX + sizeF.Width), (int)(y - bassOffset + staffHeight + (lineSpacing * 3) - DownLongArrowImage.Height / 2 + 2f*scale));
                         }
                         else /* такие ноты - перебираем и ищем */
-                            for (int j = 0; j < pod.GetAttributeCount(); j++)
+                            for (int j = 0; j < column.GetAttributeCount(); j++)
                             {
                                 // The attribute pitch is moved one step toward its natural, down
                                 // for a sharp and up otherwise, and then compared modulo 12. For
                                 // example, a sharp at 66 becomes 65, and 65 % 12 = 5 matches a
                                 // note at 53. The first match ends the search, whether or not it
                                 // draws an arrow.
-                                int x2 = pod.GetAttribute(j).GetPitch(); /* координата ноты с подписи для сравнения */
+                                int attributePitch = column.GetAttribute(j).GetPitch(); /* координата ноты с подписи для сравнения */
 
-                                if (pod.GetAttribute(j).HasAccidentalUp())
-                                    x2--;
+                                if (column.GetAttribute(j).HasAccidentalUp())
+                                    attributePitch--;
                                 else 
-                                    x2++;
+                                    attributePitch++;
 
-                                if ((x2 % 12) == (not.GetPitch() % 12)) /* если они одинаковые, то ищем */
+                                if ((attributePitch % 12) == (note.GetPitch() % 12)) /* если они одинаковые, то ищем */
                                 {
-                                    if (pod.GetAttribute(j).HasAccidentalUp()) /* левее диез - выводим */
+                                    if (column.GetAttribute(j).HasAccidentalUp()) /* левее диез - выводим */
                                     {
-                                        graphics.DrawImage(UpArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + UpArrowImage.Height / 2 + 2f*scale));
+                                        graphics.DrawImage(UpArrowImage, (int)(labelX + sizeF.Width - 1f * scale), (int)(y - bassOffset + staffHeight + (lineSpacing * 3) + UpArrowImage.Height / 2 + 2f*scale));
                                         break;
                                     }
-                                    else if (pod.GetAttribute(j).HasAccidentalDown())
+                                    else if (column.GetAttribute(j).HasAccidentalDown())
                                     { /* левее бемоль - выводим */
-                                        graphics.DrawImage(DownArrowImage, (int)(x1 + sizeF.Width - 1f * scale), (int)(y - ny + staffHeight + (lineSpacing * 3) + DownArrowImage.Height / 2 + 2f*scale));
+                                        graphics.DrawImage(DownArrowImage, (int)(labelX + sizeF.Width - 1f * scale), (int)(y - bassOffset + staffHeight + (lineSpacing * 3) + DownArrowImage.Height / 2 + 2f*scale));
                                         break;
                                     }
                                     else
@@ -839,22 +839,22 @@ public sealed class ScoreRenderer : IDisposable
                 catch { }
             }
             /* Строго говоря, эта функция сложнее, Очень много частных случаев, но нам и этого достаточно */
-            ax += NoteImage.Width + noteSpacing;
+            cursorX += NoteImage.Width + noteSpacing;
         }
 
         // Without a clef the column starts with a bar line. The last column ends with a double
         // bar, and a locked column gets an extra line 2*scale from its right edge.
-        if (showResizeBut == false)
+        if (showClef == false)
             graphics.DrawLine(staffPen, x, y, x, y + staffHeight);
 
         if (isLast)
         {
-            graphics.DrawLine(staffPen, x + pod.endIndex - (int)((float)1 * scale), y, x + pod.endIndex - (int)((float)1 * scale), y + staffHeight);
-            graphics.DrawLine(staffPen, x + pod.endIndex - (int)((float)3 * scale), y, x + pod.endIndex - (int)((float)3 * scale), y + staffHeight);
+            graphics.DrawLine(staffPen, x + column.endIndex - (int)((float)1 * scale), y, x + column.endIndex - (int)((float)1 * scale), y + staffHeight);
+            graphics.DrawLine(staffPen, x + column.endIndex - (int)((float)3 * scale), y, x + column.endIndex - (int)((float)3 * scale), y + staffHeight);
         }
-        else if (pod.isLocked )
-            graphics.DrawLine(staffPen, x + pod.endIndex - (int)((float)2 * scale), y, x + pod.endIndex - (int)((float)2 * scale), y + staffHeight);
-        graphics.DrawLine(staffPen, x + pod.endIndex, y, x + pod.endIndex, y + staffHeight);
+        else if (column.isLocked )
+            graphics.DrawLine(staffPen, x + column.endIndex - (int)((float)2 * scale), y, x + column.endIndex - (int)((float)2 * scale), y + staffHeight);
+        graphics.DrawLine(staffPen, x + column.endIndex, y, x + column.endIndex, y + staffHeight);
     }
 
     /// <summary>
