@@ -862,74 +862,74 @@ public sealed class ScoreRenderer : IDisposable
     /// </summary>
     private void DrawComparison(Graphics graphics, int y, int areaWidth, bool compare, bool showClef)
     {
-        List<LayoutNode> p1 = player.GetMatchedList();
-        List<LayoutNode> p2 = player.GetCurrentList();
+        List<LayoutNode> matchedColumns = player.GetMatchedList();
+        List<LayoutNode> currentColumns = player.GetCurrentList();
 
         try
         {
             int width = 0;
 
-            for (int i = 0; i < p1.Count; i++) /* рассчитываем общую длину подписей */
+            for (int i = 0; i < matchedColumns.Count; i++) /* рассчитываем общую длину подписей */
             {
-                bool firstlast = false;
+                bool withClef = false;
 
                 if (i == 0)
                     if (showClef)
-                        firstlast = true;
+                        withClef = true;
 
-                bool pvuoggy = false;
+                bool isLast = false;
                 
-                if (i == p1.Count - 1)
-                    pvuoggy = true;
+                if (i == matchedColumns.Count - 1)
+                    isLast = true;
 
-                int wordw;
+                int columnWidth;
                 
                 // Both passes must choose the same list for each column, or the drawn columns
-                // would not add up to the width used for centring. When compare is set, p2 is
-                // indexed by p1's positions, so it needs at least as many entries. A shorter p2
+                // would not add up to the width used for centring. When compare is set, currentColumns is
+                // indexed by matchedColumns's positions, so it needs at least as many entries. A shorter currentColumns
                 // ends drawing at that column through the catch below.
                 if (!compare)
-                    wordw = MeasureColumnWidth(p1[i], firstlast, pvuoggy);
+                    columnWidth = MeasureColumnWidth(matchedColumns[i], withClef, isLast);
                 else
-                    if (LayoutHelper.AreEqual(p1[i], p2[i]))
-                     wordw = MeasureColumnWidth(p1[i], firstlast, pvuoggy);
+                    if (LayoutHelper.AreEqual(matchedColumns[i], currentColumns[i]))
+                     columnWidth = MeasureColumnWidth(matchedColumns[i], withClef, isLast);
                     else
-                       wordw = MeasureColumnWidth(p2[i], firstlast, pvuoggy);
+                       columnWidth = MeasureColumnWidth(currentColumns[i], withClef, isLast);
                 
-                width += wordw;
+                width += columnWidth;
             }
 
             // Centre the whole group in areaWidth. For example, areaWidth 600 and width 200 give
-            // sx = 200. sy is the running x of the next column.
-            int sx = areaWidth / 2 - width / 2;
+            // groupX = 200. columnX is the running x of the next column.
+            int groupX = areaWidth / 2 - width / 2;
 
-            int sy = sx;
+            int columnX = groupX;
 
-            for (int i = 0; i < p1.Count; i++)
+            for (int i = 0; i < matchedColumns.Count; i++)
             {
-                bool firstlast = false;
+                bool withClef = false;
 
                 if (i == 0)
                     if (showClef)
-                        firstlast = true;
+                        withClef = true;
 
-                bool pvuoggy = false;
+                bool isLast = false;
                 
-                if (i == p1.Count - 1)
-                    pvuoggy = true;
+                if (i == matchedColumns.Count - 1)
+                    isLast = true;
 
-                int bx;
+                int boxX;
 
                 // The background extends 5*scale past the outer edges. The first box starts
                 // 5*scale to the left, and the last one is 5*scale wider. A single column gets
                 // 10*scale, so it is padded on both sides.
                 if (i == 0)
-                    bx = sy - (int)((float)5 * scale);
+                    boxX = columnX - (int)((float)5 * scale);
                 else
-                    bx = sy;
+                    boxX = columnX;
 
-                int pocketw;
-                LayoutNode pod;
+                int columnWidth;
+                LayoutNode column;
                 Color back;
                 int mode;
 
@@ -937,68 +937,68 @@ public sealed class ScoreRenderer : IDisposable
                 // to the expected column and -1 differs and is drawn with the red images.
                 if (!compare)
                 {
-                    pocketw = MeasureColumnWidth(p1[i], firstlast, pvuoggy);
-                    pod = p1[i];
+                    columnWidth = MeasureColumnWidth(matchedColumns[i], withClef, isLast);
+                    column = matchedColumns[i];
                     back = Color.FromArgb(170, 180, 220);
                     mode = 0;
                 }
-                else if (LayoutHelper.AreEqual(p1[i], p2[i]))
+                else if (LayoutHelper.AreEqual(matchedColumns[i], currentColumns[i]))
                 {
-                    pocketw = MeasureColumnWidth(p1[i], firstlast, pvuoggy);
-                    pod = p1[i];
+                    columnWidth = MeasureColumnWidth(matchedColumns[i], withClef, isLast);
+                    column = matchedColumns[i];
                     back = Color.FromArgb(120, 210, 120);
                     mode = 1;
                 }
                 else
                 {
-                    pocketw = MeasureColumnWidth(p2[i], firstlast, pvuoggy);
-                    pod = p2[i];
+                    columnWidth = MeasureColumnWidth(currentColumns[i], withClef, isLast);
+                    column = currentColumns[i];
                     back = Color.FromArgb(250, 250, 250);
                     mode = -1;
                 }
 
-                int boxw;
+                int boxWidth;
 
-                if (i == 0 || i == p1.Count - 1)
+                if (i == 0 || i == matchedColumns.Count - 1)
                 {
-                    if (p1.Count == 1)
-                        boxw = pocketw + (int)((float)10 * scale);
+                    if (matchedColumns.Count == 1)
+                        boxWidth = columnWidth + (int)((float)10 * scale);
                     else
-                        boxw = pocketw + (int)((float)5 * scale);
+                        boxWidth = columnWidth + (int)((float)5 * scale);
                 }
                 else
-                    boxw = pocketw;
+                    boxWidth = columnWidth;
 
                 Pen backPen = new Pen(back);
-                graphics.FillRectangle(backPen.Brush, (float)bx, (float)y - (float)25 * scale, (float)boxw, (float)staffRowHeight + (float)10 * scale);
+                graphics.FillRectangle(backPen.Brush, (float)boxX, (float)y - (float)25 * scale, (float)boxWidth, (float)staffRowHeight + (float)10 * scale);
                 backPen.Dispose();
 
                 if (SequencePlayer.mirrorMode == -1)
-                    pod = LayoutHelper.Mirror(pod);
+                    column = LayoutHelper.Mirror(column);
 
-                DrawComparisonStaff(graphics, pocketw, sy, y, pod, mode, firstlast, pvuoggy);
+                DrawComparisonStaff(graphics, columnWidth, columnX, y, column, mode, withClef, isLast);
 
-                sy += pocketw;
+                columnX += columnWidth;
             }
 
             Pen pen = new Pen(Color.FromArgb(70, 80, 120));
-            // The frame spans sx - 5*scale to sx + width + 5*scale, which matches the padded
+            // The frame spans groupX - 5*scale to groupX + width + 5*scale, which matches the padded
             // backgrounds.
-            graphics.DrawRectangle(pen, sx - (float)5 * scale, (float)y - (float)25 * scale, (float)width + (float)10 * scale, (float)staffRowHeight + (float)10 * scale);
+            graphics.DrawRectangle(pen, groupX - (float)5 * scale, (float)y - (float)25 * scale, (float)width + (float)10 * scale, (float)staffRowHeight + (float)10 * scale);
             pen.Dispose();
 
-            bool sp = false;
+            bool hideHint = false;
 
             if (SequencePlayer.GetMode() == PlayerMode.TimeSelect && ItemCatalog2.GetMode() == 2)
-                sp = true;
+                hideHint = true;
 
             // The hint button is right-aligned to the group's right edge. Its position is kept in
             // hintX/hintY for IsHintAt, so a click test only matches where it was last drawn.
-            if (!compare && p2.Count > 1 && sp == false)
+            if (!compare && currentColumns.Count > 1 && hideHint == false)
             {
-                int xs = areaWidth / 2 + width / 2;
+                int groupRight = areaWidth / 2 + width / 2;
 
-                this.hintX = xs - this.HintImage.Width;
+                this.hintX = groupRight - this.HintImage.Width;
                 this.hintY = (int)((float)y + (float)staffRowHeight - (float)20 * scale - (float)HintImage.Height);
                 Pen pen1 = new Pen(Brushes.Black);
                 graphics.FillRectangle(Brushes.LightYellow, this.hintX - (float)2 * scale, this.hintY - (float)2 * scale, (float)HintImage.Width + (float)4 * scale, (float)HintImage.Height + (float)4 * scale);
@@ -1014,55 +1014,55 @@ public sealed class ScoreRenderer : IDisposable
         }
     }
 
-    private void DrawComparisonStaff(Graphics graphics, int width, int x, int y, LayoutNode pod, int mode, bool showClef, bool isLast)
+    private void DrawComparisonStaff(Graphics graphics, int width, int x, int y, LayoutNode column, int mode, bool showClef, bool isLast)
     {
-        Image not = null;
-        Image pxc = null;
-        Image pxd = null;
-        Image pxe = null;
-        Image pxf = null;
+        Image noteImage = null;
+        Image accidentalUpImage = null;
+        Image accidentalDownImage = null;
+        Image doubleUpImage = null;
+        Image doubleDownImage = null;
         Pen pen = new Pen(Color.Black, (float)((int)Math.Round((double)scale)));
-        Pen pen2 = new Pen(Color.FromArgb(160, 50, 50), (float)((int)Math.Round((double)scale)));
-        Pen pen3 = new Pen(Color.FromArgb((int)this.normalColor.R, (int)this.normalColor.G, (int)this.normalColor.B), (float)((int)this.scale));
-        // pen4 only ever refers to pen3 or pen2. Disposing those two in finally covers it without
+        Pen errorPen = new Pen(Color.FromArgb(160, 50, 50), (float)((int)Math.Round((double)scale)));
+        Pen normalPen = new Pen(Color.FromArgb((int)this.normalColor.R, (int)this.normalColor.G, (int)this.normalColor.B), (float)((int)this.scale));
+        // ledgerLinePen only ever refers to normalPen or errorPen. Disposing those two in finally covers it without
         // disposing anything twice.
-        Pen pen4 = pen3;
+        Pen ledgerLinePen = normalPen;
 
         // Mode 0 draws the rest image in every note position. Mode -1 switches the notes,
         // accidentals and ledger lines to the red set. Any other mode leaves the images null.
         if (mode == 0)
         {
-            not = this.RestImage;
-            pxc = this.AccidentalUpImage;
-            pxd = this.AccidentalDownImage;
-            pxe = this.DoubleUpImage;
-            pxf = this.DoubleDownImage;
+            noteImage = this.RestImage;
+            accidentalUpImage = this.AccidentalUpImage;
+            accidentalDownImage = this.AccidentalDownImage;
+            doubleUpImage = this.DoubleUpImage;
+            doubleDownImage = this.DoubleDownImage;
         }
         else if (mode == 1)
         {
-            not = this.NoteImage;
-            pxc = this.AccidentalUpImage;
-            pxd = this.AccidentalDownImage;
-            pxe = this.DoubleUpImage;
-            pxf = this.DoubleDownImage;
+            noteImage = this.NoteImage;
+            accidentalUpImage = this.AccidentalUpImage;
+            accidentalDownImage = this.AccidentalDownImage;
+            doubleUpImage = this.DoubleUpImage;
+            doubleDownImage = this.DoubleDownImage;
         }
         else if (mode == -1)
         {
-            pen4 = pen2;
-            not = this.errorNoteImage;
-            pxc = this.errorAccidentalUpImage;
-            pxd = this.errorAccidentalDownImage;
-            pxe = this.errorDoubleUpImage;
-            pxf = this.errorDoubleDownImage;
+            ledgerLinePen = errorPen;
+            noteImage = this.errorNoteImage;
+            accidentalUpImage = this.errorAccidentalUpImage;
+            accidentalDownImage = this.errorAccidentalDownImage;
+            doubleUpImage = this.errorDoubleUpImage;
+            doubleDownImage = this.errorDoubleDownImage;
         }
         
-        int ind = x;
+        int cursorX = x;
 
         if (showClef)
             if (SequencePlayer.defaultMode == 0)
-                ind += this.TrebleClefImage.Width;
+                cursorX += this.TrebleClefImage.Width;
             else
-                ind += this.BassClefImage.Width;
+                cursorX += this.BassClefImage.Width;
         try
         {
             for (int i = 0; i < 5; i++)
@@ -1075,101 +1075,101 @@ public sealed class ScoreRenderer : IDisposable
                 else
                     graphics.DrawImage(this.BassClefImage, x + (float)1 * scale, (float)y + (float)11 * scale - (float)(this.BassClefImage.Height / 2), (float)this.BassClefImage.Width, (float)this.BassClefImage.Height);
                
-                if (pod.GetAttributeCount() > 0) /* есть дополнительные символы */
+                if (column.GetAttributeCount() > 0) /* есть дополнительные символы */
                 {
-                    ind += (int)((float)3 * scale);
+                    cursorX += (int)((float)3 * scale);
 
-                    for (int i = 0; i < pod.GetAttributeCount(); i++)
+                    for (int i = 0; i < column.GetAttributeCount(); i++)
                     {
-                        Cell not2 = pod.GetAttribute(i);
-                        int ny;
+                        Cell note = column.GetAttribute(i);
+                        int lineIndex;
 
                         if (SequencePlayer.defaultMode == 0)
-                            ny = not2.GetLine();
+                            lineIndex = note.GetLine();
                         else
-                            ny = not2.GetLine() - 2;
+                            lineIndex = note.GetLine() - 2;
 
-                        if (not2.HasAccidentalUp())
+                        if (note.HasAccidentalUp())
                         {
-                            graphics.DrawImage(this.AccidentalUpImage, ind, y + this.staffHeight - (ny * this.lineSpacing) / 2 + this.lineSpacing - this.AccidentalUpImage.Height / 2);
-                            ind += this.AccidentalUpImage.Width;
+                            graphics.DrawImage(this.AccidentalUpImage, cursorX, y + this.staffHeight - (lineIndex * this.lineSpacing) / 2 + this.lineSpacing - this.AccidentalUpImage.Height / 2);
+                            cursorX += this.AccidentalUpImage.Width;
                         }
-                        else if (not2.HasAccidentalDown())
+                        else if (note.HasAccidentalDown())
                         {
-                            graphics.DrawImage(this.AccidentalDownImage, (float)ind, (float)y + (float)staffHeight - (float)((int)((float)ny * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)2 * scale - (float)(AccidentalDownImage.Height / 2));
-                            ind += this.AccidentalDownImage.Width;
+                            graphics.DrawImage(this.AccidentalDownImage, (float)cursorX, (float)y + (float)staffHeight - (float)((int)((float)lineIndex * (float)lineSpacing / (float)2)) + (float)lineSpacing - (float)2 * scale - (float)(AccidentalDownImage.Height / 2));
+                            cursorX += this.AccidentalDownImage.Width;
                         }
                     }
-                    ind += (int)((float)2 * scale);
+                    cursorX += (int)((float)2 * scale);
                 }
             }
             
             // This is the same lead-in as in DrawStaff and MeasureColumnWidth, so the notes line
             // up with the measured width.
-            ind += noteSpacing + (int)((float)2 * scale);
+            cursorX += noteSpacing + (int)((float)2 * scale);
 
-            for (int i = 0; i < pod.GetChildCount(); i++) /* перебираем ноты в подписи */
+            for (int i = 0; i < column.GetChildCount(); i++) /* перебираем ноты в подписи */
             {
-                Cell not2 = pod.GetChild(i);
-                int ny;
+                Cell note = column.GetChild(i);
+                int lineIndex;
 
                 if (SequencePlayer.defaultMode == 0)
-                    ny = not2.GetLine();
+                    lineIndex = note.GetLine();
                 else
-                    ny = not2.GetLine() + 5;
+                    lineIndex = note.GetLine() + 5;
 
-                int num5 = 0;
+                int accidental = 0;
                 
-                if (not2.HasAccidentalUp())
-                    num5 = 1;
-                else if (not2.HasDoubleUp())
-                    num5 = 2;
-                else if (not2.HasAccidentalDown())
-                    num5 = -1;
-                else if (not2.HasDoubleDown())
-                    num5 = -2;
+                if (note.HasAccidentalUp())
+                    accidental = 1;
+                else if (note.HasDoubleUp())
+                    accidental = 2;
+                else if (note.HasAccidentalDown())
+                    accidental = -1;
+                else if (note.HasDoubleDown())
+                    accidental = -2;
                 
-                if (num5 == 1)
+                if (accidental == 1)
                 {
-                    graphics.DrawImage(pxc, ind, y + staffHeight - (ny * lineSpacing) / 2 + lineSpacing - pxc.Height / 2);
-                    ind += pxc.Width;
+                    graphics.DrawImage(accidentalUpImage, cursorX, y + staffHeight - (lineIndex * lineSpacing) / 2 + lineSpacing - accidentalUpImage.Height / 2);
+                    cursorX += accidentalUpImage.Width;
                 }
-                else if (num5 == -1)
+                else if (accidental == -1)
                 {
-                    graphics.DrawImage(pxd, (float)ind, (float)y + (float)staffHeight - (float)((ny * lineSpacing) / 2) + (float)lineSpacing - (float)2 * scale - (float)(pxd.Height / 2));
-                    ind += pxd.Width;
+                    graphics.DrawImage(accidentalDownImage, (float)cursorX, (float)y + (float)staffHeight - (float)((lineIndex * lineSpacing) / 2) + (float)lineSpacing - (float)2 * scale - (float)(accidentalDownImage.Height / 2));
+                    cursorX += accidentalDownImage.Width;
                 }
-                else if (num5 == 2)
+                else if (accidental == 2)
                 {
-                    graphics.DrawImage(pxe, (float)ind, (float)y + (float)staffHeight + (float)1 * scale - (float)((ny * lineSpacing) / 2) + (float)lineSpacing - (float)1 * scale - (float)(pxe.Height / 2));
-                    ind += pxe.Width;
+                    graphics.DrawImage(doubleUpImage, (float)cursorX, (float)y + (float)staffHeight + (float)1 * scale - (float)((lineIndex * lineSpacing) / 2) + (float)lineSpacing - (float)1 * scale - (float)(doubleUpImage.Height / 2));
+                    cursorX += doubleUpImage.Width;
                 }
-                else if (num5 == -2)
+                else if (accidental == -2)
                 {
-                    graphics.DrawImage(pxf, (float)ind, (float)y + (float)staffHeight - (float)((ny * lineSpacing) / 2) + (float)lineSpacing - (float)3 * scale - (float)(pxf.Height / 2));
-                    ind += pxf.Width;
+                    graphics.DrawImage(doubleDownImage, (float)cursorX, (float)y + (float)staffHeight - (float)((lineIndex * lineSpacing) / 2) + (float)lineSpacing - (float)3 * scale - (float)(doubleDownImage.Height / 2));
+                    cursorX += doubleDownImage.Width;
                 }
-                graphics.DrawImage(not, ind, (int)(y + staffHeight + 0.5 + lineSpacing / 2f - ny * lineSpacing / 2f), not.Width, not.Height);
+                graphics.DrawImage(noteImage, cursorX, (int)(y + staffHeight + 0.5 + lineSpacing / 2f - lineIndex * lineSpacing / 2f), noteImage.Width, noteImage.Height);
                 
-                if (ny <= 0)
+                if (lineIndex <= 0)
                 {
-                    int num6 = 1 - ny / 2;
+                    int ledgerCount = 1 - lineIndex / 2;
 
-                    for (int j = 0; j < num6; j++)
-                       graphics.DrawLine(pen4, (float)ind - (float)2 * scale, (float)(y + staffHeight + lineSpacing + j * lineSpacing), (float)ind + this.NoteImage.Width + (float)1 * scale, (float)(y + staffHeight + lineSpacing + j * lineSpacing));
+                    for (int j = 0; j < ledgerCount; j++)
+                       graphics.DrawLine(ledgerLinePen, (float)cursorX - (float)2 * scale, (float)(y + staffHeight + lineSpacing + j * lineSpacing), (float)cursorX + this.NoteImage.Width + (float)1 * scale, (float)(y + staffHeight + lineSpacing + j * lineSpacing));
                 }
-                else if (ny >= 12)
+                else if (lineIndex >= 12)
                 {
-                    int num6 = 1 + (ny - 12) / 2;
+                    int ledgerCount = 1 + (lineIndex - 12) / 2;
 
-                    for (int j = 0; j < num6; j++)
-                        graphics.DrawLine(pen4, (float)ind - (float)2 * scale, (float)(y - (j + 1) * lineSpacing), (float)ind + NoteImage.Width + (float)1 * scale, (float)(y - (j + 1) * lineSpacing));
+                    for (int j = 0; j < ledgerCount; j++)
+                        graphics.DrawLine(ledgerLinePen, (float)cursorX - (float)2 * scale, (float)(y - (j + 1) * lineSpacing), (float)cursorX + NoteImage.Width + (float)1 * scale, (float)(y - (j + 1) * lineSpacing));
                 }
 
-                if (not2.dotCount > 0)
-                    graphics.FillRectangle(pen4.Brush, not.Width + ind + (float)3 * scale, (float)(y + not.Height + this.staffHeight + this.lineSpacing / 2) - this.scale - (float)(ny * this.lineSpacing / 2), (float)2 * scale, (float)2 * scale);
+                if (note.dotCount > 0)
+                    graphics.FillRectangle(ledgerLinePen.Brush, noteImage.Width + cursorX + (float)3 * scale, (float)(y + noteImage.Height + this.staffHeight + this.lineSpacing / 2) - this.scale - (float)(lineIndex * this.lineSpacing / 2), (float)2 * scale, (float)2 * scale);
                 
-                ind += this.NoteImage.Width + noteSpacing;
+                cursorX += this.NoteImage.Width + noteSpacing;
             }
             
             if (showClef == false)
@@ -1184,9 +1184,9 @@ public sealed class ScoreRenderer : IDisposable
         }
         finally
         {
-            pen3.Dispose();
+            normalPen.Dispose();
             pen.Dispose();
-            pen2.Dispose();
+            errorPen.Dispose();
         }
     }
 
