@@ -1201,55 +1201,55 @@ public sealed class ScoreRenderer : IDisposable
         
         for (int i = 0; i < arrangement.GetSelectedCount(); i++)
         {
-            LayoutNode pod = arrangement.GetSelectedItem(i);
-            bool posfirst = false;
+            LayoutNode column = arrangement.GetSelectedItem(i);
+            bool showClef = false;
             
             // The clef is counted for the first column and for any visible column. The end bar is
             // counted for the last column and for any active column.
             if (i == 0)
-                posfirst = true;
-            else if (pod.isVisible)
-                posfirst = true;
+                showClef = true;
+            else if (column.isVisible)
+                showClef = true;
             
-            bool poslast = false;
+            bool isLast = false;
 
             if (i == arrangement.GetSelectedCount() - 1)
-                poslast = true;
-            else if (pod.isActive)
-                poslast = true;
+                isLast = true;
+            else if (column.isActive)
+                isLast = true;
 
-            int wordw = MeasureColumnWidth(pod, posfirst, poslast);
+            int columnWidth = MeasureColumnWidth(column, showClef, isLast);
             
-            wordw += (int)((float)pod.depth * scale);
+            columnWidth += (int)((float)column.depth * scale);
             
-            result += wordw + columnSpacing;
+            result += columnWidth + columnSpacing;
         }
         return result;
     }
 
-    public void DrawPage(Graphics graphics, int num1, int num2, int num3)
+    public void DrawPage(Graphics graphics, int focusIndex, int areaWidth, int areaHeight)
     {
-        LicenseRecord j = this.player.GetCurrentSequence();
-        RecordSet i = j.GetLastItem();
+        LicenseRecord lesson = this.player.GetCurrentSequence();
+        RecordSet exercise = lesson.GetLastItem();
         
         // PageCount -1 means the rows have not been computed since the last ResetSelection.
-        // Example: a total width of 1500 with num2 = 602 and margin 2 gives ceil(1500 / 600) = 3
+        // Example: a total width of 1500 with areaWidth = 602 and margin 2 gives ceil(1500 / 600) = 3
         // rows, each targeted at 500 + 70*scale.
         if (this.PageCount == -1)
         {
-            // num3 is the area height. Only 500 px or more allows a third row.
-            if (num3 >= 500)
+            // areaHeight is the area height. Only 500 px or more allows a third row.
+            if (areaHeight >= 500)
                 maxPages = 3;
             else
                 maxPages = 2;
 
-            int num5 = MeasureColumnsHeight(i);
+            int totalWidth = MeasureColumnsHeight(exercise);
             
             this.PageCount = 1;
 
-            if(num5 > num2 - this.margin)
+            if(totalWidth > areaWidth - this.margin)
             {
-                this.PageCount = (int)Math.Ceiling((double)(num5) / (double)(num2 - this.margin));
+                this.PageCount = (int)Math.Ceiling((double)(totalWidth) / (double)(areaWidth - this.margin));
 
                 // When more rows are needed than allowed, the rows become wider than the area and
                 // isOverflow enables scrolling.
@@ -1259,225 +1259,225 @@ public sealed class ScoreRenderer : IDisposable
                     this.PageCount = this.maxPages;
                 }
 
-                this.contentWidth = num5 / this.PageCount;
+                this.contentWidth = totalWidth / this.PageCount;
                 this.contentWidth += (int)((float)70 * scale);
             }
             else
-                this.contentWidth = num5;
+                this.contentWidth = totalWidth;
         }
 
-        int num6 = 0;
+        int centreOffset = 0;
 
-        // A single row is centred. num6 is half the space left over.
+        // A single row is centred. centreOffset is half the space left over.
         if (this.PageCount == 1)
-            num6 = (num2 - this.margin - this.contentWidth) / 2;
+            centreOffset = (areaWidth - this.margin - this.contentWidth) / 2;
 
-        // This keeps the focused column 30 px inside either edge, using pod.left from the previous
-        // paint. Example: with num2 = 600 and a right edge at 650, scrollOffset grows by 80. num1
+        // This keeps the focused column 30 px inside either edge, using column.left from the previous
+        // paint. Example: with areaWidth = 600 and a right edge at 650, scrollOffset grows by 80. focusIndex
         // must be a valid index unless it is -1.
-        if (this.contentWidth > num2 - this.margin - num6 && num1 != -1)
+        if (this.contentWidth > areaWidth - this.margin - centreOffset && focusIndex != -1)
         {
-            LayoutNode pod = i.GetSelectedItem(num1);
-            int sh = pod.left;
-            int num7 = pod.left + pod.endIndex;
+            LayoutNode column = exercise.GetSelectedItem(focusIndex);
+            int columnLeft = column.left;
+            int columnRight = column.left + column.endIndex;
 
-            if (num7 > num2 - 30)
+            if (columnRight > areaWidth - 30)
             {
-                int num8 = num7 - num2 + 30;
-                this.scrollOffset += num8;
+                int overshoot = columnRight - areaWidth + 30;
+                this.scrollOffset += overshoot;
             }
-            else if (sh < 30)
-                this.scrollOffset -= 30 - sh;
+            else if (columnLeft < 30)
+                this.scrollOffset -= 30 - columnLeft;
 
             if (this.scrollOffset < 0)
                 this.scrollOffset = 0;
         }
         
-        int num9 = this.margin + num6;
-        int num10 = this.topOffset;
-        int num11 = 0;
-        short num12 = 0;
-        int num13 = 0;
+        int columnX = this.margin + centreOffset;
+        int rowY = this.topOffset;
+        int indexInRow = 0;
+        short rowIndex = 0;
+        int highlight = 0;
         
         if (this.HighlightPositive)
-            num13 = 1;
+            highlight = 1;
         else if (this.HighlightNegative)
-            num13 = -1;
+            highlight = -1;
         
-        int num14 = -1;
+        int widestRow = -1;
         
-        for (int m = 0; m < i.GetSelectedCount(); m++)
+        for (int m = 0; m < exercise.GetSelectedCount(); m++)
         {
-            LayoutNode pod = i.GetSelectedItem(m);
-            bool flag = false;
+            LayoutNode column = exercise.GetSelectedItem(m);
+            bool showClef = false;
 
-            if (num11 == 0)
-                flag = true;
-            else if (pod.isVisible)
-                flag = true;
+            if (indexInRow == 0)
+                showClef = true;
+            else if (column.isVisible)
+                showClef = true;
 
-            bool flastlast = false;
+            bool isLast = false;
 
-            if (m == i.GetSelectedCount() - 1)
-                flastlast = true;
-            else if (pod.isActive)
-                flastlast = true;
+            if (m == exercise.GetSelectedCount() - 1)
+                isLast = true;
+            else if (column.isActive)
+                isLast = true;
             
-            int num17 = this.MeasureColumnWidth(pod, flag, flastlast);
+            int columnWidth = this.MeasureColumnWidth(column, showClef, isLast);
             
-            num9 += (int)((float)pod.depth * scale);
+            columnX += (int)((float)column.depth * scale);
             
             // Wrap to a new row only while rows remain. The last allowed row takes all remaining
             // columns, however wide they are. A wrapped column starts a row and so shows the clef,
             // which is why it is measured again.
-            if (num9 + num17 > this.contentWidth + this.margin + num6 && num12 < this.maxPages - 1)
+            if (columnX + columnWidth > this.contentWidth + this.margin + centreOffset && rowIndex < this.maxPages - 1)
             {
-                flag = true;
-                num17 = this.MeasureColumnWidth(pod, flag, flastlast);
-                num11 = 0;
-                num12++;
-                num9 = this.margin + num6;
-                num10 += this.staffRowHeight;
+                showClef = true;
+                columnWidth = this.MeasureColumnWidth(column, showClef, isLast);
+                indexInRow = 0;
+                rowIndex++;
+                columnX = this.margin + centreOffset;
+                rowY += this.staffRowHeight;
             }
 
             // This stores the layout in the node. offsetY is the index within the row, offsetX the
             // row, left the scrolled x, startIndex the top staff line y and endIndex the width.
             // DrawStaff, HitTestItem and the row navigation read these values.
-            pod.offsetY = (short)num11;
-            pod.offsetX = num12;
-            pod.left = num9 - this.scrollOffset;
-            pod.startIndex = num10;
-            pod.endIndex = num17;
-            num11++;
+            column.offsetY = (short)indexInRow;
+            column.offsetX = rowIndex;
+            column.left = columnX - this.scrollOffset;
+            column.startIndex = rowY;
+            column.endIndex = columnWidth;
+            indexInRow++;
 
-            if (m == num1)
+            if (m == focusIndex)
             {
                 Color color = Color.FromArgb(230, 240, 255);
 
-                if (num13 == 0)
+                if (highlight == 0)
                     if (!this.player.IsRunning())
                         color = Color.FromArgb(190, 170, 100);
                     else
                         color = Color.FromArgb(240, 220, 150);
-                else if (num13 == -1)
+                else if (highlight == -1)
                     color = Color.FromArgb(190, 70, 70);
-                else if (num13 == 1)
+                else if (highlight == 1)
                     color = Color.FromArgb(90, 170, 70);
 
-                Image pix;
+                Image noteImage;
 
                 // Every column needs at least one child. The image for the whole column depends
                 // only on whether the first child is a rest.
-                if (!pod.GetChild(0).isRest)
-                    pix = this.SelectedNoteImage;
+                if (!column.GetChild(0).isRest)
+                    noteImage = this.SelectedNoteImage;
                 else
-                    pix = this.SelectedRestImage;
+                    noteImage = this.SelectedRestImage;
 
                 if (SequencePlayer.mirrorMode == -1)
-                    pod = LayoutHelper.Mirror(pod);
+                    column = LayoutHelper.Mirror(column);
 
-                DrawStaff(graphics, pod, flag, flastlast, pix, color, true);
+                DrawStaff(graphics, column, showClef, isLast, noteImage, color, true);
             }
             else
             {
-                Image pix;
+                Image noteImage;
 
-                if (!pod.GetChild(0).isRest)
-                    pix = this.NoteImage;
+                if (!column.GetChild(0).isRest)
+                    noteImage = this.NoteImage;
                 else
-                    pix = this.RestImage;
+                    noteImage = this.RestImage;
 
                 // A column other than the focused one is drawn only when its left or right edge
                 // lies within 0..num2. The focused column is always drawn.
-                if (pod.left >= 0 && pod.left <= num2 || pod.left + pod.endIndex >= 0 && pod.left + pod.endIndex <= num2)
+                if (column.left >= 0 && column.left <= areaWidth || column.left + column.endIndex >= 0 && column.left + column.endIndex <= areaWidth)
                 {
                     if (SequencePlayer.mirrorMode == -1)
-                        pod = LayoutHelper.Mirror(pod);
+                        column = LayoutHelper.Mirror(column);
 
-                    DrawStaff(graphics, pod, flag, flastlast, pix, Color.FromArgb(240, 245, 255), false);
+                    DrawStaff(graphics, column, showClef, isLast, noteImage, Color.FromArgb(240, 245, 255), false);
                 }
             }
 
-            if (pod.label != null && pod.label.Length > 0)
+            if (column.label != null && column.label.Length > 0)
             {
-                SizeF sizeF = graphics.MeasureString(pod.label, this.mediumFont);
+                SizeF sizeF = graphics.MeasureString(column.label, this.mediumFont);
                 // The label is centred in the depth gap that was added before the column.
-                graphics.DrawString(pod.label, this.mediumFont, Brushes.Black, (float)pod.left - (float)pod.depth * this.scale / (float)2 - sizeF.Width / (float)2, (float)num10 + (float)(this.staffHeight / 2) - sizeF.Height / (float)2);
+                graphics.DrawString(column.label, this.mediumFont, Brushes.Black, (float)column.left - (float)column.depth * this.scale / (float)2 - sizeF.Width / (float)2, (float)rowY + (float)(this.staffHeight / 2) - sizeF.Height / (float)2);
             }
             
-            num9 += num17 + this.columnSpacing;
+            columnX += columnWidth + this.columnSpacing;
 
-            // num14 tracks the widest row actually laid out. It replaces the estimate, so ScrollBy
+            // widestRow tracks the widest row actually laid out. It replaces the estimate, so ScrollBy
             // and the arrows use the real width from here on.
-            int num16 = num9 - this.margin - num6;
+            int rowWidth = columnX - this.margin - centreOffset;
 
-            if (num16 > num14)
-                num14 = num16;
+            if (rowWidth > widestRow)
+                widestRow = rowWidth;
         }
 
-        this.contentWidth = num14;
+        this.contentWidth = widestRow;
         // PageCount becomes the number of rows actually used, which can be fewer than were
         // estimated.
-        this.PageCount = num12 + 1;
+        this.PageCount = rowIndex + 1;
         this.isOverflow = false;
 
-        if (this.contentWidth > num2 - this.margin)
+        if (this.contentWidth > areaWidth - this.margin)
             this.isOverflow = true;
-        this.DrawScrollArrows(graphics, num2);
+        this.DrawScrollArrows(graphics, areaWidth);
         
         // The comparison panel goes below the last row. It is skipped when there is a single
         // current item that already equals the matched list.
-        if (j.GetLastItem().Depth == 2 && this.player.IsRunning() && this.player.GetMatchedList().Count > 0)
+        if (lesson.GetLastItem().Depth == 2 && this.player.IsRunning() && this.player.GetMatchedList().Count > 0)
         {
-            num10 += this.staffRowHeight - (int)((float)10 * scale);
-            bool poit = false;
+            rowY += this.staffRowHeight - (int)((float)10 * scale);
+            bool alreadyMatched = false;
 
             if (this.player.GetCurrentList().Count == 1 && LayoutHelper.AreEqual(this.player.GetMatchedList(), this.player.GetCurrentList()))
-                poit = true;
+                alreadyMatched = true;
 
-            if (!poit)
-                this.DrawComparison(graphics, num10, num2, this.HasSelectionFrame, true);
+            if (!alreadyMatched)
+                this.DrawComparison(graphics, rowY, areaWidth, this.HasSelectionFrame, true);
         }
         
-        if (i.Depth == 1)
+        if (exercise.Depth == 1)
         {
             SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959519), this.largeFont);
-            graphics.DrawString(StringTable.Get(1511959519), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f * scale);
+            graphics.DrawString(StringTable.Get(1511959519), this.largeFont, Brushes.Black, areaWidth / 2 - sizeF.Width / 2, 5.0f * scale);
         }
-        else if (i.Depth == 0)
+        else if (exercise.Depth == 0)
         {
             SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959536), this.largeFont);
-            graphics.DrawString(StringTable.Get(1511959536), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f * scale);
+            graphics.DrawString(StringTable.Get(1511959536), this.largeFont, Brushes.Black, areaWidth / 2 - sizeF.Width / 2, 5.0f * scale);
         }
-        else if (i.Depth == 2)
+        else if (exercise.Depth == 2)
         {
-            if (i.GetIsSelected())
+            if (exercise.GetIsSelected())
             {
                 SizeF sizeF = graphics.MeasureString(StringTable.Get(1511927017), this.largeFont);
-                graphics.DrawString(StringTable.Get(1511927017), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f * scale);
+                graphics.DrawString(StringTable.Get(1511927017), this.largeFont, Brushes.Black, areaWidth / 2 - sizeF.Width / 2, 5.0f * scale);
                 return;
             }
-            if (i.GetIsExpanded())
+            if (exercise.GetIsExpanded())
             {
                 SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959561), this.largeFont);
-                graphics.DrawString(StringTable.Get(1511959561), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f * scale);
+                graphics.DrawString(StringTable.Get(1511959561), this.largeFont, Brushes.Black, areaWidth / 2 - sizeF.Width / 2, 5.0f * scale);
                 return;
             }
             SizeF sizeF1 = graphics.MeasureString(StringTable.Get(1511959595), this.largeFont);
-            graphics.DrawString(StringTable.Get(1511959595), this.largeFont, Brushes.Black, num2 / 2 - sizeF1.Width / 2, 5.0f * scale);
+            graphics.DrawString(StringTable.Get(1511959595), this.largeFont, Brushes.Black, areaWidth / 2 - sizeF1.Width / 2, 5.0f * scale);
         }
     }
 
     /// <summary>
     /// Returns the total number of notes across the selected columns.
     /// </summary>
-    private int CountChildren(RecordSet qw1)
+    private int CountChildren(RecordSet exercise)
     {
         int result = 0;
         
-        for (int i = 0; i < qw1.GetSelectedCount(); i++)
+        for (int i = 0; i < exercise.GetSelectedCount(); i++)
         {
-            result += qw1.GetSelectedItem(i).GetChildCount();
+            result += exercise.GetSelectedItem(i).GetChildCount();
         }
         return result;
     }
@@ -1485,83 +1485,83 @@ public sealed class ScoreRenderer : IDisposable
     /// <summary>
     /// The arrows use fixed pixel sizes that do not scale. ArrowOffset shifts the triangles
     /// horizontally but not their boxes. The right arrow appears while part of contentWidth is
-    /// still to the right of num.
+    /// still to the right of areaWidth.
     /// </summary>
-    public void DrawScrollArrows(Graphics graphics, int num)
+    public void DrawScrollArrows(Graphics graphics, int areaWidth)
     {
         if (!this.isOverflow)
             return;
-        int num2 = 4 + this.ArrowOffset;
-        int num3 = 9 + this.ArrowOffset;
-        int num4 = 10;
-        int num5 = num4 + 5;
-        int num6 = num5 + 5;
+        int leftTipX = 4 + this.ArrowOffset;
+        int leftBaseX = 9 + this.ArrowOffset;
+        int arrowTop = 10;
+        int arrowMiddle = arrowTop + 5;
+        int arrowBottom = arrowMiddle + 5;
         
         if (this.scrollOffset > 0)
         {
             Pen pen1 = new Pen(Color.FromArgb(30, 40, 70));
 
-            graphics.FillRectangle(pen1.Brush, 0, num4 - 4, 15, 18);
+            graphics.FillRectangle(pen1.Brush, 0, arrowTop - 4, 15, 18);
             pen1.Color = Color.FromArgb(130, 140, 180);
-            graphics.DrawRectangle(pen1, 0, num4 - 4, 15, 18);
+            graphics.DrawRectangle(pen1, 0, arrowTop - 4, 15, 18);
             pen1.Color = Color.FromArgb(220, 240, 250);
-            graphics.DrawLine(pen1, num2, num5, num3, num4);
-            graphics.DrawLine(pen1, num2, num5, num3, num6);
-            graphics.DrawLine(pen1, num3, num4, num3, num6);
+            graphics.DrawLine(pen1, leftTipX, arrowMiddle, leftBaseX, arrowTop);
+            graphics.DrawLine(pen1, leftTipX, arrowMiddle, leftBaseX, arrowBottom);
+            graphics.DrawLine(pen1, leftBaseX, arrowTop, leftBaseX, arrowBottom);
             
             Point[] array = new Point[3];
-            array[0] = new Point(num2, num5);
-            array[1] = new Point(num3, num4);
-            array[2] = new Point(num3, num6);
+            array[0] = new Point(leftTipX, arrowMiddle);
+            array[1] = new Point(leftBaseX, arrowTop);
+            array[2] = new Point(leftBaseX, arrowBottom);
             graphics.FillPolygon(pen1.Brush, array);
             pen1.Dispose();
         }
-        if (this.contentWidth - this.scrollOffset - this.margin > num)
+        if (this.contentWidth - this.scrollOffset - this.margin > areaWidth)
         {
             Pen pen1 = new Pen(Color.FromArgb(30, 40, 70));
-            graphics.FillRectangle(pen1.Brush, num - 16, num4 - 4, 14, 18);
+            graphics.FillRectangle(pen1.Brush, areaWidth - 16, arrowTop - 4, 14, 18);
 
             pen1.Color = Color.FromArgb(130, 140, 180);
-            graphics.DrawRectangle(pen1, num - 16, num4 - 4, 14, 18);
+            graphics.DrawRectangle(pen1, areaWidth - 16, arrowTop - 4, 14, 18);
             pen1.Color = Color.FromArgb(220, 240, 250);
-            int num7 = num - 10 + this.ArrowOffset;
-            int num8 = num - 5 + this.ArrowOffset;
-            graphics.DrawLine(pen1, num7, num4, num7, num6);
-            graphics.DrawLine(pen1, num7, num4, num8, num5);
-            graphics.DrawLine(pen1, num7, num6, num8, num5);
+            int rightBaseX = areaWidth - 10 + this.ArrowOffset;
+            int rightTipX = areaWidth - 5 + this.ArrowOffset;
+            graphics.DrawLine(pen1, rightBaseX, arrowTop, rightBaseX, arrowBottom);
+            graphics.DrawLine(pen1, rightBaseX, arrowTop, rightTipX, arrowMiddle);
+            graphics.DrawLine(pen1, rightBaseX, arrowBottom, rightTipX, arrowMiddle);
             Point[] array2 = new Point[3];
-            array2[0] = new Point(num7, num4);
-            array2[1] = new Point(num7, num6);
-            array2[2] = new Point(num8, num5);
+            array2[0] = new Point(rightBaseX, arrowTop);
+            array2[1] = new Point(rightBaseX, arrowBottom);
+            array2[2] = new Point(rightTipX, arrowMiddle);
             graphics.FillPolygon(pen1.Brush, array2);
             pen1.Dispose();
         }
     }
 
     /// <summary>
-    /// A positive num1 moves the content right. scrollOffset is kept within 0..contentWidth - num2
+    /// A positive distance moves the content right. scrollOffset is kept within 0..contentWidth - areaWidth
     /// + 50, which leaves 50 px of slack past the end. Nothing happens unless the last DrawPage
     /// found an overflow.
     /// </summary>
-    public void ScrollBy(int num1, int num2)
+    public void ScrollBy(int distance, int areaWidth)
     {
         if (!this.isOverflow)
             return;
-        this.scrollOffset -= num1;
+        this.scrollOffset -= distance;
         if (this.scrollOffset < 0)
             this.scrollOffset = 0;
-        if (this.scrollOffset > this.contentWidth - num2 + 50)
-            this.scrollOffset = this.contentWidth - num2 + 50;
+        if (this.scrollOffset > this.contentWidth - areaWidth + 50)
+            this.scrollOffset = this.contentWidth - areaWidth + 50;
     }
 
     /// <summary>
     /// The hint position comes from the last DrawComparison that drew the hint. Before any such
     /// paint it is 0,0.
     /// </summary>
-    public bool IsHintAt(int num1, int num2)
+    public bool IsHintAt(int pointX, int pointY)
     {
-        int num3 = this.hintX - 2;
-        if (num1 >= num3 && num1 <= num3 + this.HintImage.Width + 2 && num2 >= this.hintY - 2 && num2 <= this.hintY + this.HintImage.Height + 1)
+        int hintLeft = this.hintX - 2;
+        if (pointX >= hintLeft && pointX <= hintLeft + this.HintImage.Width + 2 && pointY >= this.hintY - 2 && pointY <= this.hintY + this.HintImage.Height + 1)
             return true;
         return false;
     }
@@ -1576,19 +1576,19 @@ public sealed class ScoreRenderer : IDisposable
     {
         if (this.player.GetFocusIndex() < 0)
             this.player.SetFocusIndex(0);
-        RecordSet qw1 = this.player.GetCurrentSequence().GetLastItem();
-        int num = qw1.GetSelectedItem(this.player.GetFocusIndex()).offsetX;
+        RecordSet exercise = this.player.GetCurrentSequence().GetLastItem();
+        int focusRow = exercise.GetSelectedItem(this.player.GetFocusIndex()).offsetX;
 
-        int num2 = 1000;
+        int nearestDistance = 1000;
         int result = -1;
         
-        for (int i = 0; i < qw1.GetSelectedCount(); i++)
+        for (int i = 0; i < exercise.GetSelectedCount(); i++)
         {
-            if (qw1.GetSelectedItem(i).offsetX == num - 1)
+            if (exercise.GetSelectedItem(i).offsetX == focusRow - 1)
             {
-                if (Math.Abs(qw1.GetSelectedItem(i).left - qw1.GetSelectedItem(this.player.GetFocusIndex()).left) < num2)
+                if (Math.Abs(exercise.GetSelectedItem(i).left - exercise.GetSelectedItem(this.player.GetFocusIndex()).left) < nearestDistance)
                 {
-                    num2 = Math.Abs(qw1.GetSelectedItem(i).left - qw1.GetSelectedItem(this.player.GetFocusIndex()).left);
+                    nearestDistance = Math.Abs(exercise.GetSelectedItem(i).left - exercise.GetSelectedItem(this.player.GetFocusIndex()).left);
                     result = i;
                 }
             }
@@ -1611,18 +1611,18 @@ public sealed class ScoreRenderer : IDisposable
     {
         if (this.player.GetFocusIndex() < 0)
             this.player.SetFocusIndex(0);
-        RecordSet qw1 = this.player.GetCurrentSequence().GetLastItem();
-        int num = qw1.GetSelectedItem(this.player.GetFocusIndex()).offsetX;
-        int num2 = 1000;
+        RecordSet exercise = this.player.GetCurrentSequence().GetLastItem();
+        int focusRow = exercise.GetSelectedItem(this.player.GetFocusIndex()).offsetX;
+        int nearestDistance = 1000;
         int result = -1;
        
-        for (int i = 0; i < qw1.GetSelectedCount(); i++)
+        for (int i = 0; i < exercise.GetSelectedCount(); i++)
         {
-            if (qw1.GetSelectedItem(i).offsetX == num + 1)
+            if (exercise.GetSelectedItem(i).offsetX == focusRow + 1)
             {
-                if (Math.Abs(qw1.GetSelectedItem(i).left - qw1.GetSelectedItem(this.player.GetFocusIndex()).left) < num2)
+                if (Math.Abs(exercise.GetSelectedItem(i).left - exercise.GetSelectedItem(this.player.GetFocusIndex()).left) < nearestDistance)
                 {
-                    num2 = Math.Abs(qw1.GetSelectedItem(i).left - qw1.GetSelectedItem(this.player.GetFocusIndex()).left);
+                    nearestDistance = Math.Abs(exercise.GetSelectedItem(i).left - exercise.GetSelectedItem(this.player.GetFocusIndex()).left);
                     result = i;
                 }
             }
@@ -1637,29 +1637,29 @@ public sealed class ScoreRenderer : IDisposable
         return -1;
     }
 
-    public int HitTestItem(int px, int py)
+    public int HitTestItem(int pointX, int pointY)
     {
-        LicenseRecord db = this.player.GetCurrentSequence();
+        LicenseRecord lesson = this.player.GetCurrentSequence();
         
-        if (db == null)
+        if (lesson == null)
             return -1;
 
-        RecordSet qw1 = db.GetLastItem();
+        RecordSet exercise = lesson.GetLastItem();
 
-        for (int i = 0; i < qw1.GetSelectedCount(); i++)
+        for (int i = 0; i < exercise.GetSelectedCount(); i++)
         {
-            LayoutNode pod = qw1.GetSelectedItem(i);
+            LayoutNode column = exercise.GetSelectedItem(i);
             
             // Each bool comparison here equals the other only inside the closed range. Above the
             // top the first is false and the second true, and below the bottom it is the reverse.
             // With a non-negative height both can never be false together, so the test means top
-            // <= py <= top + staffHeight. The x test works the same way as long as endIndex is not
+            // <= pointY <= top + staffHeight. The x test works the same way as long as endIndex is not
             // negative.
-            if (py >= pod.startIndex == py <= pod.startIndex + this.staffHeight)
+            if (pointY >= column.startIndex == pointY <= column.startIndex + this.staffHeight)
             {
-                // The first column in list order that contains the point wins. pod.left already
+                // The first column in list order that contains the point wins. column.left already
                 // includes scrollOffset, so this tests against the positions of the last paint.
-                if (px >= pod.left == px <= pod.left + pod.endIndex)
+                if (pointX >= column.left == pointX <= column.left + column.endIndex)
                     return i;
             }
         }
