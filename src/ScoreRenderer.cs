@@ -1669,17 +1669,17 @@ public sealed class ScoreRenderer : IDisposable
     /// <summary>
     /// Although named for height, this sums the box widths with the unscaled depth and itemSpacing.
     /// </summary>
-    public int MeasureStaffHeight(RecordSet qw1)
+    public int MeasureStaffHeight(RecordSet exercise)
     {
         int result = 0;
         
-        for (int m = 0; m < qw1.GetSelectedCount(); m++)
+        for (int m = 0; m < exercise.GetSelectedCount(); m++)
         {
-            LayoutNode pod = qw1.GetSelectedItem(m);
+            LayoutNode column = exercise.GetSelectedItem(m);
             
-            int num = this.MeasureBoxWidth(pod);
-            num += pod.depth;
-            result += num + this.itemSpacing;
+            int boxWidth = this.MeasureBoxWidth(column);
+            boxWidth += column.depth;
+            result += boxWidth + this.itemSpacing;
         }
         return result;
     }
@@ -1688,9 +1688,9 @@ public sealed class ScoreRenderer : IDisposable
     /// Each child gets largeFont.Height + rowSpacing, followed by half a rowSpacing of padding.
     /// Three children give 3 * (H + rowSpacing) + rowSpacing / 2.
     /// </summary>
-    private int MeasureBoxWidth(LayoutNode pod)
+    private int MeasureBoxWidth(LayoutNode column)
     {
-        int result = (this.largeFont.Height + this.rowSpacing) * pod.GetChildCount() + this.rowSpacing / 2;
+        int result = (this.largeFont.Height + this.rowSpacing) * column.GetChildCount() + this.rowSpacing / 2;
         return result;
     }
 
@@ -1698,145 +1698,145 @@ public sealed class ScoreRenderer : IDisposable
     /// Each entry is half the space left at the end of a row, which is used to centre that row.
     /// PageCount becomes the number of rows.
     /// </summary>
-    private void ComputeRowOffsets(int num)
+    private void ComputeRowOffsets(int areaWidth)
     {
-        LicenseRecord db = this.player.GetCurrentSequence();
-        RecordSet qw1 = db.GetLastItem();
+        LicenseRecord lesson = this.player.GetCurrentSequence();
+        RecordSet exercise = lesson.GetLastItem();
         this.rowOffsets.Clear();
-        int num2 = this.pageMargin;
+        int boxX = this.pageMargin;
         
-        for (byte b = 0; b < qw1.GetSelectedCount(); b++)
+        for (byte b = 0; b < exercise.GetSelectedCount(); b++)
         {
-            LayoutNode pod = qw1.GetSelectedItem((int)b);
-            int num3 = this.MeasureBoxWidth(pod);
-            num2 += pod.depth;
+            LayoutNode column = exercise.GetSelectedItem((int)b);
+            int boxWidth = this.MeasureBoxWidth(column);
+            boxX += column.depth;
             
-            if (num2 + num3 > num - this.pageMargin)
+            if (boxX + boxWidth > areaWidth - this.pageMargin)
             {
-                int num4 = num - num2;
-                this.rowOffsets.Add(num4 / 2);
-                num2 = this.pageMargin;
+                int rowSpaceLeft = areaWidth - boxX;
+                this.rowOffsets.Add(rowSpaceLeft / 2);
+                boxX = this.pageMargin;
             }
-            num2 += num3 + this.itemSpacing;
+            boxX += boxWidth + this.itemSpacing;
         }
-        int num5 = num - num2;
-        this.rowOffsets.Add(num5 / 2);
+        int lastRowSpaceLeft = areaWidth - boxX;
+        this.rowOffsets.Add(lastRowSpaceLeft / 2);
         this.PageCount = this.rowOffsets.Count;
     }
 
-    public void DrawSelectableItems(Graphics graphics, int num1, int num2, int num3)
+    public void DrawSelectableItems(Graphics graphics, int focusIndex, int areaWidth, int areaHeight)
     {
-        LicenseRecord db = this.player.GetCurrentSequence();
-        RecordSet qw1 = db.GetLastItem();
-        int num4 = this.topOffset;
-        int num5 = this.pageMargin;
-        byte b = 0;
-        byte b2 = 0;
-        int num6 = 0;
+        LicenseRecord lesson = this.player.GetCurrentSequence();
+        RecordSet exercise = lesson.GetLastItem();
+        int rowY = this.topOffset;
+        int boxX = this.pageMargin;
+        byte indexInRow = 0;
+        byte rowIndex = 0;
+        int highlight = 0;
         
         if (this.HighlightPositive)
-            num6 = 1;
+            highlight = 1;
         else if (this.HighlightNegative)
-            num6 = -1;
+            highlight = -1;
 
-        this.ComputeRowOffsets(num2);
+        this.ComputeRowOffsets(areaWidth);
         
-        for (byte b3 = 0; b3 < qw1.GetSelectedCount(); b3++)
+        for (byte index = 0; index < exercise.GetSelectedCount(); index++)
         {
-            LayoutNode pod = qw1.GetSelectedItem((int)b3);
-            int num7 = MeasureBoxWidth(pod);
-            num5 += pod.depth;
-            if (num5 + num7 > num2 - this.pageMargin)
+            LayoutNode column = exercise.GetSelectedItem((int)index);
+            int boxWidth = MeasureBoxWidth(column);
+            boxX += column.depth;
+            if (boxX + boxWidth > areaWidth - this.pageMargin)
             {
-                b = 0;
-                b2 += (byte)1;
-                num5 = this.pageMargin;
-                num4 += this.boxRowHeight;
+                indexInRow = 0;
+                rowIndex += (byte)1;
+                boxX = this.pageMargin;
+                rowY += this.boxRowHeight;
             }
-            // rowOffsets[b2] exists only as long as this wrap test matches the one in
+            // rowOffsets[rowIndex] exists only as long as this wrap test matches the one in
             // ComputeRowOffsets.
-            this.DrawBox(graphics, pod, num5 + this.rowOffsets[(int)b2], num4, num7);
-            pod.offsetY = (short)b;
-            pod.offsetX = b2;
-            pod.left = num5 + this.rowOffsets[(int)b2];
-            pod.startIndex = num4;
-            pod.endIndex = num7;
-            b += (byte)1;
+            this.DrawBox(graphics, column, boxX + this.rowOffsets[(int)rowIndex], rowY, boxWidth);
+            column.offsetY = (short)indexInRow;
+            column.offsetX = rowIndex;
+            column.left = boxX + this.rowOffsets[(int)rowIndex];
+            column.startIndex = rowY;
+            column.endIndex = boxWidth;
+            indexInRow += (byte)1;
             
             // The focus frame is four coloured rectangles, each 1 px further out, inside a dark
             // outer rectangle.
-            if (b3 == num1)
+            if (index == focusIndex)
             {
                 Pen pen = null;
 
-                if (num6 == 0)
+                if (highlight == 0)
                     if (!this.player.IsRunning())
                         pen = new Pen(Color.FromArgb(140, 140, 40));
                     else
                         pen = new Pen(Color.FromArgb(230, 240, 150));
-                else if (num6 == -1)
+                else if (highlight == -1)
                     pen = new Pen(Color.FromArgb(190, 70, 70));
-                else if (num6 == 1)
+                else if (highlight == 1)
                     pen = new Pen(Color.FromArgb(90, 190, 70));
                 if (pen != null)
                 {
-                    graphics.DrawRectangle(pen, pod.left, num4, pod.endIndex - 1, this.boxHeight - 1);
-                    graphics.DrawRectangle(pen, pod.left - 1, num4 - 1, pod.endIndex + 1, this.boxHeight + 1);
-                    graphics.DrawRectangle(pen, pod.left - 2, num4 - 2, pod.endIndex + 3, this.boxHeight + 3);
-                    graphics.DrawRectangle(pen, pod.left - 3, num4 - 3, pod.endIndex + 5, this.boxHeight + 5);
+                    graphics.DrawRectangle(pen, column.left, rowY, column.endIndex - 1, this.boxHeight - 1);
+                    graphics.DrawRectangle(pen, column.left - 1, rowY - 1, column.endIndex + 1, this.boxHeight + 1);
+                    graphics.DrawRectangle(pen, column.left - 2, rowY - 2, column.endIndex + 3, this.boxHeight + 3);
+                    graphics.DrawRectangle(pen, column.left - 3, rowY - 3, column.endIndex + 5, this.boxHeight + 5);
                     pen.Color = Color.FromArgb(20, 30, 50);
-                    graphics.DrawRectangle(pen, pod.left - 4, num4 - 4, pod.endIndex + 7, this.boxHeight + 7);
+                    graphics.DrawRectangle(pen, column.left - 4, rowY - 4, column.endIndex + 7, this.boxHeight + 7);
                     pen.Dispose();
                 }
             }
-            num5 += num7 + this.itemSpacing;
+            boxX += boxWidth + this.itemSpacing;
         }
         // The expected item is shown below the rows, but never higher than the vertical centre. It
         // uses GetCurrentList()[0], so that list must not be empty.
-        if (db.GetLastItem().Depth == 2 && this.player.IsRunning() && this.HasSelectionFrame && num6 == -1)
+        if (lesson.GetLastItem().Depth == 2 && this.player.IsRunning() && this.HasSelectionFrame && highlight == -1)
         {
             // This depends on PageCount having been set to the row count by ComputeRowOffsets
             // earlier in this call.
-            int inc = this.topOffset + this.boxRowHeight * this.PageCount + (int)Math.Round((double)(scale * 2f));
+            int belowRowsY = this.topOffset + this.boxRowHeight * this.PageCount + (int)Math.Round((double)(scale * 2f));
 
-            int sumh = MeasureBoxWidth(player.GetCurrentList()[0]);
+            int expectedWidth = MeasureBoxWidth(player.GetCurrentList()[0]);
 
-            int lx = num2 / 2 - sumh / 2 + (int)scale;
-            int ly = inc;
-            int num9 = num3 / 2 - this.boxHeight / 2;
+            int expectedX = areaWidth / 2 - expectedWidth / 2 + (int)scale;
+            int expectedY = belowRowsY;
+            int centreY = areaHeight / 2 - this.boxHeight / 2;
 
-            if (ly < num9)
-                ly = num9;
+            if (expectedY < centreY)
+                expectedY = centreY;
 
-            this.DrawBox(graphics, player.GetCurrentList()[0], lx, ly, sumh);
+            this.DrawBox(graphics, player.GetCurrentList()[0], expectedX, expectedY, expectedWidth);
 
             Pen pen = new Pen(Color.FromArgb(90, 230, 70));
 
-            graphics.DrawRectangle(pen, lx + 1, ly + 1, sumh - 2, boxHeight - 2);
-            graphics.DrawRectangle(pen, lx, ly, sumh, boxHeight);
-            graphics.DrawRectangle(pen, lx - 1, ly - 1, sumh + 2, boxHeight + 2);
-            graphics.DrawRectangle(pen, lx - 2, ly - 2, sumh + 4, boxHeight + 4);
+            graphics.DrawRectangle(pen, expectedX + 1, expectedY + 1, expectedWidth - 2, boxHeight - 2);
+            graphics.DrawRectangle(pen, expectedX, expectedY, expectedWidth, boxHeight);
+            graphics.DrawRectangle(pen, expectedX - 1, expectedY - 1, expectedWidth + 2, boxHeight + 2);
+            graphics.DrawRectangle(pen, expectedX - 2, expectedY - 2, expectedWidth + 4, boxHeight + 4);
             pen.Color = Color.FromArgb(20, 30, 50);
-            graphics.DrawRectangle(pen, lx - 3, ly - 3, sumh + 6, boxHeight + 6);
+            graphics.DrawRectangle(pen, expectedX - 3, expectedY - 3, expectedWidth + 6, boxHeight + 6);
             pen.Dispose();
         }
         
-        if (qw1.Depth == 1)
+        if (exercise.Depth == 1)
         {
             SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959519), this.largeFont);
-            graphics.DrawString(StringTable.Get(1511959519), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f);
+            graphics.DrawString(StringTable.Get(1511959519), this.largeFont, Brushes.Black, areaWidth / 2 - sizeF.Width / 2, 5.0f);
             return;
         }
-        if (qw1.Depth == 0)
+        if (exercise.Depth == 0)
         {
             SizeF sizeF = graphics.MeasureString(StringTable.Get(1511959536), this.largeFont);
-            graphics.DrawString(StringTable.Get(1511959536), this.largeFont, Brushes.Black, num2 / 2 - sizeF.Width / 2, 5.0f);
+            graphics.DrawString(StringTable.Get(1511959536), this.largeFont, Brushes.Black, areaWidth / 2 - sizeF.Width / 2, 5.0f);
             return;
         }
-        if (qw1.Depth == 2)
+        if (exercise.Depth == 2)
         {
             SizeF sizeF1 = graphics.MeasureString(StringTable.Get(1511959595), this.largeFont);
-            graphics.DrawString(StringTable.Get(1511959595), this.largeFont, Brushes.Black, num2 / 2 - sizeF1.Width / 2, 5.0f);
+            graphics.DrawString(StringTable.Get(1511959595), this.largeFont, Brushes.Black, areaWidth / 2 - sizeF1.Width / 2, 5.0f);
         }
     }
 
@@ -1845,45 +1845,45 @@ public sealed class ScoreRenderer : IDisposable
     /// uses. The method returns the x just past the last entry. The inner border is always 1 px
     /// wide.
     /// </summary>
-    private int DrawBox(Graphics graphics, LayoutNode pod, int num1, int num2, int num3)
+    private int DrawBox(Graphics graphics, LayoutNode column, int x, int y, int width)
     {
         Pen pen = new Pen(Color.FromArgb(40, 40, 50), (float)((int)Math.Round((double)this.scale)));
-        graphics.FillRectangle(pen.Brush, num1, num2, num3, this.boxHeight);
+        graphics.FillRectangle(pen.Brush, x, y, width, this.boxHeight);
         pen.Color = Color.FromArgb(120, 140, 140);
         pen.Width = 1.0f;
-        graphics.DrawRectangle(pen, num1 + 1, num2 + 1, num3 - 3, this.boxHeight - 3);
+        graphics.DrawRectangle(pen, x + 1, y + 1, width - 3, this.boxHeight - 3);
         pen.Width = (float)((int)Math.Round((double)this.scale));
 
-        for (int i = 0; i < pod.GetChildCount(); i++)
+        for (int i = 0; i < column.GetChildCount(); i++)
         {
             pen.Color = Color.FromArgb(250, 250, 250);
             
-            string text = pod.GetChild(i).GetName();
+            string text = column.GetChild(i).GetName();
             SizeF sizeF = graphics.MeasureString(text, this.largeFont);
-            graphics.DrawString(text, this.largeFont, pen.Brush, num1 + (float)((int)Math.Round((double)(this.scale * (float)6))), (float)(num2 + this.boxHeight / 2) - sizeF.Height / (float)2);
+            graphics.DrawString(text, this.largeFont, pen.Brush, x + (float)((int)Math.Round((double)(this.scale * (float)6))), (float)(y + this.boxHeight / 2) - sizeF.Height / (float)2);
             
-            Cell not = pod.GetChild(i);
+            Cell note = column.GetChild(i);
             
-            if (not.HasAccidentalDown())
-                graphics.DrawString("b", this.mediumFont, pen.Brush, (float)num1 + sizeF.Width + (float)((int)Math.Round((double)this.scale)), (float)(num2 + this.boxHeight / 2) - sizeF.Height + (float)((int)Math.Round((double)(this.scale * (float)2))));
-            else if (not.HasAccidentalUp())
-                graphics.DrawString("#", this.mediumFont, pen.Brush, (float)num1 + sizeF.Width + (float)((int)Math.Round((double)this.scale)), (float)(num2 + this.boxHeight / 2) - sizeF.Height + (float)((int)Math.Round((double)(this.scale * (float)2))));
+            if (note.HasAccidentalDown())
+                graphics.DrawString("b", this.mediumFont, pen.Brush, (float)x + sizeF.Width + (float)((int)Math.Round((double)this.scale)), (float)(y + this.boxHeight / 2) - sizeF.Height + (float)((int)Math.Round((double)(this.scale * (float)2))));
+            else if (note.HasAccidentalUp())
+                graphics.DrawString("#", this.mediumFont, pen.Brush, (float)x + sizeF.Width + (float)((int)Math.Round((double)this.scale)), (float)(y + this.boxHeight / 2) - sizeF.Height + (float)((int)Math.Round((double)(this.scale * (float)2))));
             
             // A direction of -1 draws a short bar below the name's centre, and 1 draws one above
             // it. Other values draw no bar.
-            if (not.direction == -1)
+            if (note.direction == -1)
             {
                 pen.Color = Color.FromArgb(230, 230, 130);
-                graphics.DrawLine(pen, (float)num1 + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)2))), (float)(num2 + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)12))) + sizeF.Height, (float)num1 + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)8))), (float)(num2 + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)12))) + sizeF.Height);
+                graphics.DrawLine(pen, (float)x + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)2))), (float)(y + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)12))) + sizeF.Height, (float)x + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)8))), (float)(y + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)12))) + sizeF.Height);
             }
-            else if (not.direction == 1)
+            else if (note.direction == 1)
             {
                 pen.Color = Color.FromArgb(230, 230, 130);
-                graphics.DrawLine(pen, (float)num1 + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)3))), (float)(num2 + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)8))), (float)num1 + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)8))), (float)(num2 + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)8))));
+                graphics.DrawLine(pen, (float)x + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)3))), (float)(y + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)8))), (float)x + sizeF.Width / (float)2 + (float)((int)Math.Round((double)(this.scale * (float)8))), (float)(y + this.boxHeight / 2 - (int)Math.Round((double)(this.scale * (float)8))));
             }
-            num1 += this.largeFont.Height + this.rowSpacing;
+            x += this.largeFont.Height + this.rowSpacing;
         }
         pen.Dispose();
-        return num1;
+        return x;
     }
 }
