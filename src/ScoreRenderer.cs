@@ -99,9 +99,9 @@ public sealed class ScoreRenderer : IDisposable
     private int pageMargin = 10;
     private List<int> rowOffsets = new List<int>();
 
-    public ScoreRenderer(SequencePlayer database)
+    public ScoreRenderer(SequencePlayer sequencePlayer)
     {
-        player = database;
+        player = sequencePlayer;
 
         staffPen = new Pen(Brushes.Black);
         namePen = new Pen(Color.FromArgb(70, 20, 10));
@@ -116,9 +116,9 @@ public sealed class ScoreRenderer : IDisposable
         return scale;
     }
 
-    public void Scale(float mult)
+    public void Scale(float factor)
     {
-        scale = mult;
+        scale = factor;
     }
 
     /// <summary>
@@ -130,7 +130,7 @@ public sealed class ScoreRenderer : IDisposable
     }
 
     /// <summary>
-    /// Scale(mult) only stores the factor. This method applies it, and the constructor calls it. It
+    /// Scale(factor) only stores the factor. This method applies it, and the constructor calls it. It
     /// rebuilds every image and font from scale and restarts paging. Example: at 1.5, topOffset =
     /// 90, staffRowHeight = 142 (from 142.5, truncated) and the fonts are 15, 18 and 21 px.
     /// </summary>
