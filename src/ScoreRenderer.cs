@@ -90,8 +90,8 @@ public sealed class ScoreRenderer : IDisposable
     /// <summary>
     /// -1 means no row layout has been computed. It is set back by ResetSelection and ApplyScale.
     /// </summary>
-    public int PageCount = -1;
-    private short maxPages = 3;
+    public int RowCount = -1;
+    private short maxRows = 3;
 
     private int hintX;
     private int hintY;
@@ -124,7 +124,7 @@ public sealed class ScoreRenderer : IDisposable
     /// <summary>
     /// This returns the height of the five-line staff, not the distance between rows.
     /// </summary>
-    public int GetRowHeight()
+    public int GetStaffHeight()
     {
         return staffHeight;
     }
@@ -136,7 +136,7 @@ public sealed class ScoreRenderer : IDisposable
     /// </summary>
     public void ApplyScale()
     {
-        // The cached PageCount and widths depend on the old sizes. Resetting them makes the next
+        // The cached RowCount and widths depend on the old sizes. Resetting them makes the next
         // DrawPage lay everything out again.
         ResetSelection();
         topOffset = (int)(60.0f * scale);
@@ -350,7 +350,7 @@ public sealed class ScoreRenderer : IDisposable
     /// </summary>
     public void ResetSelection()
     {
-        PageCount = -1;
+        RowCount = -1;
         isOverflow = false;
         scrollOffset = 0;
         contentWidth = 0;
@@ -1191,11 +1191,11 @@ public sealed class ScoreRenderer : IDisposable
     }
 
     /// <summary>
-    /// Although named for height, this returns the total width of all columns on one line,
+    /// This returns the total width of all columns on one line,
     /// including the scaled depth gaps and columnSpacing. DrawPage uses it to estimate the number
     /// of rows.
     /// </summary>
-    public int MeasureColumnsHeight(RecordSet arrangement)
+    public int MeasureColumnsWidth(RecordSet arrangement)
     {
         int result = 0;
         
@@ -1232,34 +1232,34 @@ public sealed class ScoreRenderer : IDisposable
         LicenseRecord lesson = this.player.GetCurrentSequence();
         RecordSet exercise = lesson.GetLastItem();
         
-        // PageCount -1 means the rows have not been computed since the last ResetSelection.
+        // RowCount -1 means the rows have not been computed since the last ResetSelection.
         // Example: a total width of 1500 with areaWidth = 602 and margin 2 gives ceil(1500 / 600) = 3
         // rows, each targeted at 500 + 70*scale.
-        if (this.PageCount == -1)
+        if (this.RowCount == -1)
         {
             // areaHeight is the area height. Only 500 px or more allows a third row.
             if (areaHeight >= 500)
-                maxPages = 3;
+                maxRows = 3;
             else
-                maxPages = 2;
+                maxRows = 2;
 
-            int totalWidth = MeasureColumnsHeight(exercise);
+            int totalWidth = MeasureColumnsWidth(exercise);
             
-            this.PageCount = 1;
+            this.RowCount = 1;
 
             if(totalWidth > areaWidth - this.margin)
             {
-                this.PageCount = (int)Math.Ceiling((double)(totalWidth) / (double)(areaWidth - this.margin));
+                this.RowCount = (int)Math.Ceiling((double)(totalWidth) / (double)(areaWidth - this.margin));
 
                 // When more rows are needed than allowed, the rows become wider than the area and
                 // isOverflow enables scrolling.
-                if (this.PageCount > this.maxPages)
+                if (this.RowCount > this.maxRows)
                 {
                     this.isOverflow = true;
-                    this.PageCount = this.maxPages;
+                    this.RowCount = this.maxRows;
                 }
 
-                this.contentWidth = totalWidth / this.PageCount;
+                this.contentWidth = totalWidth / this.RowCount;
                 this.contentWidth += (int)((float)70 * scale);
             }
             else
@@ -1269,7 +1269,7 @@ public sealed class ScoreRenderer : IDisposable
         int centreOffset = 0;
 
         // A single row is centred. centreOffset is half the space left over.
-        if (this.PageCount == 1)
+        if (this.RowCount == 1)
             centreOffset = (areaWidth - this.margin - this.contentWidth) / 2;
 
         // This keeps the focused column 30 px inside either edge, using column.left from the previous
@@ -1330,7 +1330,7 @@ public sealed class ScoreRenderer : IDisposable
             // Wrap to a new row only while rows remain. The last allowed row takes all remaining
             // columns, however wide they are. A wrapped column starts a row and so shows the clef,
             // which is why it is measured again.
-            if (columnX + columnWidth > this.contentWidth + this.margin + centreOffset && rowIndex < this.maxPages - 1)
+            if (columnX + columnWidth > this.contentWidth + this.margin + centreOffset && rowIndex < this.maxRows - 1)
             {
                 showClef = true;
                 columnWidth = this.MeasureColumnWidth(column, showClef, isLast);
@@ -1416,9 +1416,9 @@ public sealed class ScoreRenderer : IDisposable
         }
 
         this.contentWidth = widestRow;
-        // PageCount becomes the number of rows actually used, which can be fewer than were
+        // RowCount becomes the number of rows actually used, which can be fewer than were
         // estimated.
-        this.PageCount = rowIndex + 1;
+        this.RowCount = rowIndex + 1;
         this.isOverflow = false;
 
         if (this.contentWidth > areaWidth - this.margin)
@@ -1509,11 +1509,11 @@ public sealed class ScoreRenderer : IDisposable
             graphics.DrawLine(pen1, leftTipX, arrowMiddle, leftBaseX, arrowBottom);
             graphics.DrawLine(pen1, leftBaseX, arrowTop, leftBaseX, arrowBottom);
             
-            Point[] array = new Point[3];
-            array[0] = new Point(leftTipX, arrowMiddle);
-            array[1] = new Point(leftBaseX, arrowTop);
-            array[2] = new Point(leftBaseX, arrowBottom);
-            graphics.FillPolygon(pen1.Brush, array);
+            Point[] leftArrow = new Point[3];
+            leftArrow[0] = new Point(leftTipX, arrowMiddle);
+            leftArrow[1] = new Point(leftBaseX, arrowTop);
+            leftArrow[2] = new Point(leftBaseX, arrowBottom);
+            graphics.FillPolygon(pen1.Brush, leftArrow);
             pen1.Dispose();
         }
         if (this.contentWidth - this.scrollOffset - this.margin > areaWidth)
@@ -1529,11 +1529,11 @@ public sealed class ScoreRenderer : IDisposable
             graphics.DrawLine(pen1, rightBaseX, arrowTop, rightBaseX, arrowBottom);
             graphics.DrawLine(pen1, rightBaseX, arrowTop, rightTipX, arrowMiddle);
             graphics.DrawLine(pen1, rightBaseX, arrowBottom, rightTipX, arrowMiddle);
-            Point[] array2 = new Point[3];
-            array2[0] = new Point(rightBaseX, arrowTop);
-            array2[1] = new Point(rightBaseX, arrowBottom);
-            array2[2] = new Point(rightTipX, arrowMiddle);
-            graphics.FillPolygon(pen1.Brush, array2);
+            Point[] rightArrow = new Point[3];
+            rightArrow[0] = new Point(rightBaseX, arrowTop);
+            rightArrow[1] = new Point(rightBaseX, arrowBottom);
+            rightArrow[2] = new Point(rightTipX, arrowMiddle);
+            graphics.FillPolygon(pen1.Brush, rightArrow);
             pen1.Dispose();
         }
     }
@@ -1667,9 +1667,9 @@ public sealed class ScoreRenderer : IDisposable
     }
 
     /// <summary>
-    /// Although named for height, this sums the box widths with the unscaled depth and itemSpacing.
+    /// This sums the box widths with the unscaled depth and itemSpacing.
     /// </summary>
-    public int MeasureStaffHeight(RecordSet exercise)
+    public int MeasureBoxesWidth(RecordSet exercise)
     {
         int result = 0;
         
@@ -1696,7 +1696,7 @@ public sealed class ScoreRenderer : IDisposable
 
     /// <summary>
     /// Each entry is half the space left at the end of a row, which is used to centre that row.
-    /// PageCount becomes the number of rows.
+    /// RowCount becomes the number of rows.
     /// </summary>
     private void ComputeRowOffsets(int areaWidth)
     {
@@ -1721,7 +1721,7 @@ public sealed class ScoreRenderer : IDisposable
         }
         int lastRowSpaceLeft = areaWidth - boxX;
         this.rowOffsets.Add(lastRowSpaceLeft / 2);
-        this.PageCount = this.rowOffsets.Count;
+        this.RowCount = this.rowOffsets.Count;
     }
 
     public void DrawSelectableItems(Graphics graphics, int focusIndex, int areaWidth, int areaHeight)
@@ -1795,9 +1795,9 @@ public sealed class ScoreRenderer : IDisposable
         // uses GetCurrentList()[0], so that list must not be empty.
         if (lesson.GetLastItem().Depth == 2 && this.player.IsRunning() && this.HasSelectionFrame && highlight == -1)
         {
-            // This depends on PageCount having been set to the row count by ComputeRowOffsets
+            // This depends on RowCount having been set to the row count by ComputeRowOffsets
             // earlier in this call.
-            int belowRowsY = this.topOffset + this.boxRowHeight * this.PageCount + (int)Math.Round((double)(scale * 2f));
+            int belowRowsY = this.topOffset + this.boxRowHeight * this.RowCount + (int)Math.Round((double)(scale * 2f));
 
             int expectedWidth = MeasureBoxWidth(player.GetCurrentList()[0]);
 
