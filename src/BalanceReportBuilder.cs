@@ -5,10 +5,10 @@ public sealed class BalanceReportBuilder
 {
     public LicenseRecord BuildBalanceReport()
     {
-        GrammarFactory mat = new GrammarFactory();
-        LicenseRecord result = mat.BuildGrammar();
+        GrammarFactory sourceBuilder = new GrammarFactory();
+        LicenseRecord sourceLesson = sourceBuilder.BuildGrammar();
 
-        Cell[] filarr = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
+        Cell[] keyCells = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511927264), string.Empty, string.Empty ),
                                      new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511930633), string.Empty, string.Empty),
@@ -17,13 +17,13 @@ public sealed class BalanceReportBuilder
                                      new Cell (StringTable.Get(1511917986), string.Empty, string.Empty )
                                      };
 
-        Reorderer Filt = new Reorderer();
-        LicenseRecord keepresult = null;
-        int keepcols = -1; int trimrows = 0;
-        keepresult = Filt.Reorder(result, keepcols, trimrows, filarr);
-        keepresult.SetTitle(StringTable.Get(1511916910));
-        keepresult.priority = 1;
-        keepresult.SetCategory(StringTable.Get(1511916910));
-        return keepresult;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = -1; int steps = 0;
+        derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells);
+        derivedLesson.SetTitle(StringTable.Get(1511916910));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511916910));
+        return derivedLesson;
     }
 }

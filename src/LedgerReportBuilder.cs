@@ -5,10 +5,10 @@ public sealed class LedgerReportBuilder
 {
     public LicenseRecord BuildLedgerReport()
     {
-        DocumentFactory5 mat = new DocumentFactory5();
-        LicenseRecord result = mat.BuildDocument();
+        DocumentFactory5 sourceBuilder = new DocumentFactory5();
+        LicenseRecord sourceLesson = sourceBuilder.BuildDocument();
 
-        Cell[] filarr = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
+        Cell[] keyCells = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511927264), string.Empty, string.Empty ),
                                      new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511930633), string.Empty, string.Empty),
@@ -17,13 +17,13 @@ public sealed class LedgerReportBuilder
                                      new Cell (StringTable.Get(1511917986), string.Empty, string.Empty )
                                      };
 
-        Reorderer Filt = new Reorderer();
-        LicenseRecord keepresult = null;
-        int keepcols = -1; int trimrows = 0;
-        keepresult = Filt.Reorder(result, keepcols, trimrows, filarr);
-        keepresult.SetTitle(StringTable.Get(1511916854));
-        keepresult.priority = 1;
-        keepresult.SetCategory(StringTable.Get(1511916854));
-        return keepresult;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = -1; int steps = 0;
+        derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells);
+        derivedLesson.SetTitle(StringTable.Get(1511916854));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511916854));
+        return derivedLesson;
     }
 }

@@ -5,10 +5,10 @@ public sealed class StockReportBuilder
 {
     public LicenseRecord BuildStockReport()
     {
-        ScheduleBuilder5 mat = new ScheduleBuilder5();
-        LicenseRecord result = mat.Build();
+        ScheduleBuilder5 sourceBuilder = new ScheduleBuilder5();
+        LicenseRecord sourceLesson = sourceBuilder.Build();
 
-        Cell[] filarr = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
+        Cell[] keyCells = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511927264), string.Empty, string.Empty ),
                                      new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511930633), string.Empty, string.Empty),
@@ -17,13 +17,13 @@ public sealed class StockReportBuilder
                                      new Cell (StringTable.Get(1511917986), string.Empty, string.Empty )
                                      };
 
-        Reorderer Filt = new Reorderer();
-        LicenseRecord keepresult = null;
-        int keepcols = -1; int trimrows = 0;
-        keepresult = Filt.Reorder(result, keepcols, trimrows, filarr);
-        keepresult.SetTitle(StringTable.Get(1511916882));
-        keepresult.priority = 1;
-        keepresult.SetCategory(StringTable.Get(1511916882));
-        return keepresult;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = -1; int steps = 0;
+        derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells);
+        derivedLesson.SetTitle(StringTable.Get(1511916882));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511916882));
+        return derivedLesson;
     }
 }

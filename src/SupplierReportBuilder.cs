@@ -5,10 +5,10 @@ public sealed class SupplierReportBuilder
 {
     public LicenseRecord BuildSupplierReport()
     {
-        SongBuilder mat = new SongBuilder();
-        LicenseRecord result = mat.BuildSong();
+        SongBuilder sourceBuilder = new SongBuilder();
+        LicenseRecord sourceLesson = sourceBuilder.BuildSong();
 
-        Cell[] filarr = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
+        Cell[] keyCells = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511927264), string.Empty, string.Empty ),
                                      new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511930633), string.Empty, string.Empty),
@@ -16,15 +16,15 @@ public sealed class SupplierReportBuilder
                                      new Cell (StringTable.Get(1511917972), string.Empty, string.Empty ),
                                      new Cell (StringTable.Get(1511917986), string.Empty, string.Empty )
                                      };
-        Reorderer Filt = new Reorderer();
-        LicenseRecord keepresult = null;
-        int keepcols = -1; int trimrows = 0;
-        keepresult = Filt.Reorder(result, keepcols, trimrows, filarr);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = -1; int steps = 0;
+        derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells);
 
 
-        keepresult.SetTitle(StringTable.Get(1511918290));
-        keepresult.priority = 1;
-        keepresult.SetCategory(StringTable.Get(1511918290));
-        return keepresult;
+        derivedLesson.SetTitle(StringTable.Get(1511918290));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511918290));
+        return derivedLesson;
     }
 }

@@ -6,10 +6,10 @@ public sealed class TaxReportBuilder
 
     public LicenseRecord BuildTaxReport()
     {
-        SequenceBuilder3 mat = new SequenceBuilder3();
-        LicenseRecord result = mat.Build();
+        SequenceBuilder3 sourceBuilder = new SequenceBuilder3();
+        LicenseRecord sourceLesson = sourceBuilder.Build();
 
-        Cell[] filarr = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
+        Cell[] keyCells = new Cell[7] {    new Cell(StringTable.Get(1511929982), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511927264), string.Empty, string.Empty ),
                                      new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
                                      new Cell (StringTable.Get(1511930633), string.Empty, string.Empty),
@@ -18,13 +18,13 @@ public sealed class TaxReportBuilder
                                      new Cell (StringTable.Get(1511917986), string.Empty, string.Empty )
                                      };
 
-        Reorderer Filt = new Reorderer();
-        LicenseRecord keepresult = null;
-        int keepcols = -1; int trimrows = 0;
-        keepresult = Filt.Reorder(result, keepcols, trimrows, filarr);
-        keepresult.SetTitle(StringTable.Get(1511916960));
-        keepresult.priority = 1;
-        keepresult.SetCategory(StringTable.Get(1511916960));
-        return keepresult;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = -1; int steps = 0;
+        derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells);
+        derivedLesson.SetTitle(StringTable.Get(1511916960));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511916960));
+        return derivedLesson;
     }
 }

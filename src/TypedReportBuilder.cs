@@ -6,28 +6,28 @@ using System.IO;
 public sealed class TypedReportBuilder
 {
 
-    public LicenseRecord BuildTypedReport(int alterType)
+    public LicenseRecord BuildTypedReport(int variant)
     {
-        ScheduleBuilder2 mat = new ScheduleBuilder2();
-        LicenseRecord result = mat.Create(alterType);
+        ScheduleBuilder2 sourceBuilder = new ScheduleBuilder2();
+        LicenseRecord sourceLesson = sourceBuilder.Create(variant);
         
     
-            Cell[] filarr = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
+            Cell[] keyCells = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
 				     new Cell (StringTable.Get(1511925773), string.Empty, string.Empty), 
 				     new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     };
 
-            Reorderer Filt = new Reorderer();
-            LicenseRecord keepresult = null;
-            int keepcols = 1; int trimrows = 0;
-            if (alterType == 0)keepresult = Filt.Reorder(result, keepcols, trimrows, filarr, alterType);
-            else if (alterType == 1)keepresult = Filt.Reorder(result, keepcols, trimrows, filarr, alterType);
-            else if (alterType == 2)keepresult = Filt.Reorder(result, keepcols, trimrows, filarr, alterType);
+            Reorderer reorderer = new Reorderer();
+            LicenseRecord derivedLesson = null;
+            int semitones = 1; int steps = 0;
+            if (variant == 0)derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells, variant);
+            else if (variant == 1)derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells, variant);
+            else if (variant == 2)derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells, variant);
 
-            keepresult.SetTitle(StringTable.Get(1511943656));
-            keepresult.priority = 1;
-            keepresult.SetCategory(StringTable.Get(1511943680));
-        return keepresult;
+            derivedLesson.SetTitle(StringTable.Get(1511943656));
+            derivedLesson.priority = 1;
+            derivedLesson.SetCategory(StringTable.Get(1511943680));
+        return derivedLesson;
     }
 }
