@@ -5,9 +5,9 @@ public sealed class AlternatePairReportBuilder
 {
     public LicenseRecord BuildAlternatePairReport()
     {
-        DefinitionBuilder mat = new DefinitionBuilder();
-        LicenseRecord result = mat.BuildDefinitions();
-        Cell[] filarr = new Cell[6] {    new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+        DefinitionBuilder sourceBuilder = new DefinitionBuilder();
+        LicenseRecord sourceLesson = sourceBuilder.BuildDefinitions();
+        Cell[] keyCells = new Cell[6] {    new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
                                   new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
                                   new Cell(StringTable.Get(1511925787), string.Empty, string.Empty),
 				  new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
@@ -15,43 +15,43 @@ public sealed class AlternatePairReportBuilder
                                   new Cell (StringTable.Get(1511929142), string.Empty, string.Empty)
                                   };
 
-        Reorderer Filt = new Reorderer();
-        LicenseRecord result2 = null;
-        int keepcols = 6; int trimrows = 3;
-        result2 = Filt.Reorder(result, keepcols, trimrows, filarr);
-        for (int asd = 0; asd < result2.GetItemCount(); asd++)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = 6; int steps = 3;
+        derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells);
+        for (int setIndex = 0; setIndex < derivedLesson.GetItemCount(); setIndex++)
         {
-            RecordSet val = result2.GetItemAt(asd);
-            for (int add = 0; add < (val).GetSelectedCount(); ++add)
+            RecordSet exerciseSet = derivedLesson.GetItemAt(setIndex);
+            for (int rowIndex = 0; rowIndex < (exerciseSet).GetSelectedCount(); ++rowIndex)
             {
-                LayoutNode row = (val).GetSelectedItem(add);
+                LayoutNode row = (exerciseSet).GetSelectedItem(rowIndex);
                 if (row.GetChildCount() >= 2)
                 {
-                    LayoutNode row2; if ((Reorderer.Matches(row, new string[] {  StringTable.Get(1511926518), StringTable.Get(1511925980)}, MatchMode.Prefix)))
+                    LayoutNode shiftedRow1; if ((Reorderer.Matches(row, new string[] {  StringTable.Get(1511926518), StringTable.Get(1511925980)}, MatchMode.Prefix)))
                     {
-                        row2 = Filt.Shift(row, -1);
-                        Filt.CopyState(row2, row);
-                        (val).ReplaceItem(row2, add);
+                        shiftedRow1 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow1, row);
+                        (exerciseSet).ReplaceItem(shiftedRow1, rowIndex);
                     }
                     else
                     {
-                        LayoutNode row3; if ((Reorderer.Matches(row, new string[] {  StringTable.Get(1511925980), StringTable.Get(1511926518) }, MatchMode.Prefix)))
+                        LayoutNode shiftedRow2; if ((Reorderer.Matches(row, new string[] {  StringTable.Get(1511925980), StringTable.Get(1511926518) }, MatchMode.Prefix)))
                         {
-                            row3 = Filt.Shift(row, -1);
-                            Filt.CopyState(row3, row);
-                            (val).ReplaceItem(row3, add);
+                            shiftedRow2 = reorderer.Shift(row, -1);
+                            reorderer.CopyState(shiftedRow2, row);
+                            (exerciseSet).ReplaceItem(shiftedRow2, rowIndex);
                         }
                         else { 
-			    LayoutNode row4; if((Reorderer.Matches (row,new string[] {StringTable.Get(1511926497),StringTable.Get(1511930046)},MatchMode.Prefix))){
-				    row4 = Filt.Shift(row, -1);
-				    Filt.CopyState(row4, row);
-				    (val).ReplaceItem(row4, add);
+			    LayoutNode shiftedRow3; if((Reorderer.Matches (row,new string[] {StringTable.Get(1511926497),StringTable.Get(1511930046)},MatchMode.Prefix))){
+				    shiftedRow3 = reorderer.Shift(row, -1);
+				    reorderer.CopyState(shiftedRow3, row);
+				    (exerciseSet).ReplaceItem(shiftedRow3, rowIndex);
 				    }
 				else{ 
-		  		LayoutNode row5; if((Reorderer.Matches (row,new string[] {StringTable.Get(1511930046),StringTable.Get(1511926497)},MatchMode.Prefix))){
-		  			row5 = Filt.Shift(row, -1);
-					Filt.CopyState(row5, row);
-				   	(val).ReplaceItem(row5, add);
+		  		LayoutNode shiftedRow4; if((Reorderer.Matches (row,new string[] {StringTable.Get(1511930046),StringTable.Get(1511926497)},MatchMode.Prefix))){
+		  			shiftedRow4 = reorderer.Shift(row, -1);
+					reorderer.CopyState(shiftedRow4, row);
+				   	(exerciseSet).ReplaceItem(shiftedRow4, rowIndex);
 				    }	 } 				    
 			       
 			    } 
@@ -59,9 +59,9 @@ public sealed class AlternatePairReportBuilder
                     }
                 }
             }
-        result2.SetTitle(StringTable.Get(1511943524));
-        result2.priority = 1;
-        result2.SetCategory(StringTable.Get(1511943524));
-        return result2;
+        derivedLesson.SetTitle(StringTable.Get(1511943524));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511943524));
+        return derivedLesson;
     }
 }

@@ -2,52 +2,52 @@ public sealed class SortedReportBuilder
 {
     public LicenseRecord BuildSortedReport()
     {
-        DocumentBuilder mat = new DocumentBuilder();
-        LicenseRecord result = mat.BuildDocument();
-        Cell[] filarr = new Cell[5] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+        DocumentBuilder sourceBuilder = new DocumentBuilder();
+        LicenseRecord sourceLesson = sourceBuilder.BuildDocument();
+        Cell[] keyCells = new Cell[5] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
                                   new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
                                   new Cell(StringTable.Get(1511925787), string.Empty, string.Empty),
 				  new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
 		                  new Cell (StringTable.Get(1511927217), string.Empty, string.Empty)
                                 };
-        Reorderer Filt = new Reorderer();
-        LicenseRecord keepresult = null;
-        int keepcols = -1; int trimrows = -1;
-        keepresult = Filt.Reorder(   result, keepcols, trimrows, filarr);
-        for (int asd = 0; asd < keepresult.GetItemCount(); asd++)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = -1; int steps = -1;
+        derivedLesson = reorderer.Reorder(   sourceLesson, semitones, steps, keyCells);
+        for (int setIndex = 0; setIndex < derivedLesson.GetItemCount(); setIndex++)
             {
-                RecordSet val = keepresult.GetItemAt(asd);
-                for (int add = 0; add < (val).GetSelectedCount(); ++add)
+                RecordSet exerciseSet = derivedLesson.GetItemAt(setIndex);
+                for (int rowIndex = 0; rowIndex < (exerciseSet).GetSelectedCount(); ++rowIndex)
                 {
-                    LayoutNode row = (val).GetSelectedItem(add);
-                    LayoutNode row2, row3; 
+                    LayoutNode row = (exerciseSet).GetSelectedItem(rowIndex);
+                    LayoutNode shiftedRow1, shiftedRow2; 
                     if (row.GetChildCount() >= 2) { if ((Reorderer.Matches(row, new string[] { StringTable.Get (1511925935), StringTable.Get(1511925942)}, MatchMode.Prefix)))
                         {
-                            row2 = Filt.Shift(row, 1);
-                            Filt.CopyState(row2, row);
-                            (val).ReplaceItem(row2, add);
+                            shiftedRow1 = reorderer.Shift(row, 1);
+                            reorderer.CopyState(shiftedRow1, row);
+                            (exerciseSet).ReplaceItem(shiftedRow1, rowIndex);
                         }
                         else if ((Reorderer .Matches(row , new string[] { StringTable.Get(1511925942), StringTable.Get(1511925935) }, MatchMode.Prefix)))
                         {
-                            row3 = Filt.Shift(row, 1);
-                            Filt.CopyState(row3, row);
-                            (val).ReplaceItem(row3, add);
+                            shiftedRow2 = reorderer.Shift(row, 1);
+                            reorderer.CopyState(shiftedRow2, row);
+                            (exerciseSet).ReplaceItem(shiftedRow2, rowIndex);
                         }
                     }
                     else if (row.GetChildCount() == 1) { if  (Reorderer.Matches(   row, new string[] { StringTable.Get(1511925950)}, MatchMode.Prefix))
                         {
-                            LayoutNode row4 = Filt.Shift(row, 1);
-                            Filt.CopyState(row4, row);
-                            (val).ReplaceItem(row4, add);
+                            LayoutNode shiftedRow3 = reorderer.Shift(row, 1);
+                            reorderer.CopyState(shiftedRow3, row);
+                            (exerciseSet).ReplaceItem(shiftedRow3, rowIndex);
                         }
                     }
                 }
             }
         
 
-        keepresult.SetTitle(StringTable.Get(1511960101));
-        keepresult.priority = 1;
-        keepresult.SetCategory(StringTable.Get(1511960101));
-        return keepresult;
+        derivedLesson.SetTitle(StringTable.Get(1511960101));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511960101));
+        return derivedLesson;
     }
 }
