@@ -6,24 +6,24 @@ public sealed class PrefixFilterReportBuilder
 {
     public LicenseRecord BuildFirstLetterFilteredReportOne()
     {
-        EdgeLabelNormalizer mat = new EdgeLabelNormalizer();
-        Reorderer Filt = new Reorderer();
-        Cell[] filarr = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
+        EdgeLabelNormalizer sourceBuilder = new EdgeLabelNormalizer();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
 				     new Cell (StringTable.Get(1511925773), string.Empty, string.Empty), 
 				     new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     }; 
-        LicenseRecord matrix = mat.LowerCaseFirstLetterNodes();
-        LicenseRecord result = Filt.Reorder(matrix, 2, 1, filarr);
-        for (int row = 0; row < result.Items.GetItemCount(); row++)
+        LicenseRecord sourceLesson = sourceBuilder.LowerCaseFirstLetterNodes();
+        LicenseRecord result = reorderer.Reorder(sourceLesson, 2, 1, keyCells);
+        for (int setIndex = 0; setIndex < result.Items.GetItemCount(); setIndex++)
         {
-            for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
+            for (int rowIndex = 0; rowIndex < (result.Items.GetItem(setIndex)).GetSelectedCount(); rowIndex++)
             {
-                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
-                        LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
-                        LayoutNode row2 = Filt.Shift(row19, -1);
-                        Filt.CopyState(row2, row19);
-                        (result.Items.GetItem(row)).ReplaceItem(row2, col);
+                if ((((result.Items.GetItem(setIndex)).GetItem(rowIndex)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(setIndex)).GetItem(rowIndex)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
+                        LayoutNode row = (((result.Items.GetItem(setIndex)).GetItem(rowIndex)));
+                        LayoutNode shiftedRow = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow, row);
+                        (result.Items.GetItem(setIndex)).ReplaceItem(shiftedRow, rowIndex);
                     }
             }
         }
@@ -35,24 +35,24 @@ public sealed class PrefixFilterReportBuilder
 
     public LicenseRecord BuildFirstLetterFilteredReportTwo()
     {
-        EdgeLabelNormalizer mat = new EdgeLabelNormalizer();
-        Reorderer Filt = new Reorderer();
-        Cell[] filarr = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
+        EdgeLabelNormalizer sourceBuilder = new EdgeLabelNormalizer();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
 				     new Cell (StringTable.Get(1511925773), string.Empty, string.Empty), 
 				     new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     }; 
-        LicenseRecord matrix = mat.ReattachFirstLetterNodes();
-        LicenseRecord result = Filt.Reorder(matrix, 2, 1, filarr);
-        for (int row = 0; row < result.Items.GetItemCount(); row++)
+        LicenseRecord sourceLesson = sourceBuilder.ReattachFirstLetterNodes();
+        LicenseRecord result = reorderer.Reorder(sourceLesson, 2, 1, keyCells);
+        for (int setIndex = 0; setIndex < result.Items.GetItemCount(); setIndex++)
         {
-            for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
+            for (int rowIndex = 0; rowIndex < (result.Items.GetItem(setIndex)).GetSelectedCount(); rowIndex++)
             {
-                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
-                        LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
-                        LayoutNode row2 = Filt.Shift(row19, -1);
-                        Filt.CopyState(row2, row19);
-                        (result.Items.GetItem(row)).ReplaceItem(row2, col);
+                if ((((result.Items.GetItem(setIndex)).GetItem(rowIndex)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(setIndex)).GetItem(rowIndex)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
+                        LayoutNode row = (((result.Items.GetItem(setIndex)).GetItem(rowIndex)));
+                        LayoutNode shiftedRow = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow, row);
+                        (result.Items.GetItem(setIndex)).ReplaceItem(shiftedRow, rowIndex);
                     }
             }
         }
@@ -64,24 +64,24 @@ public sealed class PrefixFilterReportBuilder
 
     public LicenseRecord BuildFirstLetterFilteredReportThree()
     {
-        EdgeLabelNormalizer mat = new EdgeLabelNormalizer();
-        Reorderer Filt = new Reorderer();
-        Cell[] filarr = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
+        EdgeLabelNormalizer sourceBuilder = new EdgeLabelNormalizer();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[4] { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty), 
 				     new Cell (StringTable.Get(1511925773), string.Empty, string.Empty), 
 				     new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 				     new Cell (StringTable.Get(1511927258), string.Empty, string.Empty)
                                     }; 
-        LicenseRecord matrix = mat.ReattachFirstLetterNodesAlt();
-        LicenseRecord result = Filt.Reorder(matrix, 2, 1, filarr);
-        for (int row = 0; row < result.Items.GetItemCount(); row++)
+        LicenseRecord sourceLesson = sourceBuilder.ReattachFirstLetterNodesAlt();
+        LicenseRecord result = reorderer.Reorder(sourceLesson, 2, 1, keyCells);
+        for (int setIndex = 0; setIndex < result.Items.GetItemCount(); setIndex++)
         {
-            for (int col = 0; col < (result.Items.GetItem(row)).GetSelectedCount(); col++)
+            for (int rowIndex = 0; rowIndex < (result.Items.GetItem(setIndex)).GetSelectedCount(); rowIndex++)
             {
-                if ((((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(row)).GetItem(col)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
-                        LayoutNode row19 = (((result.Items.GetItem(row)).GetItem(col)));
-                        LayoutNode row2 = Filt.Shift(row19, -1);
-                        Filt.CopyState(row2, row19);
-                        (result.Items.GetItem(row)).ReplaceItem(row2, col);
+                if ((((result.Items.GetItem(setIndex)).GetItem(rowIndex)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942))) || (((result.Items.GetItem(setIndex)).GetItem(rowIndex)).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))){
+                        LayoutNode row = (((result.Items.GetItem(setIndex)).GetItem(rowIndex)));
+                        LayoutNode shiftedRow = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow, row);
+                        (result.Items.GetItem(setIndex)).ReplaceItem(shiftedRow, rowIndex);
                     }
             }
         }
