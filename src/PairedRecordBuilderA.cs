@@ -2,102 +2,102 @@ public sealed class PairedRecordBuilderA
 {
     public LicenseRecord BuildPairedRecords()
     {
-        DefinitionBuilder x5minindicatorsofhilochartsystem = new DefinitionBuilder();
-        LicenseRecord isTimeFrameM = x5minindicatorsofhilochartsystem.BuildDefinitions();
-        Cell[] parameters = new Cell[4];
-        parameters[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty); ;
-        Reorderer pricemanager = new Reorderer();
-        LicenseRecord datamap = null;
-        int sizenumberofsymbols = 8;
-        int sizenumberoftime = 5;
-        datamap = pricemanager.Reorder(isTimeFrameM, sizenumberofsymbols, sizenumberoftime, parameters);
-        for (int i = 0; i < datamap.GetItemCount(); i++)
+        DefinitionBuilder sourceBuilder = new DefinitionBuilder();
+        LicenseRecord sourceLesson = sourceBuilder.BuildDefinitions();
+        Cell[] keyCells = new Cell[4];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty); ;
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty); ;
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty); ;
+        keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty); ;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = 8;
+        int steps = 5;
+        derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells);
+        for (int setIndex = 0; setIndex < derivedLesson.GetItemCount(); setIndex++)
         {
-            RecordSet tempcontainer = datamap.GetItemAt(i);
-            for (int m = 0; m < tempcontainer.GetSelectedCount(); m++)
+            RecordSet exerciseSet = derivedLesson.GetItemAt(setIndex);
+            for (int rowIndex = 0; rowIndex < exerciseSet.GetSelectedCount(); rowIndex++)
             {
-                LayoutNode tempprice = tempcontainer.GetSelectedItem(m);
-                if (tempprice.GetChildCount() >= 2)
+                LayoutNode row = exerciseSet.GetSelectedItem(rowIndex);
+                if (row.GetChildCount() >= 2)
                 {
-                    LayoutNode tempprice1_1;
-                    LayoutNode tempprice1_2;
-                    LayoutNode tempprice1_3;
-                    LayoutNode tempprice1_4;
-                    LayoutNode tempprice1_5;
-                    LayoutNode tempprice1_6;
-                    LayoutNode tempprice1_7;
-                    LayoutNode tempprice1_8;
-                    LayoutNode tempprice1_9;
-                    LayoutNode tempprice1_10;
-                    if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926497), StringTable.Get(1511930046) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    LayoutNode shiftedRow1;
+                    LayoutNode shiftedRow2;
+                    LayoutNode shiftedRow3;
+                    LayoutNode shiftedRow4;
+                    LayoutNode shiftedRow5;
+                    LayoutNode shiftedRow6;
+                    LayoutNode shiftedRow7;
+                    LayoutNode shiftedRow8;
+                    LayoutNode shiftedRow9;
+                    LayoutNode shiftedRow10;
+                    if (Reorderer.Matches(row, new string[] { StringTable.Get(1511926497), StringTable.Get(1511930046) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_1 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_1, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_1, m);
+                        shiftedRow1 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow1, row);
+                        exerciseSet.ReplaceItem(shiftedRow1, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511930046), StringTable.Get(1511926497) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row, new string[] { StringTable.Get(1511930046), StringTable.Get(1511926497) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_2 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_2, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_2, m);
+                        shiftedRow2 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow2, row);
+                        exerciseSet.ReplaceItem(shiftedRow2, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926525), StringTable.Get(1511930067) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row, new string[] { StringTable.Get(1511926525), StringTable.Get(1511930067) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_3 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_3, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_3, m);
+                        shiftedRow3 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow3, row);
+                        exerciseSet.ReplaceItem(shiftedRow3, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511930067), StringTable.Get(1511926525) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row, new string[] { StringTable.Get(1511930067), StringTable.Get(1511926525) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_4 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_4, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_4, m);
+                        shiftedRow4 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow4, row);
+                        exerciseSet.ReplaceItem(shiftedRow4, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926648), StringTable.Get(1511930002) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row, new string[] { StringTable.Get(1511926648), StringTable.Get(1511930002) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_5 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_5, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_5, m);
+                        shiftedRow5 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow5, row);
+                        exerciseSet.ReplaceItem(shiftedRow5, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511930002), StringTable.Get(1511926648) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row, new string[] { StringTable.Get(1511930002), StringTable.Get(1511926648) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_6 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_6, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_6, m);
+                        shiftedRow6 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow6, row);
+                        exerciseSet.ReplaceItem(shiftedRow6, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926518), StringTable.Get(1511925980) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row, new string[] { StringTable.Get(1511926518), StringTable.Get(1511925980) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_7 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_7, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_7, m);
+                        shiftedRow7 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow7, row);
+                        exerciseSet.ReplaceItem(shiftedRow7, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511925980), StringTable.Get(1511926518) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row, new string[] { StringTable.Get(1511925980), StringTable.Get(1511926518) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_8 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_8, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_8, m);
+                        shiftedRow8 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow8, row);
+                        exerciseSet.ReplaceItem(shiftedRow8, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926859), StringTable.Get(1511926762) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row, new string[] { StringTable.Get(1511926859), StringTable.Get(1511926762) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_9 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_9, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_9, m);
+                        shiftedRow9 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow9, row);
+                        exerciseSet.ReplaceItem(shiftedRow9, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice, new string[] { StringTable.Get(1511926762), StringTable.Get(1511926859) }, MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row, new string[] { StringTable.Get(1511926762), StringTable.Get(1511926859) }, MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_10 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_10, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_10, m);
+                        shiftedRow10 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow10, row);
+                        exerciseSet.ReplaceItem(shiftedRow10, rowIndex);
                     }
                 }
             }
         }
-        datamap.SetTitle(StringTable.Get(1511946838));
-        datamap.priority = 1;
-        datamap.SetCategory(StringTable.Get(1511946838));
-        return datamap;
+        derivedLesson.SetTitle(StringTable.Get(1511946838));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511946838));
+        return derivedLesson;
     }
 }

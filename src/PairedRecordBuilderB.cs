@@ -2,75 +2,75 @@ public sealed class PairedRecordBuilderB
 {
     public LicenseRecord BuildAlternatePairedRecords()
     {
-        ScoreFactory x1autochartistusinghadgerjob = new ScoreFactory();
-        LicenseRecord isTimeFrameM15 = x1autochartistusinghadgerjob.BuildScore();
-        Cell[] parameters = new Cell[4];
-        parameters[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty); ;
-        Reorderer pricemanager = new Reorderer();
-        LicenseRecord datamap = null;
-        int sizenumberofsymbols = 8;
-        int sizenumberoftime = 5;
-        datamap = pricemanager.Reorder(isTimeFrameM15, sizenumberofsymbols, sizenumberoftime, parameters);
-        for (int i = 0; i < datamap.GetItemCount(); i++)
+        ScoreFactory sourceBuilder = new ScoreFactory();
+        LicenseRecord sourceLesson = sourceBuilder.BuildScore();
+        Cell[] keyCells = new Cell[4];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty); ;
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty); ;
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty); ;
+        keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty); ;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = 8;
+        int steps = 5;
+        derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells);
+        for (int setIndex = 0; setIndex < derivedLesson.GetItemCount(); setIndex++)
         {
-            RecordSet tempcontainer = datamap.GetItemAt(i);
-            for (int m = 0; m < tempcontainer.GetSelectedCount(); m++)
+            RecordSet exerciseSet = derivedLesson.GetItemAt(setIndex);
+            for (int rowIndex = 0; rowIndex < exerciseSet.GetSelectedCount(); rowIndex++)
             {
-                LayoutNode tempprice = tempcontainer.GetSelectedItem(m);
-                if (tempprice.GetChildCount() >= 2)
+                LayoutNode row = exerciseSet.GetSelectedItem(rowIndex);
+                if (row.GetChildCount() >= 2)
                 {
-                    LayoutNode tempprice1_1;
-                    LayoutNode tempprice1_2;
-                    LayoutNode tempprice1_3;
-                    LayoutNode tempprice1_4;
-                    LayoutNode tempprice1_5;
-                    LayoutNode tempprice1_6;
-                    if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926648), StringTable.Get(1511926762)},MatchMode.CurrentAndDayBeforeCurrent))
+                    LayoutNode shiftedRow1;
+                    LayoutNode shiftedRow2;
+                    LayoutNode shiftedRow3;
+                    LayoutNode shiftedRow4;
+                    LayoutNode shiftedRow5;
+                    LayoutNode shiftedRow6;
+                    if (Reorderer.Matches(row,new string[]{StringTable.Get(1511926648), StringTable.Get(1511926762)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_1 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_1, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_1, m);
+                        shiftedRow1 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow1, row);
+                        exerciseSet.ReplaceItem(shiftedRow1, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926762), StringTable.Get(1511926648)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row,new string[]{StringTable.Get(1511926762), StringTable.Get(1511926648)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_2 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_2, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_2, m);
+                        shiftedRow2 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow2, row);
+                        exerciseSet.ReplaceItem(shiftedRow2, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926518), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row,new string[]{StringTable.Get(1511926518), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_3 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_3, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_3, m);
+                        shiftedRow3 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow3, row);
+                        exerciseSet.ReplaceItem(shiftedRow3, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926525), StringTable.Get(1511926518)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row,new string[]{StringTable.Get(1511926525), StringTable.Get(1511926518)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_4 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_4, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_4, m);
+                        shiftedRow4 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow4, row);
+                        exerciseSet.ReplaceItem(shiftedRow4, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511926525), StringTable.Get(1511930046)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row,new string[]{StringTable.Get(1511926525), StringTable.Get(1511930046)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_5 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_5, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_5, m);
+                        shiftedRow5 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow5, row);
+                        exerciseSet.ReplaceItem(shiftedRow5, rowIndex);
                     }
-                    else if (Reorderer.Matches(tempprice,new string[]{StringTable.Get(1511930046), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
+                    else if (Reorderer.Matches(row,new string[]{StringTable.Get(1511930046), StringTable.Get(1511926525)},MatchMode.CurrentAndDayBeforeCurrent))
                     {
-                        tempprice1_6 = pricemanager.Shift(tempprice, -1);
-                        pricemanager.CopyState(tempprice1_6, tempprice);
-                        tempcontainer.ReplaceItem(tempprice1_6, m);
+                        shiftedRow6 = reorderer.Shift(row, -1);
+                        reorderer.CopyState(shiftedRow6, row);
+                        exerciseSet.ReplaceItem(shiftedRow6, rowIndex);
                     }
                 }
             }
         }
-        datamap.SetTitle(StringTable.Get(1511946873));
-        datamap.priority = 1;
-        datamap.SetCategory(StringTable.Get(1511946873));
-        return datamap;
+        derivedLesson.SetTitle(StringTable.Get(1511946873));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511946873));
+        return derivedLesson;
     }
 
 }
