@@ -1,39 +1,39 @@
 public sealed class ParameterizedTableBuilder
 {
-    public LicenseRecord BuildTableForMode(int atype)
+    public LicenseRecord BuildTableForMode(int variant)
     {
-        ScheduleBuilder2 x128second = new ScheduleBuilder2();
-        LicenseRecord datamap = x128second.Create(atype);
-        Cell[] parameters = new Cell[6];
-        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
-        parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
-        parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
+        ScheduleBuilder2 sourceBuilder = new ScheduleBuilder2();
+        LicenseRecord sourceLesson = sourceBuilder.Create(variant);
+        Cell[] keyCells = new Cell[6];
+        keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        keyCells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
+        keyCells[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
+        keyCells[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
 
-        Reorderer pricemanager = new Reorderer();
-        LicenseRecord datamap1 = null;
-        int sizenumberofsymbols = 3;
-        int sizenumberoftime = 1;
-        if (atype == 0)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = 3;
+        int steps = 1;
+        if (variant == 0)
         {
-            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells, variant);
         }
-        else if (atype == 1)
+        else if (variant == 1)
         {
-            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells, variant);
         }
-        else if (atype == 2)
+        else if (variant == 2)
         {
-            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells, variant);
         }
 
 
-        datamap1.SetTitle(StringTable.Get(1511946969));
-        datamap1.priority = 1;
-        datamap1.SetCategory(StringTable.Get(1511946992));
-        return datamap1;
+        derivedLesson.SetTitle(StringTable.Get(1511946969));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511946992));
+        return derivedLesson;
     }
 
 

@@ -1,35 +1,35 @@
 public sealed class ParameterizedThreeColumnBuilder
 {
-    public LicenseRecord BuildThreeColumnTableForMode(int atype)
+    public LicenseRecord BuildThreeColumnTableForMode(int variant)
     {
-        ChartBuilder x128btempcostaveragingsystembasedon = new ChartBuilder();
-        LicenseRecord datamap = x128btempcostaveragingsystembasedon.CreateChart(atype);
-        Cell[] parameters = new Cell[3];
-        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        ChartBuilder sourceBuilder = new ChartBuilder();
+        LicenseRecord sourceLesson = sourceBuilder.CreateChart(variant);
+        Cell[] keyCells = new Cell[3];
+        keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
 
-        Reorderer pricemanager = new Reorderer();
-        LicenseRecord datamap1 = null;
-        int sizenumberofsymbols = 2;
-        int sizenumberoftime = 1;
-        if (atype == 0)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord derivedLesson = null;
+        int semitones = 2;
+        int steps = 1;
+        if (variant == 0)
         {
-            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells, variant);
         }
-        else if (atype == 1)
+        else if (variant == 1)
         {
-            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells, variant);
         }
-        else if (atype == 2)
+        else if (variant == 2)
         {
-            datamap1 = pricemanager.Reorder(datamap, sizenumberofsymbols, sizenumberoftime, parameters, atype);
+            derivedLesson = reorderer.Reorder(sourceLesson, semitones, steps, keyCells, variant);
         }
 
-        datamap1.SetTitle(StringTable.Get(1511947522));
-        datamap1.priority = 1;
-        datamap1.SetCategory(StringTable.Get(1511947545));
-        return datamap1;
+        derivedLesson.SetTitle(StringTable.Get(1511947522));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511947545));
+        return derivedLesson;
     }
 
 }
