@@ -9,17 +9,17 @@ public sealed class FilterSource
 {
 	private static readonly int[][] Rows = { new[] { 1511925801 } };
 
-	public LicenseRecord cqz()
+	public LicenseRecord BuildFilteredTableSource()
 	{
 		return PlaceholderLesson.Build(8, 0, 3, Rows);
 	}
 
-	public LicenseRecord cra()
+	public LicenseRecord BuildPlainTableSource()
 	{
 		return PlaceholderLesson.Build(8, 1, 3, PlaceholderLesson.Keys);
 	}
 
-	public LicenseRecord crb()
+	public LicenseRecord BuildAlternateTableSource()
 	{
 		return PlaceholderLesson.Build(8, 1, 3, PlaceholderLesson.Keys);
 	}

@@ -4,70 +4,70 @@ public sealed class FilteredTableBuilder
 {
     public LicenseRecord BuildFilteredTable()
     {
-        FilterSource x1ayrtakh4preampling = new FilterSource();
-        Reorderer pricemanager = new Reorderer();
-        Cell[] parameters = new Cell[6];
-        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
-        parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
-        parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
-        LicenseRecord datamap = pricemanager.Reorder(x1ayrtakh4preampling.cqz(), 1, 0, parameters);
-        for (int i = 0; i < datamap.Items.GetItemCount(); i++)
+        FilterSource sourceBuilder = new FilterSource();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[6];
+        keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        keyCells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
+        keyCells[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
+        keyCells[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
+        LicenseRecord derivedLesson = reorderer.Reorder(sourceBuilder.BuildFilteredTableSource(), 1, 0, keyCells);
+        for (int setIndex = 0; setIndex < derivedLesson.Items.GetItemCount(); setIndex++)
         {
-            for (int m = 0; m < datamap.Items.GetItem(i).GetSelectedCount(); m++)
+            for (int rowIndex = 0; rowIndex < derivedLesson.Items.GetItem(setIndex).GetSelectedCount(); rowIndex++)
             {
-                if (datamap.Items.GetItem(i).GetItem(m).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))
+                if (derivedLesson.Items.GetItem(setIndex).GetItem(rowIndex).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925801)))
                 {
-                    LayoutNode tempprice = datamap.Items.GetItem(i).GetItem(m);
-                    LayoutNode tempprice1 = pricemanager.Shift(tempprice, -1);
-                    pricemanager.CopyState(tempprice1, tempprice);
-                    datamap.Items.GetItem(i).ReplaceItem(tempprice1, m);
+                    LayoutNode row = derivedLesson.Items.GetItem(setIndex).GetItem(rowIndex);
+                    LayoutNode shiftedRow = reorderer.Shift(row, -1);
+                    reorderer.CopyState(shiftedRow, row);
+                    derivedLesson.Items.GetItem(setIndex).ReplaceItem(shiftedRow, rowIndex);
                 }
             }
         }
-        datamap.SetTitle(StringTable.Get(1511946908));
-        datamap.priority = 1;
-        datamap.SetCategory(StringTable.Get(1511946908));
-        return datamap;
+        derivedLesson.SetTitle(StringTable.Get(1511946908));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511946908));
+        return derivedLesson;
     }
 
 
     public LicenseRecord BuildPlainTable()
     {
-        FilterSource x2ayrtakh4preampling = new FilterSource();
-        Reorderer pricemanager = new Reorderer();
-        Cell[] parameters = new Cell[6];
-        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
-        parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
-        parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
-        LicenseRecord datamap = pricemanager.Reorder(x2ayrtakh4preampling.cra(), 1, 0, parameters);
-        datamap.SetTitle(StringTable.Get(1511946929));
-        datamap.priority = 1;
-        datamap.SetCategory(StringTable.Get(1511946929));
-        return datamap;
+        FilterSource sourceBuilder = new FilterSource();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[6];
+        keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        keyCells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
+        keyCells[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
+        keyCells[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
+        LicenseRecord derivedLesson = reorderer.Reorder(sourceBuilder.BuildPlainTableSource(), 1, 0, keyCells);
+        derivedLesson.SetTitle(StringTable.Get(1511946929));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511946929));
+        return derivedLesson;
     }
 
 
     public LicenseRecord BuildAlternateTable()
     {
-        FilterSource x3ayrtakh4preampling = new FilterSource();
-        Reorderer pricemanager = new Reorderer();
-        Cell[] parameters = new Cell[6];
-        parameters[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
-        parameters[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
-        parameters[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
-        parameters[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
-        parameters[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
-        parameters[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
-        LicenseRecord datamap = pricemanager.Reorder(x3ayrtakh4preampling.crb(), 1, 0, parameters);
-        datamap.SetTitle(StringTable.Get(1511946950));
-        datamap.priority = 1;
-        datamap.SetCategory(StringTable.Get(1511946950));
-        return datamap;
+        FilterSource sourceBuilder = new FilterSource();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[6];
+        keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty); ;
+        keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty); ;
+        keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty); ;
+        keyCells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty); ;
+        keyCells[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty); ;
+        keyCells[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty); ;
+        LicenseRecord derivedLesson = reorderer.Reorder(sourceBuilder.BuildAlternateTableSource(), 1, 0, keyCells);
+        derivedLesson.SetTitle(StringTable.Get(1511946950));
+        derivedLesson.priority = 1;
+        derivedLesson.SetCategory(StringTable.Get(1511946950));
+        return derivedLesson;
     }
 }
