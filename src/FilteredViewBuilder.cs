@@ -14,15 +14,15 @@ public sealed class FilteredViewBuilder
     /// </summary>
     public LicenseRecord BuildFilteredViewOne()
     {
-        PlanFactory rsOut = new PlanFactory();
-        Reorderer sGenerator = new Reorderer();
-        Cell[] IOs = new Cell[5];
-        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
-        IOs[1] = new Cell("Circle", String.Empty, String.Empty);
-        IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
-        IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
-        IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
-        LicenseRecord Result = sGenerator.Reorder(rsOut.BuildPrimaryPlan(), 1, 1, IOs);
+        PlanFactory sourceBuilder = new PlanFactory();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[5];
+        keyCells[0] = new Cell("Layouts", String.Empty, String.Empty);
+        keyCells[1] = new Cell("Circle", String.Empty, String.Empty);
+        keyCells[2] = new Cell("Beam Name", String.Empty, String.Empty);
+        keyCells[3] = new Cell("Length (m)", String.Empty, String.Empty);
+        keyCells[4] = new Cell("Width (m)", String.Empty, String.Empty);
+        LicenseRecord Result = reorderer.Reorder(sourceBuilder.BuildPrimaryPlan(), 1, 1, keyCells);
         for (int i = 0; i < Result.Items.GetItemCount(); i++)
         {
             for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
@@ -32,12 +32,12 @@ public sealed class FilteredViewBuilder
                 // Substring throws ArgumentOutOfRangeException.
                 if (Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("p"))
                 {
-                    LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
+                    LayoutNode row = Result.Items.GetItem(i).GetItem(j);
                     // The rebuilt node replaces the original at the same index j, so the loop goes
                     // on over the same positions.
-                    LayoutNode IsTake = sGenerator.Shift(CurrentIS, -1);
-                    sGenerator.CopyState(IsTake, CurrentIS);
-                    Result.Items.GetItem(i).ReplaceItem(IsTake, j);
+                    LayoutNode shiftedRow = reorderer.Shift(row, -1);
+                    reorderer.CopyState(shiftedRow, row);
+                    Result.Items.GetItem(i).ReplaceItem(shiftedRow, j);
                 }
             }
         }
@@ -55,25 +55,25 @@ public sealed class FilteredViewBuilder
     /// </summary>
     public LicenseRecord BuildFilteredViewTwo()
     {
-        PlanFactory rsOut = new PlanFactory();
-        Reorderer sGenerator = new Reorderer();
-        Cell[] IOs = new Cell[5];
-        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
-        IOs[1] = new Cell("Circle", String.Empty, String.Empty);
-        IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
-        IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
-        IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
-        LicenseRecord Result = sGenerator.Reorder(rsOut.BuildSecondaryPlan(), 1, 1, IOs);
+        PlanFactory sourceBuilder = new PlanFactory();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[5];
+        keyCells[0] = new Cell("Layouts", String.Empty, String.Empty);
+        keyCells[1] = new Cell("Circle", String.Empty, String.Empty);
+        keyCells[2] = new Cell("Beam Name", String.Empty, String.Empty);
+        keyCells[3] = new Cell("Length (m)", String.Empty, String.Empty);
+        keyCells[4] = new Cell("Width (m)", String.Empty, String.Empty);
+        LicenseRecord Result = reorderer.Reorder(sourceBuilder.BuildSecondaryPlan(), 1, 1, keyCells);
         for (int i = 0; i < Result.Items.GetItemCount(); i++)
         {
             for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
             {
                 if (Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("p"))
                 {
-                    LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
-                    LayoutNode IsTake = sGenerator.Shift(CurrentIS, -1);
-                    sGenerator.CopyState(IsTake, CurrentIS);
-                    Result.Items.GetItem(i).ReplaceItem(IsTake, j);
+                    LayoutNode row = Result.Items.GetItem(i).GetItem(j);
+                    LayoutNode shiftedRow = reorderer.Shift(row, -1);
+                    reorderer.CopyState(shiftedRow, row);
+                    Result.Items.GetItem(i).ReplaceItem(shiftedRow, j);
                 }
             }
         }
@@ -90,25 +90,25 @@ public sealed class FilteredViewBuilder
     /// </summary>
     public LicenseRecord BuildFilteredViewThree()
     {
-        PlanFactory rsOut = new PlanFactory();
-        Reorderer sGenerator = new Reorderer();
-        Cell[] IOs = new Cell[5];
-        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
-        IOs[1] = new Cell("Circle", String.Empty, String.Empty);
-        IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
-        IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
-        IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
-        LicenseRecord Result = sGenerator.Reorder(rsOut.BuildTertiaryPlan(), 1, 1, IOs);
+        PlanFactory sourceBuilder = new PlanFactory();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[5];
+        keyCells[0] = new Cell("Layouts", String.Empty, String.Empty);
+        keyCells[1] = new Cell("Circle", String.Empty, String.Empty);
+        keyCells[2] = new Cell("Beam Name", String.Empty, String.Empty);
+        keyCells[3] = new Cell("Length (m)", String.Empty, String.Empty);
+        keyCells[4] = new Cell("Width (m)", String.Empty, String.Empty);
+        LicenseRecord Result = reorderer.Reorder(sourceBuilder.BuildTertiaryPlan(), 1, 1, keyCells);
         for (int i = 0; i < Result.Items.GetItemCount(); i++)
         {
             for (int j = 0; j < Result.Items.GetItem(i).GetSelectedCount(); j++)
             {
                 if (Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("c") || Result.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals("p"))
                 {
-                    LayoutNode CurrentIS = Result.Items.GetItem(i).GetItem(j);
-                    LayoutNode IsTake = sGenerator.Shift(CurrentIS, -1);
-                    sGenerator.CopyState(IsTake, CurrentIS);
-                    Result.Items.GetItem(i).ReplaceItem(IsTake, j);
+                    LayoutNode row = Result.Items.GetItem(i).GetItem(j);
+                    LayoutNode shiftedRow = reorderer.Shift(row, -1);
+                    reorderer.CopyState(shiftedRow, row);
+                    Result.Items.GetItem(i).ReplaceItem(shiftedRow, j);
                 }
             }
         }
