@@ -1,6 +1,6 @@
 /// <summary>
 /// Holds no fields. Each BuildScore call builds a new record, new groups, new nodes and a new
-/// clickCell, so two calls never share any of them.
+/// separator, so two calls never share any of them.
 /// </summary>
 public sealed class ScoreFactory
 {
@@ -24,24 +24,24 @@ public sealed class ScoreFactory
 		record.SetCategory(StringTable.Get(1511925612));
 		// This is the only Cell reused across nodes. Every other step gets a fresh Cell, even when
 		// its key repeats an earlier one.
-		Cell clickCell = new Cell(StringTable.Get(1511925950), string.Empty, string.Empty);
-		// clickCell is one instance added to every six-step node in this method, so IsSeparator is set
+		Cell separator = new Cell(StringTable.Get(1511925950), string.Empty, string.Empty);
+		// separator is one instance added to every six-step node in this method, so IsSeparator is set
 		// here once, before its first use, and holds for all of them. Changing this cell or its
 		// flag changes every node that holds it.
-		clickCell.IsSeparator = true;
+		separator.IsSeparator = true;
 		RecordSet set = new RecordSet(StringTable.Get(1511926430));
 		set.Identifier = StringTable.Get(1511925655);
 		set.Caption = StringTable.Get(1511926479);
 		set.Depth = 1;
-		// A six-step node has clickCell fourth, and its fifth and sixth steps repeat its first and
-		// third. Here that is 1511926016, 1511926906, 1511926504, clickCell, 1511926016,
-		// 1511926504. When the first or third step changes, the repeat after clickCell has to
+		// A six-step node has separator fourth, and its fifth and sixth steps repeat its first and
+		// third. Here that is 1511926016, 1511926906, 1511926504, separator, 1511926016,
+		// 1511926504. When the first or third step changes, the repeat after separator has to
 		// change with it.
 		LayoutNode node = new LayoutNode();
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926906), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -49,7 +49,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -57,14 +57,14 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
 		record.Items.AddItem(set);
 		// This is the two-step form of the group above. Each node keeps only the first and third
 		// step of the matching six-step node, in the same order, for example 1511926016 then
-		// 1511926504. The second step and clickCell are dropped. Editing a six-step node calls for
+		// 1511926504. The second step and separator are dropped. Editing a six-step node calls for
 		// the same edit here, in the next two groups and in every later review that reuses the
 		// pair.
 		set = new RecordSet(StringTable.Get(1511926532));
@@ -133,7 +133,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -141,7 +141,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926859), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -149,7 +149,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -284,7 +284,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -292,7 +292,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926497), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -300,7 +300,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -454,7 +454,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511926504), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511926016), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -462,7 +462,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511927278), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511927278), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -470,7 +470,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -642,7 +642,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511926490), string.Empty, string.Empty));
 		set.AddItem(node);
 		record.Items.AddItem(set);
-		// The third item of this caption holds a single step, 1511925942, with no clickCell and no
+		// The third item of this caption holds a single step, 1511925942, with no separator and no
 		// repeat. So the two-step groups that follow keep it as a one-step node.
 		set = new RecordSet(StringTable.Get(1511927685));
 		set.Identifier = StringTable.Get(1511925655);
@@ -652,7 +652,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511927278), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925942), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511927278), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		set.AddItem(node);
@@ -660,7 +660,7 @@ public sealed class ScoreFactory
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925935), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
-		node.AddChild(clickCell);
+		node.AddChild(separator);
 		node.AddChild(new Cell(StringTable.Get(1511925966), string.Empty, string.Empty));
 		node.AddChild(new Cell(StringTable.Get(1511925950), string.Empty, string.Empty));
 		set.AddItem(node);
