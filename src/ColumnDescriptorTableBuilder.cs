@@ -12,11 +12,11 @@ public sealed class ColumnDescriptorTableBuilder
         tTable.priority = 1;
         tTable.SetCategory(StringTable.Get(1511923419));
 
-        RecordSet pRow = new RecordSet(string.Empty);
-        pRow.Identifier = StringTable.Get(1511926596);
-        pRow.Caption = string.Empty;
-        pRow.Depth = 2;
-        pRow.IsEnabled = true;
+        RecordSet pSet = new RecordSet(string.Empty);
+        pSet.Identifier = StringTable.Get(1511926596);
+        pSet.Caption = string.Empty;
+        pSet.Depth = 2;
+        pSet.IsEnabled = true;
 
         int nFixedCount = 15;
         string[] tTypes =
@@ -42,24 +42,24 @@ public sealed class ColumnDescriptorTableBuilder
             LayoutNode pNode = new LayoutNode();
             pNode.isSelectable = false;
             pNode.AddChild(new Cell(sType, string.Empty, string.Empty));
-            pRow.AddItem(pNode);
+            pSet.AddItem(pNode);
         }
 
         SecondaryTemplateBuilder tSecondary = new SecondaryTemplateBuilder();
         LicenseRecord tTemplate = tSecondary.BuildSecondaryTemplate();
         for (int i = 0; i < tTemplate.GetItemAt(0).GetItemCount() - nFixedCount; i++)
         {
-            pRow.AddItem(tTemplate.GetItemAt(0).GetItem(nFixedCount + i));
+            pSet.AddItem(tTemplate.GetItemAt(0).GetItem(nFixedCount + i));
         }
 
         ExtendedTemplateBuilder tExtended = new ExtendedTemplateBuilder();
         tTemplate = tExtended.BuildExtendedTemplate();
         for (int i = 0; i < tTemplate.GetItemAt(0).GetItemCount() - nFixedCount; i++)
         {
-            pRow.AddItem(tTemplate.GetItemAt(0).GetItem(nFixedCount + i));
+            pSet.AddItem(tTemplate.GetItemAt(0).GetItem(nFixedCount + i));
         }
 
-        tTable.Items.AddItem(pRow);
+        tTable.Items.AddItem(pSet);
         return tTable;
     }
 }
