@@ -138,19 +138,19 @@ public sealed partial class LayoutBuilder6
         // The indexes 0 and 3 are positions in record.Items, so they depend on the order of the
         // Add calls above. Inserting, removing or reordering a group before this point changes
         // which rows are joined here, and no error is raised.
-        int num4 = 0;
-        while (num4 < record.Items.Get(0).GetItemCount())
+        int group0RowIndex = 0;
+        while (group0RowIndex < record.Items.Get(0).GetItemCount())
         {
-            recordSet.AddItem(record.Items.Get(0).GetItem(num4));
-            num4++;
+            recordSet.AddItem(record.Items.Get(0).GetItem(group0RowIndex));
+            group0RowIndex++;
         }
         // Group 3's rows follow group 0's, so this group holds 3 + 3 = 6 rows: group 0's three
         // first, then group 3's three.
-        int num5 = 0;
-        while (num5 < record.Items.Get(3).GetItemCount())
+        int group3RowIndex = 0;
+        while (group3RowIndex < record.Items.Get(3).GetItemCount())
         {
-            recordSet.AddItem(record.Items.Get(3).GetItem(num5));
-            num5++;
+            recordSet.AddItem(record.Items.Get(3).GetItem(group3RowIndex));
+            group3RowIndex++;
         }
         record.Items.Add(recordSet);
         // Group 7 holds the same six rows as group 6, written out and interleaved: group 0's first
@@ -244,20 +244,20 @@ public sealed partial class LayoutBuilder6
         recordSet.Identifier = StringTable.Get(1511926445);
         recordSet.Caption = StringTable.Get(1511927474);
         recordSet.Depth = 1;
-        int num6 = 0;
-        while (num6 < record.Items.Get(6).GetItemCount())
+        int group6RowIndex = 0;
+        while (group6RowIndex < record.Items.Get(6).GetItemCount())
         {
-            recordSet.AddItem(record.Items.Get(6).GetItem(num6));
-            num6++;
+            recordSet.AddItem(record.Items.Get(6).GetItem(group6RowIndex));
+            group6RowIndex++;
         }
-        int num7 = 0;
+        int group8RowIndex = 0;
         // Index 8 is the depth-1 group of its caption, in order G, H, I. Groups 9 and 10 hold the
         // same rows in a different order, so pointing this at either of them would change the row
         // order of group 11.
-        while (num7 < record.Items.Get(8).GetItemCount())
+        while (group8RowIndex < record.Items.Get(8).GetItemCount())
         {
-            recordSet.AddItem(record.Items.Get(8).GetItem(num7));
-            num7++;
+            recordSet.AddItem(record.Items.Get(8).GetItem(group8RowIndex));
+            group8RowIndex++;
         }
         record.Items.Add(recordSet);
         // Group 12 uses group 7's order with the rows of group 10 (H, I, G) placed at positions 1,
