@@ -1054,11 +1054,11 @@ public sealed class LayoutBuilder7
         // another set's rows, or a different number of them, while index 27 still exists.
         // GetItemCount is read on every pass, but only the new set receives rows, so the count
         // stays at 14 for the whole loop.
-        for (int num = 0; num < record.Items.GetAt(27).GetItemCount(); num++)
+        for (int rowIndex = 0; rowIndex < record.Items.GetAt(27).GetItemCount(); rowIndex++)
         {
             // The rows are read back through record.Items because by now the local recordSet
             // refers to the new set, and node holds only the last row of the earlier one.
-            node = record.Items.GetAt(27).GetItem(num);
+            node = record.Items.GetAt(27).GetItem(rowIndex);
             // Each row goes through LayoutNode.Clone before it is added. This set therefore gets
             // whatever Clone returns, not the LayoutNode instances set 27 already holds. Adding
             // node directly would place one row object in two sets. The shared separator is not
