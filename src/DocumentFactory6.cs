@@ -14,7 +14,7 @@ public sealed class DocumentFactory6
 
     
     /// <summary>
-    /// Adds the sets to license.Items in source order, so their indices, counted from zero over the
+    /// Adds the sets to record.Items in source order, so their indices, counted from zero over the
     /// Add calls in this method, are fixed by position. The last set, index 28, is filled by
     /// cloning the rows of index 27. Moving, adding or removing any earlier set changes which set
     /// gets copied.
@@ -22,10 +22,10 @@ public sealed class DocumentFactory6
     public LicenseRecord BuildDocument()
     {
         // The same string id is passed to the constructor and to SetCategory.
-        LicenseRecord license = new LicenseRecord(StringTable.GetString(1511924163));
-        license.revision = 0;
-        license.priority = 1;
-        license.SetCategory(StringTable.GetString(1511924163));
+        LicenseRecord record = new LicenseRecord(StringTable.GetString(1511924163));
+        record.revision = 0;
+        record.priority = 1;
+        record.SetCategory(StringTable.GetString(1511924163));
         // One separator Cell is created and the same instance is added three times to every split
         // row in the method. A change made to it after this point appears everywhere it was added.
         // Its text id 1511925950 is also used for ordinary cells, such as the second cell of the
@@ -96,7 +96,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511926490), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // Throughout this method, Identifier 1511924238 always goes with Depth 1, 1511924261 with
         // Depth 0, 1511924284 with Depth 2, and 1511924186 with Depth 1. Changing one of the pair
         // without the other breaks that pattern.
@@ -122,7 +122,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511926490), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // The rows match the three rows of the set before, cell for cell. In some Caption groups,
         // such as 1511926637 and 1511927463, the Depth 0 set lists them in a different order.
         recordSet = new RecordSet(StringTable.GetString(1511926581));
@@ -147,7 +147,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511926490), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // The Depth 2 set of the first group repeats the same three rows again. Only the later
         // groups give Depth 2 sets more rows than their Depth 1 companion.
         recordSet = new RecordSet(StringTable.GetString(1511926622));
@@ -172,7 +172,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511926490), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // This starts the second Caption group, with the same layout as the first: one split set
         // followed by three plain sets of four-cell rows taken from its last groups.
         recordSet = new RecordSet(StringTable.GetString(1511926663));
@@ -230,7 +230,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511926016), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926504), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511926678));
         recordSet.Identifier = StringTable.GetString(1511924238);
         recordSet.Caption = StringTable.GetString(1511926637);
@@ -253,7 +253,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511926016), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926504), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511926693));
         recordSet.Identifier = StringTable.GetString(1511924261);
         recordSet.Caption = StringTable.GetString(1511926637);
@@ -276,7 +276,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925935), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511926725));
         recordSet.Identifier = StringTable.GetString(1511924284);
         recordSet.Caption = StringTable.GetString(1511926637);
@@ -299,7 +299,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925935), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // This is the first set whose rows come from two earlier Caption groups: the plain rows of
         // 1511926479 and of 1511926637. It is also the first with a locked row.
         recordSet = new RecordSet(StringTable.GetString(1511927108));
@@ -349,7 +349,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511926016), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926504), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // Depth 2 sets never carry locked or depth-5 rows in this method, even when the Depth 1
         // set with the same Caption does. This one lists six rows drawn from the two earlier
         // groups.
@@ -393,7 +393,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925935), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // This set's split rows use text id 1511926648, which appears in no earlier set, so the
         // next three sets are the first to contain it as a plain row.
         recordSet = new RecordSet(StringTable.GetString(1511927145));
@@ -451,7 +451,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925950), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511927167));
         recordSet.Identifier = StringTable.GetString(1511924238);
         recordSet.Caption = StringTable.GetString(1511927463);
@@ -474,7 +474,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925950), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511927181));
         recordSet.Identifier = StringTable.GetString(1511924261);
         recordSet.Caption = StringTable.GetString(1511927463);
@@ -497,7 +497,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925950), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511927203));
         recordSet.Identifier = StringTable.GetString(1511924284);
         recordSet.Caption = StringTable.GetString(1511927463);
@@ -520,7 +520,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925950), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // The locked and depth-5 pair appears twice here, making 8 rows. The count of pairs rises
         // by one in each later Identifier 1511924238 set that has them: 1, 2, 3, then 4 in set 26.
         recordSet = new RecordSet(StringTable.GetString(1511927505));
@@ -587,7 +587,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925950), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925942), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // There are 9 rows, none locked or indented, mixing rows from the sets with Captions
         // 1511926479, 1511926637 and 1511927463.
         recordSet = new RecordSet(StringTable.GetString(1511927527));
@@ -648,7 +648,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925935), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // In this split set the fourth group adds its new cell at the end in the first row and at
         // the front in the others. No single rule fixes where the added cell goes.
         recordSet = new RecordSet(StringTable.GetString(1511927541));
@@ -706,7 +706,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926490), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511927580));
         recordSet.Identifier = StringTable.GetString(1511924238);
         recordSet.Caption = StringTable.GetString(1511927494);
@@ -729,7 +729,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926490), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511927602));
         recordSet.Identifier = StringTable.GetString(1511924261);
         recordSet.Caption = StringTable.GetString(1511927494);
@@ -752,7 +752,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925935), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925950), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511927635));
         recordSet.Identifier = StringTable.GetString(1511924284);
         recordSet.Caption = StringTable.GetString(1511927494);
@@ -775,7 +775,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925935), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925950), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // There are three locked and depth-5 pairs, making 12 rows. Each pair keeps the locked row
         // immediately before the indented one.
         recordSet = new RecordSet(StringTable.GetString(1511927649));
@@ -860,7 +860,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511926490), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // This Depth 2 set has 12 plain rows and no locking, following the rule of the earlier
         // Depth 2 sets.
         recordSet = new RecordSet(StringTable.GetString(1511927671));
@@ -939,7 +939,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925935), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // This split set introduces text id 1511926525. It also ends with a one-cell row, so rows
         // are not always four cells or fifteen children.
         recordSet = new RecordSet(StringTable.GetString(1511927685));
@@ -985,7 +985,7 @@ public sealed class DocumentFactory6
         node = new LayoutNode();
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // The two four-cell rows are the last groups of the split set above, and the one-cell row
         // is repeated as it stands.
         recordSet = new RecordSet(StringTable.GetString(1511927707));
@@ -1007,7 +1007,7 @@ public sealed class DocumentFactory6
         node = new LayoutNode();
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511923773));
         recordSet.Identifier = StringTable.GetString(1511924261);
         recordSet.Caption = StringTable.GetString(1511927616);
@@ -1027,7 +1027,7 @@ public sealed class DocumentFactory6
         node = new LayoutNode();
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         recordSet = new RecordSet(StringTable.GetString(1511923795));
         recordSet.Identifier = StringTable.GetString(1511924284);
         recordSet.Caption = StringTable.GetString(1511927616);
@@ -1047,7 +1047,7 @@ public sealed class DocumentFactory6
         node = new LayoutNode();
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // Set 26 has 15 rows: four locked and depth-5 pairs, then the one-cell row last. It is the
         // only set that combines locked rows with a one-cell row.
         recordSet = new RecordSet(StringTable.GetString(1511923809));
@@ -1149,7 +1149,7 @@ public sealed class DocumentFactory6
         node = new LayoutNode();
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // Set 27 has 14 plain rows, with no locked, indented, split or one-cell rows. It is the
         // source of the combined set below, so any edit here also changes that set's rows.
         recordSet = new RecordSet(StringTable.GetString(1511923831));
@@ -1240,7 +1240,7 @@ public sealed class DocumentFactory6
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
         node.AddChild(new Cell(StringTable.GetString(1511925935), string.Empty, string.Empty));
         recordSet.AddItem(node);
-        license.Items.Add(recordSet);
+        record.Items.Add(recordSet);
         // This is the combined set. It shares Caption 1511926708 with sets 26 and 27 and has Depth
         // 2 like set 27, but Identifier 1511927017 appears nowhere else in this method.
         recordSet = new RecordSet(StringTable.GetString(1511923845));
@@ -1255,17 +1255,17 @@ public sealed class DocumentFactory6
         // 1511924284 and Caption 1511926708. The loop bound is read from that set, not from the
         // set being filled, so adding clones does not move it. That set received 14 AddItem calls
         // above, so 14 rows are copied.
-        for (int index = 0; index < license.Items.Get(27).GetItemCount(); index++)
+        for (int index = 0; index < record.Items.Get(27).GetItemCount(); index++)
         {
             // The row is read from set 27 on each pass and handed to LayoutNode.Clone, so the new
             // set gets whatever Clone returns, not the node object that set 27 already holds.
-            node = license.Items.Get(27).GetItem(index);
+            node = record.Items.Get(27).GetItem(index);
             recordSet.AddItem(LayoutNode.Clone(node));
         }
         // This set is added only after the loop, so it lands at index 28, and its own rows are
         // never part of the set it copies from.
-        license.Items.Add(recordSet);
-        return license;
+        record.Items.Add(recordSet);
+        return record;
     }
 
 
