@@ -6,22 +6,22 @@ public sealed class AssignmentTableBuilder
 
     public LicenseRecord BuildAssignmentLayout()
     {
-        ProjectFactory2 sScene = new ProjectFactory2();
-        LicenseRecord Black = sScene.BuildProject();
-        Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        ProjectFactory2 sourceBuilder = new ProjectFactory2();
+        LicenseRecord source = sourceBuilder.BuildProject();
+        Cell[] keyCells = new Cell[3];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
 
-        Reorderer sPlacements = new Reorderer();
-        LicenseRecord Colored = null;
-        int nStartHeight = 3;
-        int nHeightDelta = 2;
-        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 3;
+        int steps = 2;
+        lesson = reorderer.Reorder(source, semitones, steps, keyCells);
 
-        Colored.SetTitle(StringTable.Get(1511916290));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511916290));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511916290));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916290));
+        return lesson;
     }
 }

@@ -8,94 +8,94 @@ public sealed class FirstLetterFilterSet
 
     public LicenseRecord ApplyFirstLetterFilterA()
     {
-        PlanFactory tPlans = new PlanFactory();
-        Reorderer sPlacements = new Reorderer();
-        Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        LicenseRecord Colored = sPlacements.Reorder(tPlans.BuildPrimaryPlan(), 3, 2, RunTypes);
+        PlanFactory sourceBuilder = new PlanFactory();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[3];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        LicenseRecord lesson = reorderer.Reorder(sourceBuilder.BuildPrimaryPlan(), 3, 2, keyCells);
 
-        for (int i = 0; i < Colored.Items.GetItemCount(); i++)
+        for (int i = 0; i < lesson.Items.GetItemCount(); i++)
         {
-            for (int j = 0; j < Colored.Items.GetItem(i).GetSelectedCount(); j++)
+            for (int j = 0; j < lesson.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
-                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
+                if (lesson.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || lesson.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
-                    LayoutNode pFromList = Colored.Items.GetItem(i).GetItem(j);
-                    LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
-                    sPlacements.copyPlacement(pTemp, pFromList);
-                    Colored.Items.GetItem(i).ReplaceItem(pTemp, j);
+                    LayoutNode row = lesson.Items.GetItem(i).GetItem(j);
+                    LayoutNode shifted = reorderer.Create_Placement(row, -1);
+                    reorderer.copyPlacement(shifted, row);
+                    lesson.Items.GetItem(i).ReplaceItem(shifted, j);
                 }
             }
         }
 
-        Colored.SetTitle(StringTable.Get(1511916194));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511916194));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511916194));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916194));
+        return lesson;
     }
 
     public LicenseRecord ApplyFirstLetterFilterB()
     {
-        PlanFactory tPlans = new PlanFactory();
-        Reorderer sPlacements = new Reorderer();
-        Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        LicenseRecord Colored = sPlacements.Reorder(tPlans.BuildSecondaryPlan(), 3, 2, RunTypes);
+        PlanFactory sourceBuilder = new PlanFactory();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[3];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        LicenseRecord lesson = reorderer.Reorder(sourceBuilder.BuildSecondaryPlan(), 3, 2, keyCells);
 
-        for (int i = 0; i < Colored.Items.GetItemCount(); i++)
+        for (int i = 0; i < lesson.Items.GetItemCount(); i++)
         {
-            for (int j = 0; j < Colored.Items.GetItem(i).GetSelectedCount(); j++)
+            for (int j = 0; j < lesson.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
-                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
+                if (lesson.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || lesson.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
-                    LayoutNode pFromList = Colored.Items.GetItem(i).GetItem(j);
-                    LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
-                    sPlacements.copyPlacement(pTemp, pFromList);
-                    Colored.Items.GetItem(i).ReplaceItem(pTemp, j);
+                    LayoutNode row = lesson.Items.GetItem(i).GetItem(j);
+                    LayoutNode shifted = reorderer.Create_Placement(row, -1);
+                    reorderer.copyPlacement(shifted, row);
+                    lesson.Items.GetItem(i).ReplaceItem(shifted, j);
                 }
             }
         }
 
-        Colored.SetTitle(StringTable.Get(1511916208));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511916208));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511916208));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916208));
+        return lesson;
     }
 
     public LicenseRecord ApplyFirstLetterFilterC()
     {
-        PlanFactory tPlans = new PlanFactory();
-        Reorderer sPlacements = new Reorderer();
-        Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        LicenseRecord Colored = sPlacements.Reorder(tPlans.BuildTertiaryPlan(), 3, 2, RunTypes);
+        PlanFactory sourceBuilder = new PlanFactory();
+        Reorderer reorderer = new Reorderer();
+        Cell[] keyCells = new Cell[3];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        LicenseRecord lesson = reorderer.Reorder(sourceBuilder.BuildTertiaryPlan(), 3, 2, keyCells);
 
-        for (int i = 0; i < Colored.Items.GetItemCount(); i++)
+        for (int i = 0; i < lesson.Items.GetItemCount(); i++)
         {
-            for (int j = 0; j < Colored.Items.GetItem(i).GetSelectedCount(); j++)
+            for (int j = 0; j < lesson.Items.GetItem(i).GetSelectedCount(); j++)
             {
-                if (Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
-                    || Colored.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
+                if (lesson.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925950))
+                    || lesson.Items.GetItem(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
-                    LayoutNode pFromList = Colored.Items.GetItem(i).GetItem(j);
-                    LayoutNode pTemp = sPlacements.Create_Placement(pFromList, -1);
-                    sPlacements.copyPlacement(pTemp, pFromList);
-                    Colored.Items.GetItem(i).ReplaceItem(pTemp, j);
+                    LayoutNode row = lesson.Items.GetItem(i).GetItem(j);
+                    LayoutNode shifted = reorderer.Create_Placement(row, -1);
+                    reorderer.copyPlacement(shifted, row);
+                    lesson.Items.GetItem(i).ReplaceItem(shifted, j);
                 }
             }
         }
 
-        Colored.SetTitle(StringTable.Get(1511916230));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511916230));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511916230));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916230));
+        return lesson;
     }
 }

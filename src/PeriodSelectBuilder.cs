@@ -4,37 +4,37 @@ public sealed class PeriodSelectBuilder
     {
     }
 
-    public LicenseRecord BuildPeriodLayout(int nPeriod)
+    public LicenseRecord BuildPeriodLayout(int kind)
     {
-        CompositionFactory sScene = new CompositionFactory();
-        LicenseRecord Black = sScene.CreateComposition(nPeriod);
-        Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        CompositionFactory sourceBuilder = new CompositionFactory();
+        LicenseRecord source = sourceBuilder.CreateComposition(kind);
+        Cell[] keyCells = new Cell[3];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
 
-        Reorderer sPlacements = new Reorderer();
-        LicenseRecord Colored = null;
-        int nStartHeight = 3;
-        int nHeightDelta = 2;
-        if (nPeriod == 0)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 3;
+        int steps = 2;
+        if (kind == 0)
         {
-            Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
+            lesson = reorderer.Reorder(source, semitones, steps, keyCells, kind);
         }
-        else if (nPeriod == 1)
+        else if (kind == 1)
         {
-            nStartHeight = -9;
-            nHeightDelta = -5;
-            Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
+            semitones = -9;
+            steps = -5;
+            lesson = reorderer.Reorder(source, semitones, steps, keyCells, kind);
         }
-        else if (nPeriod == 2)
+        else if (kind == 2)
         {
-            Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes, nPeriod);
+            lesson = reorderer.Reorder(source, semitones, steps, keyCells, kind);
         }
 
-        Colored.SetTitle(StringTable.Get(1511916250));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511916274));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511916250));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916274));
+        return lesson;
     }
 }
