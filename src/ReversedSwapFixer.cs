@@ -7,63 +7,61 @@ public sealed class ReversedSwapFixer
 
     public LicenseRecord BuildReversedSwapLayout()
     {
-        ScoreBuilder2 sScene = new ScoreBuilder2();
-        LicenseRecord Black = sScene.BuildScore();
-        Cell[] RunTypes = new Cell[5];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        RunTypes[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-        RunTypes[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        ScoreBuilder2 sourceBuilder = new ScoreBuilder2();
+        LicenseRecord source = sourceBuilder.BuildScore();
+        Cell[] keyCells = new Cell[5];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
 
-        Reorderer sPlacements = new Reorderer();
-        LicenseRecord Colored = null;
-        int nStartHeight = 1;
-        int nHeightDelta = 1;
-        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 1;
+        int steps = 1;
+        lesson = reorderer.Reorder(source, semitones, steps, keyCells);
 
-        for (int i = 0; i < Colored.GetItemCount(); i++)
+        for (int i = 0; i < lesson.GetItemCount(); i++)
         {
-            RecordSet pRow = Colored.GetItemAt(i);
+            RecordSet exercise = lesson.GetItemAt(i);
 
-            for (int j = 0; j < pRow.GetSelectedCount(); j++)
+            for (int j = 0; j < exercise.GetSelectedCount(); j++)
             {
-                LayoutNode pFromOneRow = pRow.GetSelectedItem(j);
+                LayoutNode row = exercise.GetSelectedItem(j);
 
-                if (pFromOneRow.GetChildCount() >= 2)
+                if (row.GetChildCount() >= 2)
                 {
-                    LayoutNode pFromList = pFromOneRow;
-                    string[] tCompare = { StringTable.Get(1511926762), StringTable.Get(1511926859) };
-                    if (Reorderer.containsTypes(pFromList, tCompare, MatchMode.Sequence))
+                    string[] pattern = { StringTable.Get(1511926762), StringTable.Get(1511926859) };
+                    if (Reorderer.containsTypes(row, pattern, MatchMode.Sequence))
                     {
-                        LayoutNode pTemp = null;
+                        LayoutNode shifted = null;
 
-                        pTemp = sPlacements.Create_Placement(pFromOneRow, -1);
-                        sPlacements.copyPlacement(pTemp, pFromOneRow);
+                        shifted = reorderer.Create_Placement(row, -1);
+                        reorderer.copyPlacement(shifted, row);
 
-                        pRow.ReplaceItem(pTemp, j);
+                        exercise.ReplaceItem(shifted, j);
                     }
                     else
                     {
-                        LayoutNode pFromList2 = pFromOneRow;
-                        string[] tCompare2 = { StringTable.Get(1511926859), StringTable.Get(1511926762) };
-                        if (Reorderer.containsTypes(pFromList2, tCompare2, MatchMode.Sequence))
+                        string[] reversedPattern = { StringTable.Get(1511926859), StringTable.Get(1511926762) };
+                        if (Reorderer.containsTypes(row, reversedPattern, MatchMode.Sequence))
                         {
-                            LayoutNode pTemp2 = null;
+                            LayoutNode shifted = null;
 
-                            pTemp2 = sPlacements.Create_Placement(pFromOneRow, -1);
-                            sPlacements.copyPlacement(pTemp2, pFromOneRow);
+                            shifted = reorderer.Create_Placement(row, -1);
+                            reorderer.copyPlacement(shifted, row);
 
-                            pRow.ReplaceItem(pTemp2, j);
+                            exercise.ReplaceItem(shifted, j);
                         }
                     }
                 }
             }
         }
 
-        Colored.SetTitle(StringTable.Get(1511942816));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511942816));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511942816));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511942816));
+        return lesson;
     }
 }
