@@ -8,25 +8,25 @@ public sealed class AltCompactViewBuilder
     }
 
     /// <summary>
-    /// Same columns and indices (2 and 1) as CompactViewBuilder. Only the source, GrammarFactory,
+    /// Same key cells, semitones and steps (2 and 1) as CompactViewBuilder. Only the source, GrammarFactory,
     /// and the title string id differ.
     /// </summary>
     public LicenseRecord BuildAltCompactView()
     {
-        GrammarFactory rsOut = new GrammarFactory();
-        LicenseRecord Layout = rsOut.BuildGrammar();
-        Cell[] IOs = new Cell[2];
-        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
-        IOs[1] = new Cell("Detailing", String.Empty, String.Empty);
-        Reorderer sGenerator = new Reorderer();
-        LicenseRecord Result = null;
-        int indexLevel = 2;
-        int indexPartial = 1;
-        Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs);
-        Result.SetTitle(StringTable.Get(1511920958));
-        Result.priority = 1;
-        Result.SetCategory(StringTable.Get(1511920958));
+        GrammarFactory sourceBuilder = new GrammarFactory();
+        LicenseRecord source = sourceBuilder.BuildGrammar();
+        Cell[] keyCells = new Cell[2];
+        keyCells[0] = new Cell("Layouts", String.Empty, String.Empty);
+        keyCells[1] = new Cell("Detailing", String.Empty, String.Empty);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 2;
+        int steps = 1;
+        lesson = reorderer.Reorder(source, semitones, steps, keyCells);
+        lesson.SetTitle(StringTable.Get(1511920958));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511920958));
 
-        return Result;
+        return lesson;
     }
 }

@@ -8,56 +8,56 @@ public sealed class LayoutOrderer
     { }
 
     /// <summary>
-    /// Builds the score-based table with two columns, then rebuilds each selected item whose
+    /// Builds the score-based table with two key cells, then rebuilds each selected item whose
     /// children pass the exact-match check against "A","C" or "C","A".
     /// </summary>
     public LicenseRecord BuildOrderedLayout()
     {
-        ScoreBuilder2 ixIn = new ScoreBuilder2();
+        ScoreBuilder2 sourceBuilder = new ScoreBuilder2();
 
-        LicenseRecord Layout = ixIn.BuildScore();
+        LicenseRecord source = sourceBuilder.BuildScore();
 
-        Cell[] IOs = new Cell[2];
-        IOs[0] = new Cell("Layouts", string.Empty, String.Empty);
-        IOs[1] = new Cell("Circle", string.Empty, String.Empty);
+        Cell[] keyCells = new Cell[2];
+        keyCells[0] = new Cell("Layouts", string.Empty, String.Empty);
+        keyCells[1] = new Cell("Circle", string.Empty, String.Empty);
 
-        Reorderer sGenerator = new Reorderer();
-        LicenseRecord Result = null;
-        int indexLevel = -2;
-        int indexPartial = -1;
-        Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs);
-        for (int i=0;i < Result.GetItemCount();++i)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = -2;
+        int steps = -1;
+        lesson = reorderer.Reorder(source, semitones, steps, keyCells);
+        for (int i=0;i < lesson.GetItemCount();++i)
         {
-            RecordSet ItemInLayout = Result.GetItemAt(i);
-            for(int j=0;j<ItemInLayout.GetSelectedCount();j++)
+            RecordSet exercise = lesson.GetItemAt(i);
+            for(int j=0;j<exercise.GetSelectedCount();j++)
             {
-                LayoutNode CurElement = ItemInLayout.GetSelectedItem(j);
+                LayoutNode row = exercise.GetSelectedItem(j);
                 // Items with fewer than two children are never compared with the two-entry
                 // patterns.
-                if (CurElement.GetChildCount() >= 2)
+                if (row.GetChildCount() >= 2)
                 {
                     // Both orders get the same rebuild, and the replacement goes back into slot j,
                     // so each item keeps its position in the selection.
-                    if (Reorderer.Matches(CurElement, new string[2] { "A", "C" }, MatchMode.Exact))
+                    if (Reorderer.Matches(row, new string[2] { "A", "C" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_D = sGenerator.Shift(CurElement, 1);
-                        sGenerator.CopyState(Box_D, CurElement);
-                        ItemInLayout.ReplaceItem(Box_D, j);
+                        LayoutNode shifted = reorderer.Shift(row, 1);
+                        reorderer.CopyState(shifted, row);
+                        exercise.ReplaceItem(shifted, j);
                     }
-                    else if (Reorderer.Matches(CurElement, new string[2] { "C", "A" }, MatchMode.Exact))
+                    else if (Reorderer.Matches(row, new string[2] { "C", "A" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_B = sGenerator.Shift(CurElement, 1);
-                        sGenerator.CopyState(Box_B, CurElement);
-                        ItemInLayout.ReplaceItem(Box_B, j);
+                        LayoutNode shifted = reorderer.Shift(row, 1);
+                        reorderer.CopyState(shifted, row);
+                        exercise.ReplaceItem(shifted, j);
                     }
                 }
             }
             
         }
-        Result.SetTitle(StringTable.Get(1511919007));
-        Result.priority = 1;
-        Result.SetCategory(StringTable.Get(1511919007));
-        return Result;
+        lesson.SetTitle(StringTable.Get(1511919007));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511919007));
+        return lesson;
     }
 
 }

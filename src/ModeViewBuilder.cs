@@ -8,40 +8,40 @@ public sealed class ModeViewBuilder
     }
 
     /// <summary>
-    /// fileOption must be 0, 1 or 2. No other value assigns Result, which SetTitle then
+    /// kind must be 0, 1 or 2. No other value assigns lesson, which SetTitle then
     /// dereferences. The same value also selects the composition passed in.
     /// </summary>
-    public LicenseRecord BuildViewForMode(int fileOption)
+    public LicenseRecord BuildViewForMode(int kind)
     {
-        CompositionFactory rsOut = new CompositionFactory();
-        LicenseRecord Layout = rsOut.CreateComposition(fileOption);
-        Cell[] IOs = new Cell[5];
-        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
-        IOs[1] = new Cell("Circle", String.Empty, String.Empty);
-        IOs[2] = new Cell("Beam Name", String.Empty, String.Empty);
-        IOs[3] = new Cell("Length (m)", String.Empty, String.Empty);
-        IOs[4] = new Cell("Width (m)", String.Empty, String.Empty);
-        Reorderer sGenerator = new Reorderer();
-        LicenseRecord Result = null;
-        int indexLevel = 1;
-        int indexPartial = 1;
-        if (fileOption == 0)
+        CompositionFactory sourceBuilder = new CompositionFactory();
+        LicenseRecord source = sourceBuilder.CreateComposition(kind);
+        Cell[] keyCells = new Cell[5];
+        keyCells[0] = new Cell("Layouts", String.Empty, String.Empty);
+        keyCells[1] = new Cell("Circle", String.Empty, String.Empty);
+        keyCells[2] = new Cell("Beam Name", String.Empty, String.Empty);
+        keyCells[3] = new Cell("Length (m)", String.Empty, String.Empty);
+        keyCells[4] = new Cell("Width (m)", String.Empty, String.Empty);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 1;
+        int steps = 1;
+        if (kind == 0)
         {
-            Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs,fileOption);
+            lesson = reorderer.Reorder(source, semitones, steps, keyCells,kind);
         }
-        else if (fileOption == 1)
+        else if (kind == 1)
         {
-            Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs,fileOption);
+            lesson = reorderer.Reorder(source, semitones, steps, keyCells,kind);
         }
-        else if (fileOption == 2)
+        else if (kind == 2)
         {
-            Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs,fileOption);
+            lesson = reorderer.Reorder(source, semitones, steps, keyCells,kind);
         }
         // Unlike the other builders, the title and category use different string ids.
-        Result.SetTitle(StringTable.Get(1511919133));
-        Result.priority = 1;
-        Result.SetCategory(StringTable.Get(1511919157));
+        lesson.SetTitle(StringTable.Get(1511919133));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511919157));
 
-        return Result;
+        return lesson;
     }
 }
