@@ -6,28 +6,28 @@ public sealed class FiveSlotLayout {
     }
 
     public LicenseRecord BuildFiveSlotLayout() {
-        ProjectFactory2 factory = new ProjectFactory2();
-        LicenseRecord source = factory.BuildProject();
-        Cell[] cells = new Cell[5];
+        ProjectFactory2 sourceBuilder = new ProjectFactory2();
+        LicenseRecord source = sourceBuilder.BuildProject();
+        Cell[] keyCells = new Cell[5];
         
-        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-        cells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
         
         Reorderer reorderer = new Reorderer();
-        LicenseRecord result = null;
-        int primaryShift = 1;
-        int secondaryShift = 1;
+        LicenseRecord lesson = null;
+        int semitones = 1;
+        int steps = 1;
 
-        result = reorderer.Apply(source,primaryShift,secondaryShift,cells);
+        lesson = reorderer.Apply(source,semitones,steps,keyCells);
         
-        result.SetTitle(StringTable.Get(1511919173));
-        result.priority = 1;
-        result.SetCategory(StringTable.Get(1511919173));
+        lesson.SetTitle(StringTable.Get(1511919173));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511919173));
 
-        return result;
+        return lesson;
     }
     
 }

@@ -7,50 +7,50 @@ public sealed class PairTripleRules {
     }
 
     public LicenseRecord BuildPairTriples() {
-        SheetBuilder builder = new SheetBuilder();
-        LicenseRecord source = builder.Build();
-        Cell[] cells = new Cell[2];
+        SheetBuilder sourceBuilder = new SheetBuilder();
+        LicenseRecord source = sourceBuilder.Build();
+        Cell[] keyCells = new Cell[2];
 
-        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 
         Reorderer reorderer = new Reorderer();
-        LicenseRecord result = null;
-        int primaryShift = -2;
-        int secondaryShift = -1;
+        LicenseRecord lesson = null;
+        int semitones = -2;
+        int steps = -1;
 
-        result = reorderer.Apply(source,primaryShift,secondaryShift,cells);
+        lesson = reorderer.Apply(source,semitones,steps,keyCells);
 
-		for (int i = 0; i < result.GetItemCount(); i++) {
-			RecordSet records = result.GetItemAt(i);
+		for (int i = 0; i < lesson.GetItemCount(); i++) {
+			RecordSet exercise = lesson.GetItemAt(i);
 			
-			for (int j = 0; j < records.GetSelectedCount(); j++) {
-				LayoutNode node = records.GetSelectedItem(j);
+			for (int j = 0; j < exercise.GetSelectedCount(); j++) {
+				LayoutNode row = exercise.GetSelectedItem(j);
 
-				if (node.GetChildCount() >= 3) {
-					if (Reorderer.Matches(node,new string[] {StringTable.Get(1511925966),StringTable.Get(1511925950),StringTable.Get(1511925801),StringTable.Get(1511925793)},MatchMode.Exact)) {
-						LayoutNode shifted = reorderer.Shift(node,1);
-						reorderer.CopyState(shifted,node);
-						records.ReplaceItem(shifted,j);
+				if (row.GetChildCount() >= 3) {
+					if (Reorderer.Matches(row,new string[] {StringTable.Get(1511925966),StringTable.Get(1511925950),StringTable.Get(1511925801),StringTable.Get(1511925793)},MatchMode.Exact)) {
+						LayoutNode shifted = reorderer.Shift(row,1);
+						reorderer.CopyState(shifted,row);
+						exercise.ReplaceItem(shifted,j);
 					}
-					else if (Reorderer.Matches(node,new string[] {StringTable.Get(1511925793),StringTable.Get(1511925801),StringTable.Get(1511925950),StringTable.Get(1511925966)},MatchMode.Exact)) {
-						LayoutNode shifted = reorderer.Shift(node,1);
-						reorderer.CopyState(shifted,node);
-						records.ReplaceItem(shifted,j);
+					else if (Reorderer.Matches(row,new string[] {StringTable.Get(1511925793),StringTable.Get(1511925801),StringTable.Get(1511925950),StringTable.Get(1511925966)},MatchMode.Exact)) {
+						LayoutNode shifted = reorderer.Shift(row,1);
+						reorderer.CopyState(shifted,row);
+						exercise.ReplaceItem(shifted,j);
 					}
-	            } else if (node.GetChildCount() == 1 && node.GetChild(0).GetText().Equals(StringTable.Get(1511925950)))	{
-					LayoutNode shifted = reorderer.Shift(node,1);
-					reorderer.CopyState(shifted,node);
-					records.ReplaceItem(shifted,j);
+	            } else if (row.GetChildCount() == 1 && row.GetChild(0).GetText().Equals(StringTable.Get(1511925950)))	{
+					LayoutNode shifted = reorderer.Shift(row,1);
+					reorderer.CopyState(shifted,row);
+					exercise.ReplaceItem(shifted,j);
 	            }
 	        }
 	    }
 
-        result.SetTitle(StringTable.Get(1511918750));
-        result.priority = 1;
-        result.SetCategory(StringTable.Get(1511918750));
+        lesson.SetTitle(StringTable.Get(1511918750));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511918750));
 
-        return result;
+        return lesson;
     }
 
 }
