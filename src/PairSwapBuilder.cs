@@ -6,39 +6,39 @@ public sealed class PairSwapBuilder
 
 	public LicenseRecord BuildPairSwap()
 	{
-		TemplateFactory factory = new TemplateFactory();
-		LicenseRecord source = factory.CreateTemplate();
-		Cell[] cells = new Cell[]
+		TemplateFactory sourceBuilder = new TemplateFactory();
+		LicenseRecord source = sourceBuilder.CreateTemplate();
+		Cell[] keyCells = new Cell[]
 		{
 			new Cell(StringTable.Get(1511925767), string.Empty, string.Empty),
 			new Cell(StringTable.Get(1511925773), string.Empty, string.Empty)
 		};
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord result = null;
-		int modeId = 2;
-		int xItemId = 1;
-		result = reorderer.Apply(source, modeId, xItemId, cells);
-		for (int i = 0; i < result.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = 2;
+		int steps = 1;
+		lesson = reorderer.Apply(source, semitones, steps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet row = result.GetItemAt(i);
-			for (int j = 0; j < row.GetSelectedCount(); j++)
+			RecordSet exercise = lesson.GetItemAt(i);
+			for (int j = 0; j < exercise.GetSelectedCount(); j++)
 			{
-				LayoutNode node = row.GetSelectedItem(j);
-				if (node.GetChildCount() >= 2 && Reorderer.Matches(node, new string[]
+				LayoutNode row = exercise.GetSelectedItem(j);
+				if (row.GetChildCount() >= 2 && Reorderer.Matches(row, new string[]
 				{
 					StringTable.Get(1511926525),
 					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode swapped = reorderer.CloneNode(node, -1);
-					reorderer.CopySwapped(swapped, node);
-					row.ReplaceItem(swapped, j);
+					LayoutNode shifted = reorderer.CloneNode(row, -1);
+					reorderer.CopySwapped(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
 			}
 		}
-		result.SetTitle(StringTable.Get(1511960522));
-		result.priority = 1;
-		result.SetCategory(StringTable.Get(1511960522));
-		return result;
+		lesson.SetTitle(StringTable.Get(1511960522));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511960522));
+		return lesson;
 	}
 }

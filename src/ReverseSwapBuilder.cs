@@ -6,55 +6,55 @@ public sealed class ReverseSwapBuilder
 
 	public LicenseRecord BuildReverseSwap()
 	{
-		SongFactory3 factory = new SongFactory3();
-		LicenseRecord source = factory.BuildSong();
-		Cell[] cells = new Cell[]
+		SongFactory3 sourceBuilder = new SongFactory3();
+		LicenseRecord source = sourceBuilder.BuildSong();
+		Cell[] keyCells = new Cell[]
 		{
 			new Cell(StringTable.Get(1511925767), string.Empty, string.Empty),
 			new Cell(StringTable.Get(1511925773), string.Empty, string.Empty)
 		};
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord result = null;
-		int modeId = 2;
-		int xItemId = 1;
-		result = reorderer.Apply(source, modeId, xItemId, cells);
-		for (int i = 0; i < result.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = 2;
+		int steps = 1;
+		lesson = reorderer.Apply(source, semitones, steps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet row = result.GetItemAt(i);
-			for (int j = 0; j < row.GetSelectedCount(); j++)
+			RecordSet exercise = lesson.GetItemAt(i);
+			for (int j = 0; j < exercise.GetSelectedCount(); j++)
 			{
-				LayoutNode node = row.GetSelectedItem(j);
-				if (node.GetChildCount() >= 2)
+				LayoutNode row = exercise.GetSelectedItem(j);
+				if (row.GetChildCount() >= 2)
 				{
-					if (Reorderer.Matches(node, new string[]
+					if (Reorderer.Matches(row, new string[]
 					{
 						StringTable.Get(1511926859),
 						StringTable.Get(1511930046)
 					}, MatchMode.Exact))
 					{
-						LayoutNode swapped = reorderer.CloneNode(node, -1);
-						reorderer.CopySwapped(swapped, node);
-						row.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.CloneNode(row, -1);
+						reorderer.CopySwapped(shifted, row);
+						exercise.ReplaceItem(shifted, j);
 					}
 					else
 					{
-						if (Reorderer.Matches(node, new string[]
+						if (Reorderer.Matches(row, new string[]
 						{
 							StringTable.Get(1511930046),
 							StringTable.Get(1511926859)
 						}, MatchMode.Exact))
 						{
-							LayoutNode swapped = reorderer.CloneNode(node, -1);
-							reorderer.CopySwapped(swapped, node);
-							row.ReplaceItem(swapped, j);
+							LayoutNode shifted = reorderer.CloneNode(row, -1);
+							reorderer.CopySwapped(shifted, row);
+							exercise.ReplaceItem(shifted, j);
 						}
 					}
 				}
 			}
 		}
-		result.SetTitle(StringTable.Get(1511960556));
-		result.priority = 1;
-		result.SetCategory(StringTable.Get(1511960556));
-		return result;
+		lesson.SetTitle(StringTable.Get(1511960556));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511960556));
+		return lesson;
 	}
 }
