@@ -2,97 +2,91 @@ public sealed class CatalogBuilder2
 {
     public LicenseRecord BuildCatalog()
     {
-        DocumentFactory8 documentFactory = new DocumentFactory8();
-        LicenseRecord document = documentFactory.BuildDocument();
-        Cell[] cells = new Cell[6];
-        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        cells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-        cells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
-        cells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+        DocumentFactory8 sourceBuilder = new DocumentFactory8();
+        LicenseRecord source = sourceBuilder.BuildDocument();
+        Cell[] keyCells = new Cell[6];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        keyCells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
-        LicenseRecord catalog = null;
-        int columns = 6;
-        int rows = 4;
-        catalog = reorderer.Arrange(document, columns, rows, cells);
-        for (int i = 0; i < catalog.GetItemCount(); i++)
+        LicenseRecord lesson = null;
+        int semitones = 6;
+        int steps = 4;
+        lesson = reorderer.Arrange(source, semitones, steps, keyCells);
+        for (int i = 0; i < lesson.GetItemCount(); i++)
         {
-            RecordSet recordSet = catalog.GetItemAt(i);
-            for (int j = 0; j < recordSet.GetSelectedCount(); j++)
+            RecordSet exercise = lesson.GetItemAt(i);
+            for (int j = 0; j < exercise.GetSelectedCount(); j++)
             {
-                LayoutNode node = recordSet.GetSelectedItem(j);
-                if (node.GetChildCount() >= 2)
+                LayoutNode row = exercise.GetSelectedItem(j);
+                if (row.GetChildCount() >= 2)
                 {
-                    LayoutNode candidate1 = node;
-                    if (Reorderer.MatchesOrder(candidate1, new string[2] {
+                    if (Reorderer.MatchesOrder(row, new string[2] {
             StringTable.Get(1511926518)
           , StringTable.Get(1511930046)
         }, MatchMode.Exact))
                     {
-                        LayoutNode replacement1 = reorderer.CreateNode(node, -1);
-                        reorderer.CopyChildren(replacement1, node);
-                        recordSet.ReplaceItem(replacement1, j);
+                        LayoutNode shifted = reorderer.CreateNode(row, -1);
+                        reorderer.CopyChildren(shifted, row);
+                        exercise.ReplaceItem(shifted, j);
                     }
                     else
                     {
-                        LayoutNode candidate2 = node;
-                        if (Reorderer.MatchesOrder(candidate2, new string[2] {
+                        if (Reorderer.MatchesOrder(row, new string[2] {
               StringTable.Get(1511930046)
             , StringTable.Get(1511926518)
           }, MatchMode.Exact))
                         {
-                            LayoutNode replacement2 = reorderer.CreateNode(node, -1);
-                            reorderer.CopyChildren(replacement2, node);
-                            recordSet.ReplaceItem(replacement2, j);
+                            LayoutNode shifted = reorderer.CreateNode(row, -1);
+                            reorderer.CopyChildren(shifted, row);
+                            exercise.ReplaceItem(shifted, j);
                         }
                         else
                         {
-                            LayoutNode candidate3 = node;
-                            if (Reorderer.MatchesOrder(candidate3, new string[2] {
+                            if (Reorderer.MatchesOrder(row, new string[2] {
                 StringTable.Get(1511926497)
               , StringTable.Get(1511926762)
             }, MatchMode.Exact))
                             {
-                                LayoutNode replacement3 = reorderer.CreateNode(node, -1);
-                                reorderer.CopyChildren(replacement3, node);
-                                recordSet.ReplaceItem(replacement3, j);
+                                LayoutNode shifted = reorderer.CreateNode(row, -1);
+                                reorderer.CopyChildren(shifted, row);
+                                exercise.ReplaceItem(shifted, j);
                             }
                             else
                             {
-                                LayoutNode candidate4 = node;
-                                if (Reorderer.MatchesOrder(candidate4, new string[2] {
+                                if (Reorderer.MatchesOrder(row, new string[2] {
                   StringTable.Get(1511926762)
                 , StringTable.Get(1511926497)
                 }, MatchMode.Exact))
                                 {
-                                    LayoutNode replacement4 = reorderer.CreateNode(node, -1);
-                                    reorderer.CopyChildren(replacement4, node);
-                                    recordSet.ReplaceItem(replacement4, j);
+                                    LayoutNode shifted = reorderer.CreateNode(row, -1);
+                                    reorderer.CopyChildren(shifted, row);
+                                    exercise.ReplaceItem(shifted, j);
                                 }
                                 else
                                 {
-                                    LayoutNode candidate5 = node;
-                                    if (Reorderer.MatchesOrder(candidate5, new string[2] {
+                                    if (Reorderer.MatchesOrder(row, new string[2] {
                     StringTable.Get(1511926648)
                   , StringTable.Get(1511925980)
                   }, MatchMode.Exact))
                                     {
-                                        LayoutNode replacement5 = reorderer.CreateNode(node, -1);
-                                        reorderer.CopyChildren(replacement5, node);
-                                        recordSet.ReplaceItem(replacement5, j);
+                                        LayoutNode shifted = reorderer.CreateNode(row, -1);
+                                        reorderer.CopyChildren(shifted, row);
+                                        exercise.ReplaceItem(shifted, j);
                                     }
                                     else
                                     {
-                                        LayoutNode candidate6 = node;
-                                        if (Reorderer.MatchesOrder(candidate6, new string[2] {
+                                        if (Reorderer.MatchesOrder(row, new string[2] {
                       StringTable.Get(1511925980)
                     , StringTable.Get(1511926648)
                     }, MatchMode.Exact))
                                         {
-                                            LayoutNode replacement6 = reorderer.CreateNode(node, -1);
-                                            reorderer.CopyChildren(replacement6, node);
-                                            recordSet.ReplaceItem(replacement6, j);
+                                            LayoutNode shifted = reorderer.CreateNode(row, -1);
+                                            reorderer.CopyChildren(shifted, row);
+                                            exercise.ReplaceItem(shifted, j);
                                         }
                                     }
                                 }
@@ -103,9 +97,9 @@ public sealed class CatalogBuilder2
             }
         }
 
-        catalog.SetTitle(StringTable.Get(1511941506));
-        catalog.priority = 1;
-        catalog.SetCategory(StringTable.Get(1511941506));
-        return catalog;
+        lesson.SetTitle(StringTable.Get(1511941506));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511941506));
+        return lesson;
     }
 }
