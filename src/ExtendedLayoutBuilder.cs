@@ -7,134 +7,134 @@ public sealed class ExtendedLayoutBuilder
 
 	public LicenseRecord BuildExtendedLayout()
 	{
-		DocumentFactory5 documentFactory = new DocumentFactory5();
-		LicenseRecord source = documentFactory.BuildDocument();
-		Cell[] array = new Cell[6];
-		array[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-		array[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-		array[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-		array[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
-		array[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+		DocumentFactory5 sourceBuilder = new DocumentFactory5();
+		LicenseRecord source = sourceBuilder.BuildDocument();
+		Cell[] keyCells = new Cell[6];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+		keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+		keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+		keyCells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord result = null;
-		int firstLimit = 6;
-		int secondLimit = 4;
-		result = reorderer.Reorder(source, firstLimit, secondLimit, array);
-		for (int i = 0; i < result.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = 6;
+		int steps = 4;
+		lesson = reorderer.Reorder(source, semitones, steps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet records = result.GetItemAt(i);
-			for (int j = 0; j < records.GetSelectedCount(); j++)
+			RecordSet exercise = lesson.GetItemAt(i);
+			for (int j = 0; j < exercise.GetSelectedCount(); j++)
 			{
-				LayoutNode node = records.GetSelectedItem(j);
-				if (node.GetChildCount() < 3)
+				LayoutNode row = exercise.GetSelectedItem(j);
+				if (row.GetChildCount() < 3)
 				{
 					continue;
 				}
-				if (Reorderer.Matches(node, new string[3]
+				if (Reorderer.Matches(row, new string[3]
 				{
 					StringTable.Get(1511926525),
 					StringTable.Get(1511930046),
 					StringTable.Get(1511930002)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[3]
+				else if (Reorderer.Matches(row, new string[3]
 				{
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[3]
+				else if (Reorderer.Matches(row, new string[3]
 				{
 					StringTable.Get(1511925980),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[3]
+				else if (Reorderer.Matches(row, new string[3]
 				{
 					StringTable.Get(1511926518),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511930046)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[3]
+				else if (Reorderer.Matches(row, new string[3]
 				{
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980),
 					StringTable.Get(1511930067)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[3]
+				else if (Reorderer.Matches(row, new string[3]
 				{
 					StringTable.Get(1511926762),
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926497)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[3]
+				else if (Reorderer.Matches(row, new string[3]
 				{
 					StringTable.Get(1511930046),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[3]
+				else if (Reorderer.Matches(row, new string[3]
 				{
 					StringTable.Get(1511926497),
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
 			}
 		}
-		for (int k = 0; k < result.GetItemCount(); k++)
+		for (int k = 0; k < lesson.GetItemCount(); k++)
 		{
-			RecordSet records = result.GetItemAt(k);
-			for (int l = 0; l < records.GetSelectedCount(); l++)
+			RecordSet exercise = lesson.GetItemAt(k);
+			for (int l = 0; l < exercise.GetSelectedCount(); l++)
 			{
-				LayoutNode node = records.GetSelectedItem(l);
-				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyState(wrapped, node);
-				records.ReplaceItem(wrapped, l);
+				LayoutNode row = exercise.GetSelectedItem(l);
+				LayoutNode wrapped = reorderer.Wrap(row, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyState(wrapped, row);
+				exercise.ReplaceItem(wrapped, l);
 			}
 		}
-		result.SetTitle(StringTable.Get(1511958566));
-		result.priority = 1;
-		result.SetCategory(StringTable.Get(1511958566));
-		return result;
+		lesson.SetTitle(StringTable.Get(1511958566));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511958566));
+		return lesson;
 	}
 }

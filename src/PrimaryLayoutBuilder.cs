@@ -7,34 +7,34 @@ public sealed class PrimaryLayoutBuilder
 
 	public LicenseRecord BuildPrimaryLayout()
 	{
-		ScoreBuilder scoreBuilder = new ScoreBuilder();
-		LicenseRecord source = scoreBuilder.BuildScore();
-		Cell[] array = new Cell[3];
-		array[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
-		array[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+		ScoreBuilder sourceBuilder = new ScoreBuilder();
+		LicenseRecord source = sourceBuilder.BuildScore();
+		Cell[] keyCells = new Cell[3];
+		keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+		keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord result = null;
-		int firstLimit = 9;
-		int secondLimit = 5;
-		result = reorderer.Reorder(source, firstLimit, secondLimit, array);
-		for (int i = 0; i < result.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = 9;
+		int steps = 5;
+		lesson = reorderer.Reorder(source, semitones, steps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet records = result.GetItemAt(i);
-			for (int j = 0; j < records.GetSelectedCount(); j++)
+			RecordSet exercise = lesson.GetItemAt(i);
+			for (int j = 0; j < exercise.GetSelectedCount(); j++)
 			{
-				LayoutNode node = records.GetSelectedItem(j);
-				if (node.GetChildCount() < 3)
+				LayoutNode row = exercise.GetSelectedItem(j);
+				if (row.GetChildCount() < 3)
 				{
 					continue;
 				}
-				if (Reorderer.Matches(node, new string[4]
+				if (Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511926497),
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511930046)
-				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511930046),
 					StringTable.Get(1511926762),
@@ -42,17 +42,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926497)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[4]
+				else if (Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511926859),
 					StringTable.Get(1511926518),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511926762)
-				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511926762),
 					StringTable.Get(1511926525),
@@ -60,17 +60,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926859)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[4]
+				else if (Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511926518),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980)
-				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511925980),
 					StringTable.Get(1511926762),
@@ -78,17 +78,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[4]
+				else if (Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511930046),
 					StringTable.Get(1511930002)
-				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511930002),
 					StringTable.Get(1511930046),
@@ -96,17 +96,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[4]
+				else if (Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511926525),
 					StringTable.Get(1511930046),
 					StringTable.Get(1511930002),
 					StringTable.Get(1511930067)
-				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511930067),
 					StringTable.Get(1511930002),
@@ -114,17 +114,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926525)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[4]
+				else if (Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511926518),
 					StringTable.Get(1511926525),
 					StringTable.Get(1511930046),
 					StringTable.Get(1511925980)
-				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511925980),
 					StringTable.Get(1511930046),
@@ -132,17 +132,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[4]
+				else if (Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511926497),
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980)
-				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511925980),
 					StringTable.Get(1511926762),
@@ -150,17 +150,17 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926497)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
-				else if (Reorderer.Matches(node, new string[4]
+				else if (Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511926648),
 					StringTable.Get(1511926762),
 					StringTable.Get(1511925980),
 					StringTable.Get(1511930002)
-				}, MatchMode.Exact) || Reorderer.Matches(node, new string[4]
+				}, MatchMode.Exact) || Reorderer.Matches(row, new string[4]
 				{
 					StringTable.Get(1511930002),
 					StringTable.Get(1511925980),
@@ -168,26 +168,26 @@ public sealed class PrimaryLayoutBuilder
 					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(row, -1);
+					reorderer.CopyState(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
 			}
 		}
-		for (int k = 0; k < result.GetItemCount(); k++)
+		for (int k = 0; k < lesson.GetItemCount(); k++)
 		{
-			RecordSet records = result.GetItemAt(k);
-			for (int l = 0; l < records.GetSelectedCount(); l++)
+			RecordSet exercise = lesson.GetItemAt(k);
+			for (int l = 0; l < exercise.GetSelectedCount(); l++)
 			{
-				LayoutNode node = records.GetSelectedItem(l);
-				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyState(wrapped, node);
-				records.ReplaceItem(wrapped, l);
+				LayoutNode row = exercise.GetSelectedItem(l);
+				LayoutNode wrapped = reorderer.Wrap(row, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyState(wrapped, row);
+				exercise.ReplaceItem(wrapped, l);
 			}
 		}
-		result.SetTitle(StringTable.Get(1511947731));
-		result.priority = 1;
-		result.SetCategory(StringTable.Get(1511947731));
-		return result;
+		lesson.SetTitle(StringTable.Get(1511947731));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511947731));
+		return lesson;
 	}
 }
