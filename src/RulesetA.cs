@@ -6,34 +6,34 @@ public sealed class RulesetA
 
     public LicenseRecord BuildFirstTable()
     {
-        RecordSetFactory factory = new RecordSetFactory();
-        LicenseRecord source = factory.BuildRecordSet();
-        Cell[] headers = new Cell[3];
-        headers[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
-        headers[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
-        headers[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+        RecordSetFactory sourceBuilder = new RecordSetFactory();
+        LicenseRecord source = sourceBuilder.BuildRecordSet();
+        Cell[] keyCells = new Cell[3];
+        keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
-        LicenseRecord table = null;
-        int rowCount = 9;
-        int columnCount = 5;
-        table = reorderer.Arrange(source, rowCount, columnCount, headers);
-        int groupIndex;
-        RecordSet group;
-        int itemIndex;
-        LayoutNode node, flipped1, flipped2, flipped3, flipped4, flipped5, flipped6, flipped7, flipped8, flipped9, flipped10, flipped11, flipped12, flipped13, flipped14, flipped15, flipped16;
+        LicenseRecord lesson = null;
+        int semitones = 9;
+        int steps = 5;
+        lesson = reorderer.Arrange(source, semitones, steps, keyCells);
+        int exerciseIndex;
+        RecordSet exercise;
+        int rowIndex;
+        LayoutNode row, shifted1, shifted2, shifted3, shifted4, shifted5, shifted6, shifted7, shifted8, shifted9, shifted10, shifted11, shifted12, shifted13, shifted14, shifted15, shifted16;
         int outerIndex;
         RecordSet target;
         int innerIndex;
-        LayoutNode current, substituted;
-        for (groupIndex = 0; groupIndex < table.GetItemCount(); groupIndex++)
+        LayoutNode current, wrapped;
+        for (exerciseIndex = 0; exerciseIndex < lesson.GetItemCount(); exerciseIndex++)
         {
-            group = table.GetItemAt(groupIndex);
-            for (itemIndex = 0; itemIndex < group.GetSelectedCount(); itemIndex++)
+            exercise = lesson.GetItemAt(exerciseIndex);
+            for (rowIndex = 0; rowIndex < exercise.GetSelectedCount(); rowIndex++)
             {
-                node = group.GetSelectedItem(itemIndex);
-                if (node.GetChildCount() >= 3)
+                row = exercise.GetSelectedItem(rowIndex);
+                if (row.GetChildCount() >= 3)
                 {
-                    if (Reorderer.Matches(node, new string[]
+                    if (Reorderer.Matches(row, new string[]
                     {
                         StringTable.Get(1511926497),
                         StringTable.Get(1511926648),
@@ -41,13 +41,13 @@ public sealed class RulesetA
                         StringTable.Get(1511930046)
                     }, MatchMode.Exact))
                     {
-                        flipped1 = reorderer.Invert(node, -1);
-                        reorderer.CopyState(flipped1, node);
-                        group.ReplaceItem(flipped1, itemIndex);
+                        shifted1 = reorderer.Invert(row, -1);
+                        reorderer.CopyState(shifted1, row);
+                        exercise.ReplaceItem(shifted1, rowIndex);
                     }
                     else
                     {
-                        if (Reorderer.Matches(node, new string[]
+                        if (Reorderer.Matches(row, new string[]
                         {
                             StringTable.Get(1511930046),
                             StringTable.Get(1511926525),
@@ -55,13 +55,13 @@ public sealed class RulesetA
                             StringTable.Get(1511926497)
                         }, MatchMode.Exact))
                         {
-                            flipped2 = reorderer.Invert(node, -1);
-                            reorderer.CopyState(flipped2, node);
-                            group.ReplaceItem(flipped2, itemIndex);
+                            shifted2 = reorderer.Invert(row, -1);
+                            reorderer.CopyState(shifted2, row);
+                            exercise.ReplaceItem(shifted2, rowIndex);
                         }
                         else
                         {
-                            if (Reorderer.Matches(node, new string[]
+                            if (Reorderer.Matches(row, new string[]
                             {
                                 StringTable.Get(1511926859),
                                 StringTable.Get(1511926518),
@@ -69,13 +69,13 @@ public sealed class RulesetA
                                 StringTable.Get(1511926762)
                             }, MatchMode.Exact))
                             {
-                                flipped3 = reorderer.Invert(node, -1);
-                                reorderer.CopyState(flipped3, node);
-                                group.ReplaceItem(flipped3, itemIndex);
+                                shifted3 = reorderer.Invert(row, -1);
+                                reorderer.CopyState(shifted3, row);
+                                exercise.ReplaceItem(shifted3, rowIndex);
                             }
                             else
                             {
-                                if (Reorderer.Matches(node, new string[]
+                                if (Reorderer.Matches(row, new string[]
                                 {
                                     StringTable.Get(1511926762),
                                     StringTable.Get(1511926648),
@@ -83,13 +83,13 @@ public sealed class RulesetA
                                     StringTable.Get(1511926859)
                                 }, MatchMode.Exact))
                                 {
-                                    flipped4 = reorderer.Invert(node, -1);
-                                    reorderer.CopyState(flipped4, node);
-                                    group.ReplaceItem(flipped4, itemIndex);
+                                    shifted4 = reorderer.Invert(row, -1);
+                                    reorderer.CopyState(shifted4, row);
+                                    exercise.ReplaceItem(shifted4, rowIndex);
                                 }
                                 else
                                 {
-                                    if (Reorderer.Matches(node, new string[]
+                                    if (Reorderer.Matches(row, new string[]
                                     {
                                         StringTable.Get(1511926518),
                                         StringTable.Get(1511926525),
@@ -97,13 +97,13 @@ public sealed class RulesetA
                                         StringTable.Get(1511925980)
                                     }, MatchMode.Exact))
                                     {
-                                        flipped5 = reorderer.Invert(node, -1);
-                                        reorderer.CopyState(flipped5, node);
-                                        group.ReplaceItem(flipped5, itemIndex);
+                                        shifted5 = reorderer.Invert(row, -1);
+                                        reorderer.CopyState(shifted5, row);
+                                        exercise.ReplaceItem(shifted5, rowIndex);
                                     }
                                     else
                                     {
-                                        if (Reorderer.Matches(node, new string[]
+                                        if (Reorderer.Matches(row, new string[]
                                         {
                                             StringTable.Get(1511925980),
                                             StringTable.Get(1511926762),
@@ -111,13 +111,13 @@ public sealed class RulesetA
                                             StringTable.Get(1511926518)
                                         }, MatchMode.Exact))
                                         {
-                                            flipped6 = reorderer.Invert(node, -1);
-                                            reorderer.CopyState(flipped6, node);
-                                            group.ReplaceItem(flipped6, itemIndex);
+                                            shifted6 = reorderer.Invert(row, -1);
+                                            reorderer.CopyState(shifted6, row);
+                                            exercise.ReplaceItem(shifted6, rowIndex);
                                         }
                                         else
                                         {
-                                            if (Reorderer.Matches(node, new string[]
+                                            if (Reorderer.Matches(row, new string[]
                                             {
                                                 StringTable.Get(1511926648),
                                                 StringTable.Get(1511926762),
@@ -125,13 +125,13 @@ public sealed class RulesetA
                                                 StringTable.Get(1511930002)
                                             }, MatchMode.Exact))
                                             {
-                                                flipped7 = reorderer.Invert(node, -1);
-                                                reorderer.CopyState(flipped7, node);
-                                                group.ReplaceItem(flipped7, itemIndex);
+                                                shifted7 = reorderer.Invert(row, -1);
+                                                reorderer.CopyState(shifted7, row);
+                                                exercise.ReplaceItem(shifted7, rowIndex);
                                             }
                                             else
                                             {
-                                                if (Reorderer.Matches(node, new string[]
+                                                if (Reorderer.Matches(row, new string[]
                                                 {
                                                     StringTable.Get(1511930002),
                                                     StringTable.Get(1511930046),
@@ -139,13 +139,13 @@ public sealed class RulesetA
                                                     StringTable.Get(1511926648)
                                                 }, MatchMode.Exact))
                                                 {
-                                                    flipped8 = reorderer.Invert(node, -1);
-                                                    reorderer.CopyState(flipped8, node);
-                                                    group.ReplaceItem(flipped8, itemIndex);
+                                                    shifted8 = reorderer.Invert(row, -1);
+                                                    reorderer.CopyState(shifted8, row);
+                                                    exercise.ReplaceItem(shifted8, rowIndex);
                                                 }
                                                 else
                                                 {
-                                                    if (Reorderer.Matches(node, new string[]
+                                                    if (Reorderer.Matches(row, new string[]
                                                     {
                                                         StringTable.Get(1511926525),
                                                         StringTable.Get(1511930046),
@@ -153,13 +153,13 @@ public sealed class RulesetA
                                                         StringTable.Get(1511930067)
                                                     }, MatchMode.Exact))
                                                     {
-                                                        flipped9 = reorderer.Invert(node, -1);
-                                                        reorderer.CopyState(flipped9, node);
-                                                        group.ReplaceItem(flipped9, itemIndex);
+                                                        shifted9 = reorderer.Invert(row, -1);
+                                                        reorderer.CopyState(shifted9, row);
+                                                        exercise.ReplaceItem(shifted9, rowIndex);
                                                     }
                                                     else
                                                     {
-                                                        if (Reorderer.Matches(node, new string[]
+                                                        if (Reorderer.Matches(row, new string[]
                                                         {
                                                             StringTable.Get(1511930067),
                                                             StringTable.Get(1511925980),
@@ -167,13 +167,13 @@ public sealed class RulesetA
                                                             StringTable.Get(1511926525)
                                                         }, MatchMode.Exact))
                                                         {
-                                                            flipped10 = reorderer.Invert(node, -1);
-                                                            reorderer.CopyState(flipped10, node);
-                                                            group.ReplaceItem(flipped10, itemIndex);
+                                                            shifted10 = reorderer.Invert(row, -1);
+                                                            reorderer.CopyState(shifted10, row);
+                                                            exercise.ReplaceItem(shifted10, rowIndex);
                                                         }
                                                         else
                                                         {
-                                                            if (Reorderer.Matches(node, new string[]
+                                                            if (Reorderer.Matches(row, new string[]
                                                             {
                                                                 StringTable.Get(1511926518),
                                                                 StringTable.Get(1511926525),
@@ -181,13 +181,13 @@ public sealed class RulesetA
                                                                 StringTable.Get(1511930002)
                                                             }, MatchMode.Exact))
                                                             {
-                                                                flipped11 = reorderer.Invert(node, -1);
-                                                                reorderer.CopyState(flipped11, node);
-                                                                group.ReplaceItem(flipped11, itemIndex);
+                                                                shifted11 = reorderer.Invert(row, -1);
+                                                                reorderer.CopyState(shifted11, row);
+                                                                exercise.ReplaceItem(shifted11, rowIndex);
                                                             }
                                                             else
                                                             {
-                                                                if (Reorderer.Matches(node, new string[]
+                                                                if (Reorderer.Matches(row, new string[]
                                                                 {
                                                                     StringTable.Get(1511930002),
                                                                     StringTable.Get(1511930046),
@@ -195,13 +195,13 @@ public sealed class RulesetA
                                                                     StringTable.Get(1511926518)
                                                                 }, MatchMode.Exact))
                                                                 {
-                                                                    flipped12 = reorderer.Invert(node, -1);
-                                                                    reorderer.CopyState(flipped12, node);
-                                                                    group.ReplaceItem(flipped12, itemIndex);
+                                                                    shifted12 = reorderer.Invert(row, -1);
+                                                                    reorderer.CopyState(shifted12, row);
+                                                                    exercise.ReplaceItem(shifted12, rowIndex);
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (Reorderer.Matches(node, new string[]
+                                                                    if (Reorderer.Matches(row, new string[]
                                                                     {
                                                                         StringTable.Get(1511926497),
                                                                         StringTable.Get(1511926648),
@@ -209,13 +209,13 @@ public sealed class RulesetA
                                                                         StringTable.Get(1511925980)
                                                                     }, MatchMode.Exact))
                                                                     {
-                                                                        flipped13 = reorderer.Invert(node, -1);
-                                                                        reorderer.CopyState(flipped13, node);
-                                                                        group.ReplaceItem(flipped13, itemIndex);
+                                                                        shifted13 = reorderer.Invert(row, -1);
+                                                                        reorderer.CopyState(shifted13, row);
+                                                                        exercise.ReplaceItem(shifted13, rowIndex);
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (Reorderer.Matches(node, new string[]
+                                                                        if (Reorderer.Matches(row, new string[]
                                                                         {
                                                                             StringTable.Get(1511925980),
                                                                             StringTable.Get(1511926762),
@@ -223,13 +223,13 @@ public sealed class RulesetA
                                                                             StringTable.Get(1511926497)
                                                                         }, MatchMode.Exact))
                                                                         {
-                                                                            flipped14 = reorderer.Invert(node, -1);
-                                                                            reorderer.CopyState(flipped14, node);
-                                                                            group.ReplaceItem(flipped14, itemIndex);
+                                                                            shifted14 = reorderer.Invert(row, -1);
+                                                                            reorderer.CopyState(shifted14, row);
+                                                                            exercise.ReplaceItem(shifted14, rowIndex);
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (Reorderer.Matches(node, new string[]
+                                                                            if (Reorderer.Matches(row, new string[]
                                                                             {
                                                                                 StringTable.Get(1511926648),
                                                                                 StringTable.Get(1511926762),
@@ -237,13 +237,13 @@ public sealed class RulesetA
                                                                                 StringTable.Get(1511930067)
                                                                             }, MatchMode.Exact))
                                                                             {
-                                                                                flipped15 = reorderer.Invert(node, -1);
-                                                                                reorderer.CopyState(flipped15, node);
-                                                                                group.ReplaceItem(flipped15, itemIndex);
+                                                                                shifted15 = reorderer.Invert(row, -1);
+                                                                                reorderer.CopyState(shifted15, row);
+                                                                                exercise.ReplaceItem(shifted15, rowIndex);
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (Reorderer.Matches(node, new string[]
+                                                                                if (Reorderer.Matches(row, new string[]
                                                                                 {
                                                                                     StringTable.Get(1511930067),
                                                                                     StringTable.Get(1511925980),
@@ -251,9 +251,9 @@ public sealed class RulesetA
                                                                                     StringTable.Get(1511926648)
                                                                                 }, MatchMode.Exact))
                                                                                 {
-                                                                                    flipped16 = reorderer.Invert(node, -1);
-                                                                                    reorderer.CopyState(flipped16, node);
-                                                                                    group.ReplaceItem(flipped16, itemIndex);
+                                                                                    shifted16 = reorderer.Invert(row, -1);
+                                                                                    reorderer.CopyState(shifted16, row);
+                                                                                    exercise.ReplaceItem(shifted16, rowIndex);
                                                                                 }
                                                                             }
                                                                         }
@@ -273,20 +273,20 @@ public sealed class RulesetA
                 }
             }
         }
-        for (outerIndex = 0; outerIndex < table.GetItemCount(); outerIndex++)
+        for (outerIndex = 0; outerIndex < lesson.GetItemCount(); outerIndex++)
         {
-            target = table.GetItemAt(outerIndex);
+            target = lesson.GetItemAt(outerIndex);
             for (innerIndex = 0; innerIndex < target.GetSelectedCount(); innerIndex++)
             {
                 current = target.GetSelectedItem(innerIndex);
-                substituted = reorderer.Substitute(current, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                reorderer.CopyState(substituted, current);
-                target.ReplaceItem(substituted, innerIndex);
+                wrapped = reorderer.Substitute(current, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                reorderer.CopyState(wrapped, current);
+                target.ReplaceItem(wrapped, innerIndex);
             }
         }
-        table.SetTitle(StringTable.Get(1511947703));
-        table.priority = 1;
-        table.SetCategory(StringTable.Get(1511947703));
-        return table;
+        lesson.SetTitle(StringTable.Get(1511947703));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511947703));
+        return lesson;
     }
 }

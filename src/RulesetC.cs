@@ -6,37 +6,37 @@ public sealed class RulesetC
 
     public LicenseRecord BuildThirdTable()
     {
-        SchemaBuilder factory = new SchemaBuilder();
-        LicenseRecord source = factory.BuildSchema();
-        Cell[] headers = new Cell[6];
-        headers[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
-        headers[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
-        headers[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
-        headers[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
-        headers[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty);
-        headers[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty);
+        SchemaBuilder sourceBuilder = new SchemaBuilder();
+        LicenseRecord source = sourceBuilder.BuildSchema();
+        Cell[] keyCells = new Cell[6];
+        keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+        keyCells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
+        keyCells[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty);
+        keyCells[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
-        LicenseRecord table = null;
-        int rowCount = 6;
-        int columnCount = 3;
-        table = reorderer.Arrange(source, rowCount, columnCount, headers);
-        int groupIndex;
-        RecordSet group;
-        int itemIndex;
-        LayoutNode node, flipped1, flipped2, flipped3, flipped4, flipped5, flipped6;
+        LicenseRecord lesson = null;
+        int semitones = 6;
+        int steps = 3;
+        lesson = reorderer.Arrange(source, semitones, steps, keyCells);
+        int exerciseIndex;
+        RecordSet exercise;
+        int rowIndex;
+        LayoutNode row, shifted1, shifted2, shifted3, shifted4, shifted5, shifted6;
         int outerIndex;
         RecordSet target;
         int innerIndex;
-        LayoutNode current, substituted;
-        for (groupIndex = 0; groupIndex < table.GetItemCount(); groupIndex++)
+        LayoutNode current, wrapped;
+        for (exerciseIndex = 0; exerciseIndex < lesson.GetItemCount(); exerciseIndex++)
         {
-            group = table.GetItemAt(groupIndex);
-            for (itemIndex = 0; itemIndex < group.GetSelectedCount(); itemIndex++)
+            exercise = lesson.GetItemAt(exerciseIndex);
+            for (rowIndex = 0; rowIndex < exercise.GetSelectedCount(); rowIndex++)
             {
-                node = group.GetSelectedItem(itemIndex);
-                if (node.GetChildCount() >= 3)
+                row = exercise.GetSelectedItem(rowIndex);
+                if (row.GetChildCount() >= 3)
                 {
-                    if (Reorderer.Matches(node, new string[]
+                    if (Reorderer.Matches(row, new string[]
                     {
                         StringTable.Get(1511926518),
                         StringTable.Get(1511926525),
@@ -44,13 +44,13 @@ public sealed class RulesetC
                         StringTable.Get(1511925980)
                     }, MatchMode.Exact))
                     {
-                        flipped1 = reorderer.Invert(node, -1);
-                        reorderer.CopyState(flipped1, node);
-                        group.ReplaceItem(flipped1, itemIndex);
+                        shifted1 = reorderer.Invert(row, -1);
+                        reorderer.CopyState(shifted1, row);
+                        exercise.ReplaceItem(shifted1, rowIndex);
                     }
                     else
                     {
-                        if (Reorderer.Matches(node, new string[]
+                        if (Reorderer.Matches(row, new string[]
                         {
                             StringTable.Get(1511925980),
                             StringTable.Get(1511930046),
@@ -58,13 +58,13 @@ public sealed class RulesetC
                             StringTable.Get(1511926518)
                         }, MatchMode.Exact))
                         {
-                            flipped2 = reorderer.Invert(node, -1);
-                            reorderer.CopyState(flipped2, node);
-                            group.ReplaceItem(flipped2, itemIndex);
+                            shifted2 = reorderer.Invert(row, -1);
+                            reorderer.CopyState(shifted2, row);
+                            exercise.ReplaceItem(shifted2, rowIndex);
                         }
                         else
                         {
-                            if (Reorderer.Matches(node, new string[]
+                            if (Reorderer.Matches(row, new string[]
                             {
                                 StringTable.Get(1511926497),
                                 StringTable.Get(1511926648),
@@ -72,13 +72,13 @@ public sealed class RulesetC
                                 StringTable.Get(1511930046)
                             }, MatchMode.Exact))
                             {
-                                flipped3 = reorderer.Invert(node, -1);
-                                reorderer.CopyState(flipped3, node);
-                                group.ReplaceItem(flipped3, itemIndex);
+                                shifted3 = reorderer.Invert(row, -1);
+                                reorderer.CopyState(shifted3, row);
+                                exercise.ReplaceItem(shifted3, rowIndex);
                             }
                             else
                             {
-                                if (Reorderer.Matches(node, new string[]
+                                if (Reorderer.Matches(row, new string[]
                                 {
                                     StringTable.Get(1511930046),
                                     StringTable.Get(1511926762),
@@ -86,13 +86,13 @@ public sealed class RulesetC
                                     StringTable.Get(1511926497)
                                 }, MatchMode.Exact))
                                 {
-                                    flipped4 = reorderer.Invert(node, -1);
-                                    reorderer.CopyState(flipped4, node);
-                                    group.ReplaceItem(flipped4, itemIndex);
+                                    shifted4 = reorderer.Invert(row, -1);
+                                    reorderer.CopyState(shifted4, row);
+                                    exercise.ReplaceItem(shifted4, rowIndex);
                                 }
                                 else
                                 {
-                                    if (Reorderer.Matches(node, new string[]
+                                    if (Reorderer.Matches(row, new string[]
                                     {
                                         StringTable.Get(1511926859),
                                         StringTable.Get(1511926518),
@@ -100,13 +100,13 @@ public sealed class RulesetC
                                         StringTable.Get(1511926762)
                                     }, MatchMode.Exact))
                                     {
-                                        flipped5 = reorderer.Invert(node, -1);
-                                        reorderer.CopyState(flipped5, node);
-                                        group.ReplaceItem(flipped5, itemIndex);
+                                        shifted5 = reorderer.Invert(row, -1);
+                                        reorderer.CopyState(shifted5, row);
+                                        exercise.ReplaceItem(shifted5, rowIndex);
                                     }
                                     else
                                     {
-                                        if (Reorderer.Matches(node, new string[]
+                                        if (Reorderer.Matches(row, new string[]
                                         {
                                             StringTable.Get(1511926762),
                                             StringTable.Get(1511926525),
@@ -114,9 +114,9 @@ public sealed class RulesetC
                                             StringTable.Get(1511926859)
                                         }, MatchMode.Exact))
                                         {
-                                            flipped6 = reorderer.Invert(node, -1);
-                                            reorderer.CopyState(flipped6, node);
-                                            group.ReplaceItem(flipped6, itemIndex);
+                                            shifted6 = reorderer.Invert(row, -1);
+                                            reorderer.CopyState(shifted6, row);
+                                            exercise.ReplaceItem(shifted6, rowIndex);
                                         }
                                     }
                                 }
@@ -126,20 +126,20 @@ public sealed class RulesetC
                 }
             }
         }
-        for (outerIndex = 0; outerIndex < table.GetItemCount(); outerIndex++)
+        for (outerIndex = 0; outerIndex < lesson.GetItemCount(); outerIndex++)
         {
-            target = table.GetItemAt(outerIndex);
+            target = lesson.GetItemAt(outerIndex);
             for (innerIndex = 0; innerIndex < target.GetSelectedCount(); innerIndex++)
             {
                 current = target.GetSelectedItem(innerIndex);
-                substituted = reorderer.Substitute(current, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                reorderer.CopyState(substituted, current);
-                target.ReplaceItem(substituted, innerIndex);
+                wrapped = reorderer.Substitute(current, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                reorderer.CopyState(wrapped, current);
+                target.ReplaceItem(wrapped, innerIndex);
             }
         }
-        table.SetTitle(StringTable.Get(1511947178));
-        table.priority = 1;
-        table.SetCategory(StringTable.Get(1511947178));
-        return table;
+        lesson.SetTitle(StringTable.Get(1511947178));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511947178));
+        return lesson;
     }
 }
