@@ -16,55 +16,53 @@ public sealed class NodeSplitter
 	public LicenseRecord BuildSplitGraph()
 	{
 		// ScoreFactoryで元になるモデルを作成する
-		ScoreFactory factory = new ScoreFactory();
+		ScoreFactory sourceBuilder = new ScoreFactory();
 
-		LicenseRecord source = factory.BuildScore();
+		LicenseRecord source = sourceBuilder.BuildScore();
 
-		Cell[] cells = new Cell[1];
-		cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		Cell[] keyCells = new Cell[1];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
 
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord result = null;
-		int row = 5;
-		int column = 3;
-		result = reorderer.Reorder(source, row, column, cells);
+		LicenseRecord lesson = null;
+		int semitones = 5;
+		int steps = 3;
+		lesson = reorderer.Reorder(source, semitones, steps, keyCells);
 
-		for (int i = 0; i < result.GetItemCount(); i++)
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet set = result.GetItemAt(i);
-			for (int j = 0; j < set.GetSelectedCount(); j++)
+			RecordSet exercise = lesson.GetItemAt(i);
+			for (int j = 0; j < exercise.GetSelectedCount(); j++)
 			{
-				LayoutNode node = set.GetSelectedItem(j);
+				LayoutNode row = exercise.GetSelectedItem(j);
 				// Entries with fewer than two children are left as they are, because the key check
 				// compares the first two children.
-				if (node.GetChildCount() >= 2)
+				if (row.GetChildCount() >= 2)
 				{
-					LayoutNode first = node;
-					LayoutNode forward, backward;
-					string[] forwardKeys = new string[2];
-					forwardKeys[0] = StringTable.Get(1511926525);
-					forwardKeys[1] = StringTable.Get(1511926518);
-					if (Reorderer.Matches(first, forwardKeys, MatchMode.Ordered))
+					LayoutNode forwardShifted, backwardShifted;
+					string[] forwardPattern = new string[2];
+					forwardPattern[0] = StringTable.Get(1511926525);
+					forwardPattern[1] = StringTable.Get(1511926518);
+					if (Reorderer.Matches(row, forwardPattern, MatchMode.Ordered))
 					{
-						forward = reorderer.Shift(node, -1);
-						reorderer.CopyState(forward, node);
+						forwardShifted = reorderer.Shift(row, -1);
+						reorderer.CopyState(forwardShifted, row);
 						// The new node takes the original's position j, so the order of the
 						// selected items is kept.
-						set.ReplaceItem(forward, j);
+						exercise.ReplaceItem(forwardShifted, j);
 					}
 					else
 					{
 						// This is the same key pair in the opposite order. An entry that matches
 						// the first order never reaches this check.
-						LayoutNode second = node;
-						string[] backwardKeys = new string[2];
-						backwardKeys[0] = StringTable.Get(1511926518);
-						backwardKeys[1] = StringTable.Get(1511926525);
-						if (Reorderer.Matches(second, backwardKeys, MatchMode.Ordered))
+						string[] backwardPattern = new string[2];
+						backwardPattern[0] = StringTable.Get(1511926518);
+						backwardPattern[1] = StringTable.Get(1511926525);
+						if (Reorderer.Matches(row, backwardPattern, MatchMode.Ordered))
 						{
-							backward = reorderer.Shift(node, -1);
-							reorderer.CopyState(backward, node);
-							set.ReplaceItem(backward, j);
+							backwardShifted = reorderer.Shift(row, -1);
+							reorderer.CopyState(backwardShifted, row);
+							exercise.ReplaceItem(backwardShifted, j);
 						}
 					}
 				}
@@ -72,9 +70,9 @@ public sealed class NodeSplitter
 		}
 
 		// Title and category come from the same table entry.
-		result.SetTitle(StringTable.Get(1511942304));
-		result.priority = 1;
-		result.SetCategory(StringTable.Get(1511942304));
-		return result;
+		lesson.SetTitle(StringTable.Get(1511942304));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511942304));
+		return lesson;
 	}
 }

@@ -5,88 +5,88 @@ public sealed class OpeningBookBuilder
 	}
 
 	/// <summary>
-	/// Transposes the built score with shift -3, offset -2 and the three key cells. It then
+	/// Transposes the built source with semitones -3, steps -2 and the three key cells. It then
 	/// replaces certain chords and single notes in every record.
 	/// </summary>
 	public LicenseRecord BuildOpeningBook()
 	{
-		var builder = new PatternBuilder();
-		var score = builder.BuildScore();
-		var keys = new Cell[3];
-		keys[0] = new Cell("C#", string.Empty, string.Empty);
-		keys[1] = new Cell("H", string.Empty, string.Empty);
-		keys[2] = new Cell("Dx", string.Empty, string.Empty);
+		var sourceBuilder = new PatternBuilder();
+		var source = sourceBuilder.BuildScore();
+		var keyCells = new Cell[3];
+		keyCells[0] = new Cell("C#", string.Empty, string.Empty);
+		keyCells[1] = new Cell("H", string.Empty, string.Empty);
+		keyCells[2] = new Cell("Dx", string.Empty, string.Empty);
 		var reorderer = new Reorderer();
-		LicenseRecord book = null;
-		int shift = -3;
-		int offset = -2;
-		book = reorderer.Transpose(score, shift, offset, keys);
-		for (int i = 0; i < book.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = -3;
+		int steps = -2;
+		lesson = reorderer.Transpose(source, semitones, steps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			var record = book.GetItemAt(i);
-			for (int j = 0; j < record.GetSelectedCount(); j++)
+			var exercise = lesson.GetItemAt(i);
+			for (int j = 0; j < exercise.GetSelectedCount(); j++)
 			{
-				var node = record.GetSelectedItem(j);
-				if (node.GetChildCount() >= 2)
+				var row = exercise.GetSelectedItem(j);
+				if (row.GetChildCount() >= 2)
 				{
 					// Each pattern pair is tested in both orders, and all four cases lead to the
-					// same Invert(node, 1) replacement with markers kept.
-					if (Reorderer.Matches(node, new string[]
+					// same Invert(row, 1) replacement with markers kept.
+					if (Reorderer.Matches(row, new string[]
 					{
 						"Cis:maj",
 						"Cis:maj(b5)"
 					}, MatchMode.Exact))
 					{
-						var replacement = reorderer.Invert(node, 1);
-						reorderer.CopyMarkers(replacement, node);
-						record.ReplaceItem(replacement, j);
+						var shifted = reorderer.Invert(row, 1);
+						reorderer.CopyMarkers(shifted, row);
+						exercise.ReplaceItem(shifted, j);
 					}
-					else if (Reorderer.Matches(node, new string[]
+					else if (Reorderer.Matches(row, new string[]
 					{
 						"Cis:maj(b5)",
 						"Cis:maj"
 					}, MatchMode.Exact))
 					{
-						var replacement = reorderer.Invert(node, 1);
-						reorderer.CopyMarkers(replacement, node);
-						record.ReplaceItem(replacement, j);
+						var shifted = reorderer.Invert(row, 1);
+						reorderer.CopyMarkers(shifted, row);
+						exercise.ReplaceItem(shifted, j);
 					}
-					else if (Reorderer.Matches(node, new string[]
+					else if (Reorderer.Matches(row, new string[]
 					{
 						"Cis:min(bb7)",
 						"Cis:min(bb7)#9"
 					}, MatchMode.Exact))
 					{
-						var replacement = reorderer.Invert(node, 1);
-						reorderer.CopyMarkers(replacement, node);
-						record.ReplaceItem(replacement, j);
+						var shifted = reorderer.Invert(row, 1);
+						reorderer.CopyMarkers(shifted, row);
+						exercise.ReplaceItem(shifted, j);
 					}
-					else if (Reorderer.Matches(node, new string[]
+					else if (Reorderer.Matches(row, new string[]
 					{
 						"Cis:min(bb7)#9",
 						"Cis:min(bb7)"
 					}, MatchMode.Exact))
 					{
-						var replacement = reorderer.Invert(node, 1);
-						reorderer.CopyMarkers(replacement, node);
-						record.ReplaceItem(replacement, j);
+						var shifted = reorderer.Invert(row, 1);
+						reorderer.CopyMarkers(shifted, row);
+						exercise.ReplaceItem(shifted, j);
 					}
 				}
-				else if (node.GetChildCount() == 1 && Reorderer.Matches(node, new string[]
+				else if (row.GetChildCount() == 1 && Reorderer.Matches(row, new string[]
 				{
 					"E"
 				}, MatchMode.Exact))
 				{
 					// A single note matching "E" gets the same replacement as the chords above.
-					var replacement = reorderer.Invert(node, 1);
-					reorderer.CopyMarkers(replacement, node);
-					record.ReplaceItem(replacement, j);
+					var shifted = reorderer.Invert(row, 1);
+					reorderer.CopyMarkers(shifted, row);
+					exercise.ReplaceItem(shifted, j);
 				}
 			}
 		}
-		book.SetTitle("H");
-		book.priority = 1;
-		book.SetCategory("H");
-		return book;
+		lesson.SetTitle("H");
+		lesson.priority = 1;
+		lesson.SetCategory("H");
+		return lesson;
 	}
 }
