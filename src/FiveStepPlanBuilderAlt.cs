@@ -9,16 +9,16 @@ public sealed class FiveStepPlanBuilderAlt
         //STEP1: 読み込む
         LexiconBuilder ROW_mat_K_B = new LexiconBuilder(); //名前付けルール：クラス名+int
         LicenseRecord ROW_test_Mat_K_B = ROW_mat_K_B.BuildLexicon();//クラス内の関数
-        Cell[] ROW_disiplines_K_B = new Cell[1];//行列の要素(行)
-        ROW_disiplines_K_B[0] = new Cell("lr_dg()_h", string.Empty, string.Empty);
+        Cell[] key_signature_K_B = new Cell[1];//行列の要素(行)
+        key_signature_K_B[0] = new Cell("lr_dg()_h", string.Empty, string.Empty);
         ////ここまでが、行の要素（発言分析に使われる）
 
         //STEP2: 論理的に解く
         Reorderer Solving_K_B = new Reorderer();//論理的に解くクラス
         LicenseRecord ROW_list_K_B = null;//結果の行列を格納するインスタンス
-        int column_num_K_B = 5;//噛み合わせの数
-        int factor_num_K_B = 3;
-        ROW_list_K_B = Solving_K_B.Reorder(ROW_test_Mat_K_B, column_num_K_B, factor_num_K_B, ROW_disiplines_K_B);//結果をROW_list_K_Bへ格納する
+        int semitones_K_B = 5;//噛み合わせの数
+        int steps_K_B = 3;
+        ROW_list_K_B = Solving_K_B.Reorder(ROW_test_Mat_K_B, semitones_K_B, steps_K_B, key_signature_K_B);//結果をROW_list_K_Bへ格納する
         ////噛み合わせにスラッシュを入れることで，新たな噛み合わせを作る
 
         for (int row_K_B = 0; row_K_B < ROW_list_K_B.GetItemCount(); row_K_B++)

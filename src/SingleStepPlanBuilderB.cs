@@ -9,21 +9,21 @@ public sealed class SingleStepPlanBuilderB
         //STEP1: 読み込む
         GrammarFactory ROW_mat_L = new GrammarFactory(); //名前付けルール：クラス名+int
         LicenseRecord ROW_test_Mat_L = ROW_mat_L.BuildGrammar();//クラス内の関数
-        Cell[] ROW_disiplines_L = new Cell[7];//行列の要素(行)
-        ROW_disiplines_L[0] = new Cell("rs_fq()_h", string.Empty, string.Empty);
-        ROW_disiplines_L[1] = new Cell("rs_fq()_ra", string.Empty, string.Empty);
-        ROW_disiplines_L[2] = new Cell("ra_dg()_na", string.Empty, string.Empty);
-        ROW_disiplines_L[3] = new Cell("lr_cnt_h", string.Empty, string.Empty);
-        ROW_disiplines_L[4] = new Cell("lr_cnt_ra", string.Empty, string.Empty);
-        ROW_disiplines_L[5] = new Cell("lr_cnt_na", string.Empty, string.Empty);
-        ROW_disiplines_L[6] = new Cell("lr_cnt_fq", string.Empty, string.Empty); 
+        Cell[] key_signature_L = new Cell[7];//行列の要素(行)
+        key_signature_L[0] = new Cell("rs_fq()_h", string.Empty, string.Empty);
+        key_signature_L[1] = new Cell("rs_fq()_ra", string.Empty, string.Empty);
+        key_signature_L[2] = new Cell("ra_dg()_na", string.Empty, string.Empty);
+        key_signature_L[3] = new Cell("lr_cnt_h", string.Empty, string.Empty);
+        key_signature_L[4] = new Cell("lr_cnt_ra", string.Empty, string.Empty);
+        key_signature_L[5] = new Cell("lr_cnt_na", string.Empty, string.Empty);
+        key_signature_L[6] = new Cell("lr_cnt_fq", string.Empty, string.Empty); 
 
         //STEP2: 論理的に解く
         Reorderer Solving_L = new Reorderer();//論理的に解くクラス
         LicenseRecord ROW_list_L = null;//結果の行列を格納するインスタンス
-        int column_num_L = 1;//噛み合わせの数，ここでは（材料/頻度?などの組み合わせは行われない．材料同士の組み合わせは行われない）
-        int factor_num_L = 0;
-        ROW_list_L = Solving_L.Reorder(ROW_test_Mat_L, column_num_L, factor_num_L, ROW_disiplines_L);//結果をROW_list_Lへ格納する
+        int semitones_L = 1;//噛み合わせの数，ここでは（材料/頻度?などの組み合わせは行われない．材料同士の組み合わせは行われない）
+        int steps_L = 0;
+        ROW_list_L = Solving_L.Reorder(ROW_test_Mat_L, semitones_L, steps_L, key_signature_L);//結果をROW_list_Lへ格納する
 
         //STEP3: 発言分析の行と繋げる
         ROW_list_L.SetTitle("m_kg_CO2");

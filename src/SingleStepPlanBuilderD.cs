@@ -9,7 +9,7 @@ public sealed class SingleStepPlanBuilderD
         //STEP1: 読み込む
         SchemaBuilder ROW_mat_K_D = new SchemaBuilder(); //名前付けルール：クラス名+int
         LicenseRecord ROW_test_Mat_K_D = ROW_mat_K_D.BuildSchema();//クラス内の関数
-        Cell[] ROW_disiplines_K_D = new Cell[7] { 
+        Cell[] key_signature_K_D = new Cell[7] { 
         new Cell("rs_fq()_h", string.Empty, string.Empty)
         , new Cell("rs_fq()_ra", string.Empty, string.Empty)
         , new Cell("ra_dg()_na", string.Empty, string.Empty)
@@ -22,9 +22,9 @@ public sealed class SingleStepPlanBuilderD
         //STEP2: 論理的に解く
         Reorderer Solving_K_D = new Reorderer();//論理的に解くクラス
         LicenseRecord ROW_list_K_D = null;//結果の行列を格納するインスタンス
-        int column_num_K_D = 1;//噛み合わせの数，ここでは（タイミング?などの組み合わせは行われない．）
-        int factor_num_K_D = 0;
-        ROW_list_K_D = Solving_K_D.Reorder(ROW_test_Mat_K_D, column_num_K_D, factor_num_K_D, ROW_disiplines_K_D);//結果をROW_list_K_Dへ格納する
+        int semitones_K_D = 1;//噛み合わせの数，ここでは（タイミング?などの組み合わせは行われない．）
+        int steps_K_D = 0;
+        ROW_list_K_D = Solving_K_D.Reorder(ROW_test_Mat_K_D, semitones_K_D, steps_K_D, key_signature_K_D);//結果をROW_list_K_Dへ格納する
 
         //STEP3: 発言分析の行と繋げる
         ROW_list_K_D.SetTitle("T_d");

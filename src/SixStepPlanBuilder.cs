@@ -9,20 +9,20 @@ public sealed class SixStepPlanBuilder
         //STEP1: 読み込む
         TemplateFactory ROW_mat_L = new TemplateFactory(); //名前付けルール：クラス名+int
         LicenseRecord ROW_test_Mat_L = ROW_mat_L.CreateTemplate();//クラス内の関数
-        Cell[] ROW_disiplines_L = new Cell[6];//行列の要素(行)
-        ROW_disiplines_L[0] = new Cell("rs_fq()_h", string.Empty, string.Empty);
-        ROW_disiplines_L[1] = new Cell("rs_fq()_ra", string.Empty, string.Empty);
-        ROW_disiplines_L[2] = new Cell("ra_dg()_na", string.Empty, string.Empty);
-        ROW_disiplines_L[3] = new Cell("lr_cnt_h", string.Empty, string.Empty);
-        ROW_disiplines_L[4] = new Cell("lr_cnt_ra", string.Empty, string.Empty);
-        ROW_disiplines_L[5] = new Cell("lr_cnt_na", string.Empty, string.Empty); //ここまでが、行の要素
+        Cell[] key_signature_L = new Cell[6];//行列の要素(行)
+        key_signature_L[0] = new Cell("rs_fq()_h", string.Empty, string.Empty);
+        key_signature_L[1] = new Cell("rs_fq()_ra", string.Empty, string.Empty);
+        key_signature_L[2] = new Cell("ra_dg()_na", string.Empty, string.Empty);
+        key_signature_L[3] = new Cell("lr_cnt_h", string.Empty, string.Empty);
+        key_signature_L[4] = new Cell("lr_cnt_ra", string.Empty, string.Empty);
+        key_signature_L[5] = new Cell("lr_cnt_na", string.Empty, string.Empty); //ここまでが、行の要素
 
         //STEP2: 論理的に解く
         Reorderer Solving_L = new Reorderer();//論理的に解くクラス
         LicenseRecord ROW_list_L = null;//結果の行列を格納するインスタンス
-        int column_num_L = 6;//噛み合わせの数
-        int factor_num_L = 3;
-        ROW_list_L = Solving_L.Reorder(ROW_test_Mat_L, column_num_L, factor_num_L, ROW_disiplines_L);//結果をROW_list_Lへ格納する
+        int semitones_L = 6;//噛み合わせの数
+        int steps_L = 3;
+        ROW_list_L = Solving_L.Reorder(ROW_test_Mat_L, semitones_L, steps_L, key_signature_L);//結果をROW_list_Lへ格納する
 
         //STEP2.5：噛み合わせにスラッシュを入れることで，新たな噛み合わせを作る
         for (int row_L = 0; row_L < ROW_list_L.GetItemCount(); row_L++)
