@@ -9,25 +9,25 @@ public sealed class FifthGridBuilder
 
 	public LicenseRecord Build()
 	{
-		SongFactory3 G001 = new SongFactory3();
-		LicenseRecord Source = G001.BuildSong();
-		Cell[] D001 = new Cell[3];
-		D001[0] = new Cell(StringTable.GetString(1511925767), string.Empty, string.Empty);
-		D001[1] = new Cell(StringTable.GetString(1511925773), string.Empty, string.Empty);
-		D001[2] = new Cell(StringTable.GetString(1511925787), string.Empty, string.Empty);
-		Reorderer G001Brarivo = new Reorderer();
-		LicenseRecord GraphList = null;
-		int MaxMobileNumber = 9;
-		int TheCeiling = 5;
+		SongFactory3 SourceBuilder = new SongFactory3();
+		LicenseRecord Source = SourceBuilder.BuildSong();
+		Cell[] KeySignature = new Cell[3];
+		KeySignature[0] = new Cell(StringTable.GetString(1511925767), string.Empty, string.Empty);
+		KeySignature[1] = new Cell(StringTable.GetString(1511925773), string.Empty, string.Empty);
+		KeySignature[2] = new Cell(StringTable.GetString(1511925787), string.Empty, string.Empty);
+		Reorderer BrarivoReorderer = new Reorderer();
+		LicenseRecord Lesson = null;
+		int Semitones = 9;
+		int Steps = 5;
 		// Reorder gets the same 9 by 5 bound (up to 45 positions) and the same three cells.
-		GraphList = G001Brarivo.Reorder(Source, MaxMobileNumber, TheCeiling, D001);
-		for(int CountSer = 0; CountSer < GraphList.GetItemCount(); CountSer++)
+		Lesson = BrarivoReorderer.Reorder(Source, Semitones, Steps, KeySignature);
+		for(int SetIndex = 0; SetIndex < Lesson.GetItemCount(); SetIndex++)
 		{
-			RecordSet Series01 = GraphList.GetItemAt(CountSer);
+			RecordSet ExerciseSet = Lesson.GetItemAt(SetIndex);
 			// Only selected members are walked; other members of the set are never checked.
-			for(int CountMember = 0; CountMember < Series01.GetSelectedCount(); CountMember++)
+			for(int RowIndex = 0; RowIndex < ExerciseSet.GetSelectedCount(); RowIndex++)
 			{
-				LayoutNode Node = Series01.GetSelectedItem(CountMember);
+				LayoutNode Node = ExerciseSet.GetSelectedItem(RowIndex);
 				// With fewer than two sub-items no pair check runs, and the entry is kept as is.
 				if(Node.GetChildCount() >= 2)
 				{
@@ -37,71 +37,71 @@ public sealed class FifthGridBuilder
 					{
 						// The entry is swapped for a copy at the same index, keeping its position
 						// in the set.
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511930067),StringTable.GetString(1511926648)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926518),StringTable.GetString(1511930002)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511930002),StringTable.GetString(1511926518)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926497),StringTable.GetString(1511925980)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511925980),StringTable.GetString(1511926497)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926525),StringTable.GetString(1511930074)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511930074),StringTable.GetString(1511926525)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926859),StringTable.GetString(1511930046)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511930046),StringTable.GetString(1511926859)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 				}
 			}
 		}
 		// The same string is used for title and category; priority is fixed at 1.
-		GraphList.SetTitle(StringTable.GetString(1511947897));
-		GraphList.priority = 1;
-		GraphList.SetCategory(StringTable.GetString(1511947897));
-		return GraphList;
+		Lesson.SetTitle(StringTable.GetString(1511947897));
+		Lesson.priority = 1;
+		Lesson.SetCategory(StringTable.GetString(1511947897));
+		return Lesson;
 	}
 }

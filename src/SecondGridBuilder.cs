@@ -10,24 +10,24 @@ public sealed class SecondGridBuilder
 
 	public LicenseRecord Build()
 	{
-		SongFactory2 G001 = new SongFactory2();
-		LicenseRecord Source = G001.CreateSong();
-		Cell[] D001 = new Cell[3];
-		D001[0] = new Cell(StringTable.GetString(1511925767), string.Empty, string.Empty);
-		D001[1] = new Cell(StringTable.GetString(1511925773), string.Empty, string.Empty);
-		D001[2] = new Cell(StringTable.GetString(1511925787), string.Empty, string.Empty);
-		Reorderer G001Brarivo = new Reorderer();
-		LicenseRecord GraphList = null;
-		int MaxMobileNumber = 9;
-		int TheCeiling = 5;
+		SongFactory2 SourceBuilder = new SongFactory2();
+		LicenseRecord Source = SourceBuilder.CreateSong();
+		Cell[] KeySignature = new Cell[3];
+		KeySignature[0] = new Cell(StringTable.GetString(1511925767), string.Empty, string.Empty);
+		KeySignature[1] = new Cell(StringTable.GetString(1511925773), string.Empty, string.Empty);
+		KeySignature[2] = new Cell(StringTable.GetString(1511925787), string.Empty, string.Empty);
+		Reorderer BrarivoReorderer = new Reorderer();
+		LicenseRecord Lesson = null;
+		int Semitones = 9;
+		int Steps = 5;
 		// Reorder gets the 9 by 5 bound shared by all builders, up to 45 positions.
-		GraphList = G001Brarivo.Reorder(Source, MaxMobileNumber, TheCeiling, D001);
-		for(int CountSer = 0; CountSer < GraphList.GetItemCount(); CountSer++)
+		Lesson = BrarivoReorderer.Reorder(Source, Semitones, Steps, KeySignature);
+		for(int SetIndex = 0; SetIndex < Lesson.GetItemCount(); SetIndex++)
 		{
-			RecordSet Series01 = GraphList.GetItemAt(CountSer);
-			for(int CountMember = 0; CountMember < Series01.GetSelectedCount(); CountMember++)
+			RecordSet ExerciseSet = Lesson.GetItemAt(SetIndex);
+			for(int RowIndex = 0; RowIndex < ExerciseSet.GetSelectedCount(); RowIndex++)
 			{
-				LayoutNode Node = Series01.GetSelectedItem(CountMember);
+				LayoutNode Node = ExerciseSet.GetSelectedItem(RowIndex);
 				// With fewer than two sub-items no pair can match, so the entry is left unchanged.
 				if(Node.GetChildCount() >= 2)
 				{
@@ -35,47 +35,47 @@ public sealed class SecondGridBuilder
 					// first hit wins and the remaining checks are skipped.
 					if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926648),StringTable.GetString(1511930046)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511930046),StringTable.GetString(1511926648)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926518),StringTable.GetString(1511926762)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926762),StringTable.GetString(1511926518)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926525),StringTable.GetString(1511925980)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511925980),StringTable.GetString(1511926525)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 				}
 			}
 		}
 		// Title and category share one string; priority is 1, as in the other builders.
-		GraphList.SetTitle(StringTable.GetString(1511947823));
-		GraphList.priority = 1;
-		GraphList.SetCategory(StringTable.GetString(1511947823));
-		return GraphList;
+		Lesson.SetTitle(StringTable.GetString(1511947823));
+		Lesson.priority = 1;
+		Lesson.SetCategory(StringTable.GetString(1511947823));
+		return Lesson;
 	}
 }

@@ -9,24 +9,24 @@ public sealed class SixthGridBuilder
 
 	public LicenseRecord Build()
 	{
-		ScoreFactory G001 = new ScoreFactory();
-		LicenseRecord Source = G001.BuildScore();
-		Cell[] D001 = new Cell[3];
-		D001[0] = new Cell(StringTable.GetString(1511925767), string.Empty, string.Empty);
-		D001[1] = new Cell(StringTable.GetString(1511925773), string.Empty, string.Empty);
-		D001[2] = new Cell(StringTable.GetString(1511925787), string.Empty, string.Empty);
-		Reorderer G001Brarivo = new Reorderer();
-		LicenseRecord GraphList = null;
-		int MaxMobileNumber = 9;
-		int TheCeiling = 5;
+		ScoreFactory SourceBuilder = new ScoreFactory();
+		LicenseRecord Source = SourceBuilder.BuildScore();
+		Cell[] KeySignature = new Cell[3];
+		KeySignature[0] = new Cell(StringTable.GetString(1511925767), string.Empty, string.Empty);
+		KeySignature[1] = new Cell(StringTable.GetString(1511925773), string.Empty, string.Empty);
+		KeySignature[2] = new Cell(StringTable.GetString(1511925787), string.Empty, string.Empty);
+		Reorderer BrarivoReorderer = new Reorderer();
+		LicenseRecord Lesson = null;
+		int Semitones = 9;
+		int Steps = 5;
 		// Same three cells and 9 by 5 bound (up to 45 positions) as the other builders.
-		GraphList = G001Brarivo.Reorder(Source, MaxMobileNumber, TheCeiling, D001);
-		for(int CountSer = 0; CountSer < GraphList.GetItemCount(); CountSer++)
+		Lesson = BrarivoReorderer.Reorder(Source, Semitones, Steps, KeySignature);
+		for(int SetIndex = 0; SetIndex < Lesson.GetItemCount(); SetIndex++)
 		{
-			RecordSet Series01 = GraphList.GetItemAt(CountSer);
-			for(int CountMember = 0; CountMember < Series01.GetSelectedCount(); CountMember++)
+			RecordSet ExerciseSet = Lesson.GetItemAt(SetIndex);
+			for(int RowIndex = 0; RowIndex < ExerciseSet.GetSelectedCount(); RowIndex++)
 			{
-				LayoutNode Node = Series01.GetSelectedItem(CountMember);
+				LayoutNode Node = ExerciseSet.GetSelectedItem(RowIndex);
 				// Entries with under two sub-items cannot form a pair and are skipped.
 				if(Node.GetChildCount() >= 2)
 				{
@@ -36,47 +36,47 @@ public sealed class SixthGridBuilder
 					{
 						// The copy replaces the entry at its own index, so the order within the
 						// set is kept.
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926762),StringTable.GetString(1511926648)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926518),StringTable.GetString(1511926525)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926525),StringTable.GetString(1511926518)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511926525),StringTable.GetString(1511930046)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 					else if(Reorderer.Matches(Node, new string[]{StringTable.GetString(1511930046),StringTable.GetString(1511926525)}, MatchMode.Ordered))
 					{
-						LayoutNode Copy = G001Brarivo.Duplicate(Node, -1);
-						G001Brarivo.CopyTo(Copy, Node);
-						Series01.ReplaceItem(Copy, CountMember);
+						LayoutNode Copy = BrarivoReorderer.Duplicate(Node, -1);
+						BrarivoReorderer.CopyTo(Copy, Node);
+						ExerciseSet.ReplaceItem(Copy, RowIndex);
 					}
 				}
 			}
 		}
 		// Title and category come from one string; priority is 1.
-		GraphList.SetTitle(StringTable.GetString(1511947972));
-		GraphList.priority = 1;
-		GraphList.SetCategory(StringTable.GetString(1511947972));
-		return GraphList;
+		Lesson.SetTitle(StringTable.GetString(1511947972));
+		Lesson.priority = 1;
+		Lesson.SetCategory(StringTable.GetString(1511947972));
+		return Lesson;
 	}
 }
