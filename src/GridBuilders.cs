@@ -7,54 +7,54 @@ public sealed class GridBuilderOne
 
 	public LicenseRecord BuildGridOne()
 	{
-        LayoutBuilder7 datacontext = new LayoutBuilder7();
-        LicenseRecord el13 = datacontext.BuildLayout();
-		Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+        LayoutBuilder7 sourceBuilder = new LayoutBuilder7();
+        LicenseRecord source = sourceBuilder.BuildLayout();
+		Cell[] keySignature = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
-        Reorderer scr = new Reorderer();
-        LicenseRecord el1 = null;
-        el1 = scr.Reorder(el13, 3, 2, uiid);
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        lesson = reorderer.Reorder(source, 3, 2, keySignature);
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var ipl = el1.GetItemAt(x);
-            for (int y = 0; y < ipl.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode item = ipl.GetSelectedItem(y);
+                LayoutNode item = exerciseSet.GetSelectedItem(y);
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
                     if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.Shift(item, -1);
-						scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+						LayoutNode loweredRow = reorderer.Shift(item, -1);
+						reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                 }
             }
         }
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var el2 = el1.GetItemAt(x);
-            for (int y = 0; y < el2.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.CopyState(ipb2, ipb1);
-                el2.ReplaceItem(ipb2, y);
+                LayoutNode row = exerciseSet.GetSelectedItem(y);
+                LayoutNode wrappedRow = reorderer.Wrap(row, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                reorderer.CopyState(wrappedRow, row);
+                exerciseSet.ReplaceItem(wrappedRow, y);
             }
         }
-        el1.SetTitle(StringTable.Get(1511916370));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511916370));
-		return el1;
+        lesson.SetTitle(StringTable.Get(1511916370));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916370));
+		return lesson;
 	}
 }
 public sealed class BasicGridBuilders
@@ -66,55 +66,55 @@ public sealed class BasicGridBuilders
 
 	public LicenseRecord BuildAlphaGrid()
 	{
-		PrimaryLayoutBuilder simulationb1 = new PrimaryLayoutBuilder();
-		Reorderer scr = new Reorderer();
-		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		PrimaryLayoutBuilder sourceBuilder = new PrimaryLayoutBuilder();
+		Reorderer reorderer = new Reorderer();
+		Cell[] keySignature = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
-        LicenseRecord el1 = scr.Reorder(simulationb1.BuildPrimaryLayout(), 1, 0, uiid);
-        el1.SetTitle(StringTable.Get(1511943088));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511943088));
-		return el1;
+        LicenseRecord lesson = reorderer.Reorder(sourceBuilder.BuildPrimaryLayout(), 1, 0, keySignature);
+        lesson.SetTitle(StringTable.Get(1511943088));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511943088));
+		return lesson;
 	}
 	public LicenseRecord BuildBetaGrid()
 	{
-		SecondaryLayoutBuilder simulationb1 = new SecondaryLayoutBuilder();
-		Reorderer scr = new Reorderer();
-		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		SecondaryLayoutBuilder sourceBuilder = new SecondaryLayoutBuilder();
+		Reorderer reorderer = new Reorderer();
+		Cell[] keySignature = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
-        LicenseRecord el1 = scr.Reorder(simulationb1.BuildSecondaryLayout(), 1, 0, uiid);
-        el1.SetTitle(StringTable.Get(1511943109));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511943109));
-		return el1;
+        LicenseRecord lesson = reorderer.Reorder(sourceBuilder.BuildSecondaryLayout(), 1, 0, keySignature);
+        lesson.SetTitle(StringTable.Get(1511943109));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511943109));
+		return lesson;
 	}
 
 	public LicenseRecord BuildGammaGrid()
 	{
-		TertiaryLayoutBuilder simulationb1 = new TertiaryLayoutBuilder();
-		Reorderer scr = new Reorderer();
-		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		TertiaryLayoutBuilder sourceBuilder = new TertiaryLayoutBuilder();
+		Reorderer reorderer = new Reorderer();
+		Cell[] keySignature = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
-        LicenseRecord el1 = scr.Reorder(simulationb1.BuildTertiaryLayout(), 1, 0, uiid);
-        el1.SetTitle(StringTable.Get(1511943130));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511943130));
-		return el1;
+        LicenseRecord lesson = reorderer.Reorder(sourceBuilder.BuildTertiaryLayout(), 1, 0, keySignature);
+        lesson.SetTitle(StringTable.Get(1511943130));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511943130));
+		return lesson;
 	}
 }
 public sealed class GridBuilderTwo
@@ -126,66 +126,66 @@ public sealed class GridBuilderTwo
 
 	public LicenseRecord BuildGridTwo()
 	{
-        RecordSetFactory datacontext = new RecordSetFactory();
-        LicenseRecord el13 = datacontext.BuildRecordSet();
-		Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+        RecordSetFactory sourceBuilder = new RecordSetFactory();
+        LicenseRecord source = sourceBuilder.BuildRecordSet();
+		Cell[] keySignature = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
-        Reorderer scr = new Reorderer();
-        LicenseRecord el1 = null;
-        el1 = scr.Reorder(el13, 3, 2, uiid);
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        lesson = reorderer.Reorder(source, 3, 2, keySignature);
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var ipl = el1.GetItemAt(x);
-            for (int y = 0; y < ipl.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode item = ipl.GetSelectedItem(y);
+                LayoutNode item = exerciseSet.GetSelectedItem(y);
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
                     if (Reorderer.Matches(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.Shift(item, -1);
-						scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+						LayoutNode loweredRow = reorderer.Shift(item, -1);
+						reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                 }
             }
         }
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var el2 = el1.GetItemAt(x);
-            for (int y = 0; y < el2.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.CopyState(ipb2, ipb1);
-                el2.ReplaceItem(ipb2, y);
+                LayoutNode row = exerciseSet.GetSelectedItem(y);
+                LayoutNode wrappedRow = reorderer.Wrap(row, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                reorderer.CopyState(wrappedRow, row);
+                exerciseSet.ReplaceItem(wrappedRow, y);
             }
         }
-        el1.SetTitle(StringTable.Get(1511916422));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511916422));
-		return el1;
+        lesson.SetTitle(StringTable.Get(1511916422));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916422));
+		return lesson;
 	}
 }
 public sealed class IndexedGridBuilder
@@ -197,33 +197,33 @@ public sealed class IndexedGridBuilder
 
 	public LicenseRecord BuildIndexedGrid(int type)
 	{
-		ScenarioBuilder simulationb1 = new ScenarioBuilder();
-        LicenseRecord el1 = simulationb1.Create(type);
-		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+		ScenarioBuilder sourceBuilder = new ScenarioBuilder();
+        LicenseRecord source = sourceBuilder.Create(type);
+		Cell[] keySignature = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
-        Reorderer scr = new Reorderer();
-        LicenseRecord el11 = null;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
         if (type == 0)
         {
-            el11 = scr.Reorder(el1, 1, 0, uiid, type);
+            lesson = reorderer.Reorder(source, 1, 0, keySignature, type);
         }
         else if (type == 1)
         {
-            el11 = scr.Reorder(el1, 1, 0, uiid, type);
+            lesson = reorderer.Reorder(source, 1, 0, keySignature, type);
         }
         else if (type == 2)
         {
-            el11 = scr.Reorder(el1, 1, 0, uiid, type);
+            lesson = reorderer.Reorder(source, 1, 0, keySignature, type);
         }
-        el11.SetTitle(StringTable.Get(1511943149));
-        el11.priority = 1;
-        el11.SetCategory(StringTable.Get(1511943172));
-		return el11;
+        lesson.SetTitle(StringTable.Get(1511943149));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511943172));
+		return lesson;
 	}
 }
 public sealed class GridBuilderThree
@@ -235,69 +235,69 @@ public sealed class GridBuilderThree
 
 	public LicenseRecord BuildGridThree()
 	{
-        RibbonFactory datacontext = new RibbonFactory();
-        LicenseRecord el13 = datacontext.BuildRibbon();
-		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+        RibbonFactory sourceBuilder = new RibbonFactory();
+        LicenseRecord source = sourceBuilder.BuildRibbon();
+		Cell[] keySignature = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
-        Reorderer scr = new Reorderer();
-        LicenseRecord el1 = null;
-        el1 = scr.Reorder(el13, 6, 3, uiid);
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        lesson = reorderer.Reorder(source, 6, 3, keySignature);
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var ipl = el1.GetItemAt(x);
-            for (int y = 0; y < ipl.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode item = ipl.GetSelectedItem(y);
+                LayoutNode item = exerciseSet.GetSelectedItem(y);
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
                     if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.Shift(item, -1);
-						scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+						LayoutNode loweredRow = reorderer.Shift(item, -1);
+						reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                 }
             }
         }
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var el2 = el1.GetItemAt(x);
-            for (int y = 0; y < el2.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.CopyState(ipb2, ipb1);
-                el2.ReplaceItem(ipb2, y);
+                LayoutNode row = exerciseSet.GetSelectedItem(y);
+                LayoutNode wrappedRow = reorderer.Wrap(row, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                reorderer.CopyState(wrappedRow, row);
+                exerciseSet.ReplaceItem(wrappedRow, y);
             }
         }
-        el1.SetTitle(StringTable.Get(1511943216));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511943216));
-		return el1;
+        lesson.SetTitle(StringTable.Get(1511943216));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511943216));
+		return lesson;
 	}
 }
 public sealed class GridBuilderFour
@@ -309,66 +309,66 @@ public sealed class GridBuilderFour
 
 	public LicenseRecord BuildGridFour()
 	{
-        SongBuilder datacontext = new SongBuilder();
-        LicenseRecord el13 = datacontext.BuildSong();
-		Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+        SongBuilder sourceBuilder = new SongBuilder();
+        LicenseRecord source = sourceBuilder.BuildSong();
+		Cell[] keySignature = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
-        Reorderer scr = new Reorderer();
-        LicenseRecord el1 = null;
-        el1 = scr.Reorder(el13, 3, 2, uiid);
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        lesson = reorderer.Reorder(source, 3, 2, keySignature);
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var ipl = el1.GetItemAt(x);
-            for (int y = 0; y < ipl.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode item = ipl.GetSelectedItem(y);
+                LayoutNode item = exerciseSet.GetSelectedItem(y);
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
                     if (Reorderer.Matches(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.Shift(item, -1);
-						scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+						LayoutNode loweredRow = reorderer.Shift(item, -1);
+						reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                 }
             }
         }
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var el2 = el1.GetItemAt(x);
-            for (int y = 0; y < el2.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.CopyState(ipb2, ipb1);
-                el2.ReplaceItem(ipb2, y);
+                LayoutNode row = exerciseSet.GetSelectedItem(y);
+                LayoutNode wrappedRow = reorderer.Wrap(row, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                reorderer.CopyState(wrappedRow, row);
+                exerciseSet.ReplaceItem(wrappedRow, y);
             }
         }
-        el1.SetTitle(StringTable.Get(1511916472));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511916472));
-		return el1;
+        lesson.SetTitle(StringTable.Get(1511916472));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916472));
+		return lesson;
 	}
 }
 public sealed class GridBuilderFive
@@ -380,66 +380,66 @@ public sealed class GridBuilderFive
 
 	public LicenseRecord BuildGridFive()
 	{
-        ScoreBuilder datacontext = new ScoreBuilder();
-        LicenseRecord el13 = datacontext.BuildScore();
-		Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+        ScoreBuilder sourceBuilder = new ScoreBuilder();
+        LicenseRecord source = sourceBuilder.BuildScore();
+		Cell[] keySignature = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
-        Reorderer scr = new Reorderer();
-        LicenseRecord el1 = null;
-        el1 = scr.Reorder(el13, 3, 2, uiid);
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        lesson = reorderer.Reorder(source, 3, 2, keySignature);
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var ipl = el1.GetItemAt(x);
-            for (int y = 0; y < ipl.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode item = ipl.GetSelectedItem(y);
+                LayoutNode item = exerciseSet.GetSelectedItem(y);
                 if (item.GetChildCount() >= 3)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
                     if (Reorderer.Matches(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.Shift(item, -1);
-						scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+						LayoutNode loweredRow = reorderer.Shift(item, -1);
+						reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511930046) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511930046), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                 }
             }
         }
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var el2 = el1.GetItemAt(x);
-            for (int y = 0; y < el2.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode ipb1 = el2.GetSelectedItem(y);
-                LayoutNode ipb2 = scr.Wrap(ipb1, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                scr.CopyState(ipb2, ipb1);
-                el2.ReplaceItem(ipb2, y);
+                LayoutNode row = exerciseSet.GetSelectedItem(y);
+                LayoutNode wrappedRow = reorderer.Wrap(row, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                reorderer.CopyState(wrappedRow, row);
+                exerciseSet.ReplaceItem(wrappedRow, y);
             }
         }
-        el1.SetTitle(StringTable.Get(1511916451));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511916451));
-		return el1;
+        lesson.SetTitle(StringTable.Get(1511916451));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916451));
+		return lesson;
 	}
 }
 public sealed class SixCellGridBuilder
@@ -451,22 +451,22 @@ public sealed class SixCellGridBuilder
 
 	public LicenseRecord BuildSixCellGrid()
 	{
-        ProjectFactory2 datacontext = new ProjectFactory2();
-        LicenseRecord el13 = datacontext.BuildProject();
-		Cell[] uiid = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
+        ProjectFactory2 sourceBuilder = new ProjectFactory2();
+        LicenseRecord source = sourceBuilder.BuildProject();
+		Cell[] keySignature = { new Cell (StringTable.Get(1511925767), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925773), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511925787), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927258), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927217), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511929142), string.Empty, string.Empty),
 		};
-        Reorderer scr = new Reorderer();
-        LicenseRecord el1 = null;
-        el1 = scr.Reorder(el13, 6, 3, uiid);
-        el1.SetTitle(StringTable.Get(1511943195));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511943195));
-		return el1;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        lesson = reorderer.Reorder(source, 6, 3, keySignature);
+        lesson.SetTitle(StringTable.Get(1511943195));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511943195));
+		return lesson;
 	}
 }
 
@@ -479,42 +479,42 @@ public sealed class ShortGridBuilder
 
 	public LicenseRecord BuildShortGrid()
 	{
-        DocumentFactory8 datacontext = new DocumentFactory8();
-        LicenseRecord el13 = datacontext.BuildDocument();
-        Cell[] uiid = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
+        DocumentFactory8 sourceBuilder = new DocumentFactory8();
+        LicenseRecord source = sourceBuilder.BuildDocument();
+        Cell[] keySignature = { new Cell (StringTable.Get(1511929982), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511927264), string.Empty, string.Empty),
 		new Cell (StringTable.Get(1511930380), string.Empty, string.Empty),
 		};
-        Reorderer scr = new Reorderer();
-        LicenseRecord el1 = null;
-        el1 = scr.Reorder(el13, 3, 2, uiid);
-        for (int x = 0; x < el1.GetItemCount(); x++)
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        lesson = reorderer.Reorder(source, 3, 2, keySignature);
+        for (int x = 0; x < lesson.GetItemCount(); x++)
         {
-            var ipl = el1.GetItemAt(x);
-            for (int y = 0; y < ipl.GetSelectedCount(); ++y)
+            var exerciseSet = lesson.GetItemAt(x);
+            for (int y = 0; y < exerciseSet.GetSelectedCount(); ++y)
             {
-                LayoutNode item = ipl.GetSelectedItem(y);
+                LayoutNode item = exerciseSet.GetSelectedItem(y);
                 if (item.GetChildCount() >= 2)
                 {
                     //zkontrolujeme napred v poradi za, potom pred
                     if (Reorderer.Matches(item, new[] { StringTable.Get(1511926497), StringTable.Get(1511926762) }, MatchMode.Sequence))
                     {
-						LayoutNode ipb1 = scr.Shift(item, -1);
-						scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+						LayoutNode loweredRow = reorderer.Shift(item, -1);
+						reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                     else if (Reorderer.Matches(item, new[] { StringTable.Get(1511926762), StringTable.Get(1511926497) }, MatchMode.Sequence))
                     {
-                        LayoutNode ipb1 = scr.Shift(item, -1);
-                        scr.CopyState(ipb1, item);
-                        ipl.ReplaceItem(ipb1, y);
+                        LayoutNode loweredRow = reorderer.Shift(item, -1);
+                        reorderer.CopyState(loweredRow, item);
+                        exerciseSet.ReplaceItem(loweredRow, y);
                     }
                 }
             }
         }
-        el1.SetTitle(StringTable.Get(1511916503));
-        el1.priority = 1;
-        el1.SetCategory(StringTable.Get(1511916503));
-        return el1;
+        lesson.SetTitle(StringTable.Get(1511916503));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916503));
+        return lesson;
 	}
 }
