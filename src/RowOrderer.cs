@@ -8,10 +8,10 @@ public sealed class RowOrderer
         DefinitionBuilder builder = new DefinitionBuilder();
         LicenseRecord source = builder.BuildDefinitions();
         Cell[] columns = new Cell[1] { new Cell(StringTable.Get(1511929982), string.Empty, string.Empty) };
-        Reorderer setting = new Reorderer();
-        LicenseRecord dt = setting.Arrange(source, 5, 3, columns);
-        for (int j = 0; j < dt.GetItemCount(); j++) {
-            RecordSet table = dt.GetItemAt(j);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = reorderer.Arrange(source, 5, 3, columns);
+        for (int j = 0; j < lesson.GetItemCount(); j++) {
+            RecordSet table = lesson.GetItemAt(j);
             for (int i = 0; i < table.GetSelectedCount(); i++)
             {
                 LayoutNode row = table.GetSelectedItem(i);
@@ -19,35 +19,35 @@ public sealed class RowOrderer
                 {
                     if (Reorderer.Matches(row, new string[2] { "異常原因", "処置内容" }, MatchMode.Ordered))
                     {
-                        LayoutNode newRow = setting.CreateNode(row, -1);
-                        setting.CopyInto(newRow, row);
+                        LayoutNode newRow = reorderer.CreateNode(row, -1);
+                        reorderer.CopyInto(newRow, row);
                         table.ReplaceItem(newRow, i);
                     }
                     else if (Reorderer.Matches(row, new string[2] { "処置内容", "異常原因" }, MatchMode.Ordered))
                     {
-                        LayoutNode newRow = setting.CreateNode(row, -1);
-                        setting.CopyInto(newRow, row);
+                        LayoutNode newRow = reorderer.CreateNode(row, -1);
+                        reorderer.CopyInto(newRow, row);
                         table.ReplaceItem(newRow, i);
                     }
                     else if (Reorderer.Matches(row, new string[2] { "想定問題点", "対策" }, MatchMode.Ordered))
                     {
-                        LayoutNode newRow = setting.CreateNode(row, -1);
-                        setting.CopyInto(newRow, row);
+                        LayoutNode newRow = reorderer.CreateNode(row, -1);
+                        reorderer.CopyInto(newRow, row);
                         table.ReplaceItem(newRow, i);
                     }
                     else if (Reorderer.Matches(row, new string[2] { "対策", "想定問題点" }, MatchMode.Ordered))
                     {
-                        LayoutNode newRow = setting.CreateNode(row, -1);
-                        setting.CopyInto(newRow, row);
+                        LayoutNode newRow = reorderer.CreateNode(row, -1);
+                        reorderer.CopyInto(newRow, row);
                         table.ReplaceItem(newRow, i);
                     }
                 }
             }
         }
-        dt.SetTitle(StringTable.Get(1511942269));
-        dt.priority = 1;
-        dt.SetCategory(StringTable.Get(1511942269));
-        return dt;
+        lesson.SetTitle(StringTable.Get(1511942269));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511942269));
+        return lesson;
     }
 }
 
@@ -57,39 +57,39 @@ public sealed class ReportBuilder2
     {
         //匯入資料
         TimetableFactory factory = new TimetableFactory();
-        Reorderer setting = new Reorderer();
-        LicenseRecord dt = setting.Arrange(factory.CreateFirstTimetable(), 1, 1, CreateColumns());
-        MoveMarkedRows(dt, setting);
-        dt.SetTitle(StringTable.Get(1511942347));
-        dt.priority = 1;
-        dt.SetCategory(StringTable.Get(1511942347));
-        return dt;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = reorderer.Arrange(factory.CreateFirstTimetable(), 1, 1, CreateColumns());
+        MoveMarkedRows(lesson, reorderer);
+        lesson.SetTitle(StringTable.Get(1511942347));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511942347));
+        return lesson;
     }
 
     public LicenseRecord BuildDetailReport()
     {
         //匯入資料
         TimetableFactory factory = new TimetableFactory();
-        Reorderer setting = new Reorderer();
-        LicenseRecord dt = setting.Arrange(factory.CreateSecondTimetable(), 1, 1, CreateColumns());
-        MoveMarkedRows(dt, setting);
-        dt.SetTitle(StringTable.Get(1511942360));
-        dt.priority = 1;
-        dt.SetCategory(StringTable.Get(1511942360));
-        return dt;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = reorderer.Arrange(factory.CreateSecondTimetable(), 1, 1, CreateColumns());
+        MoveMarkedRows(lesson, reorderer);
+        lesson.SetTitle(StringTable.Get(1511942360));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511942360));
+        return lesson;
     }
 
     public LicenseRecord BuildTotalsReport()
     {
         //匯入資料
         TimetableFactory factory = new TimetableFactory();
-        Reorderer setting = new Reorderer();
-        LicenseRecord dt = setting.Arrange(factory.CreateThirdTimetable(), 1, 1, CreateColumns());
-        MoveMarkedRows(dt, setting);
-        dt.SetTitle(StringTable.Get(1511942381));
-        dt.priority = 1;
-        dt.SetCategory(StringTable.Get(1511942381));
-        return dt;
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = reorderer.Arrange(factory.CreateThirdTimetable(), 1, 1, CreateColumns());
+        MoveMarkedRows(lesson, reorderer);
+        lesson.SetTitle(StringTable.Get(1511942381));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511942381));
+        return lesson;
     }
 
     private static Cell[] CreateColumns()
@@ -103,18 +103,18 @@ public sealed class ReportBuilder2
         return columns;
     }
 
-    private static void MoveMarkedRows(LicenseRecord dt, Reorderer setting)
+    private static void MoveMarkedRows(LicenseRecord lesson, Reorderer reorderer)
     {
-        for (int j = 0; j < dt.Items.GetCount(); j++)
+        for (int j = 0; j < lesson.Items.GetCount(); j++)
         {
-            for (int i = 0; i < dt.Items.GetAt(j).GetSelectedCount(); i++)
+            for (int i = 0; i < lesson.Items.GetAt(j).GetSelectedCount(); i++)
             {
-                if (dt.Items.GetAt(j).GetItem(i).GetChild(0).GetText().Substring(0, 1).Equals("流"))
+                if (lesson.Items.GetAt(j).GetItem(i).GetChild(0).GetText().Substring(0, 1).Equals("流"))
                 {
-                    LayoutNode c = dt.Items.GetAt(j).GetItem(i);
-                    LayoutNode newc = setting.CreateNode(c, -1);
-                    setting.CopyInto(newc, c);
-                    dt.Items.GetAt(j).ReplaceItem(newc, i);
+                    LayoutNode c = lesson.Items.GetAt(j).GetItem(i);
+                    LayoutNode newRow = reorderer.CreateNode(c, -1);
+                    reorderer.CopyInto(newRow, c);
+                    lesson.Items.GetAt(j).ReplaceItem(newRow, i);
                 }
             }
         }
