@@ -8,7 +8,7 @@ public sealed class FirstPass
         PatternCatalogBuilder catalogBuilder = new PatternCatalogBuilder();
         LicenseRecord catalog = catalogBuilder.BuildCatalog();
 
-        Cell[] columns =
+        Cell[] keySignature =
         {
             new Cell(StringTable.GetString(1511929982), string.Empty, string.Empty),
             new Cell(StringTable.GetString(1511927264), string.Empty, string.Empty),
@@ -16,9 +16,9 @@ public sealed class FirstPass
         };
 
         Reorderer reorderer = new Reorderer();
-        int columnCount = 3;
-        int groupSize = 2;
-        LicenseRecord result = reorderer.Reorder(catalog, columnCount, groupSize, columns);
+        int semitones = 3;
+        int steps = 2;
+        LicenseRecord result = reorderer.Reorder(catalog, semitones, steps, keySignature);
 
         // the first pattern that matches decides the reordering
         string[][] patterns =
@@ -42,9 +42,9 @@ public sealed class FirstPass
                 {
                     if (Reorderer.Matches(node, pattern, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.CreateNode(node, -1);
-                        reorderer.CopyInto(reordered, node);
-                        recordSet.ReplaceItem(reordered, itemIndex);
+                        LayoutNode loweredNode = reorderer.CreateNode(node, -1);
+                        reorderer.CopyInto(loweredNode, node);
+                        recordSet.ReplaceItem(loweredNode, itemIndex);
                         break;
                     }
                 }
@@ -68,7 +68,7 @@ public sealed class SecondPass
         PatternBuilder patternBuilder = new PatternBuilder();
         LicenseRecord score = patternBuilder.BuildScore();
 
-        Cell[] columns =
+        Cell[] keySignature =
         {
             new Cell(StringTable.GetString(1511929982), string.Empty, string.Empty),
             new Cell(StringTable.GetString(1511927264), string.Empty, string.Empty),
@@ -76,9 +76,9 @@ public sealed class SecondPass
         };
 
         Reorderer reorderer = new Reorderer();
-        int columnCount = 3;
-        int groupSize = 2;
-        LicenseRecord result = reorderer.Reorder(score, columnCount, groupSize, columns);
+        int semitones = 3;
+        int steps = 2;
+        LicenseRecord result = reorderer.Reorder(score, semitones, steps, keySignature);
 
         // the first pattern that matches decides the reordering
         string[][] patterns =
@@ -103,9 +103,9 @@ public sealed class SecondPass
                 {
                     if (Reorderer.Matches(node, pattern, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.CreateNode(node, -1);
-                        reorderer.CopyInto(reordered, node);
-                        recordSet.ReplaceItem(reordered, itemIndex);
+                        LayoutNode loweredNode = reorderer.CreateNode(node, -1);
+                        reorderer.CopyInto(loweredNode, node);
+                        recordSet.ReplaceItem(loweredNode, itemIndex);
                         break;
                     }
                 }
