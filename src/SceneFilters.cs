@@ -11,12 +11,12 @@ public sealed class SceneFilters
     {
         EdgeLabelNormalizer normalizer = new EdgeLabelNormalizer();
         Reorderer reorderer = new Reorderer();
-        Cell[] cells = new Cell[3];
-        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        Cell[] keySignature = new Cell[3];
+        keySignature[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keySignature[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keySignature[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         LicenseRecord source = normalizer.LowerCaseFirstLetterNodes();
-        LicenseRecord result = reorderer.Reorder(source, 1, 1, cells);
+        LicenseRecord result = reorderer.Reorder(source, 1, 1, keySignature);
         for (int i = 0; i < result.Items.GetCount(); i++)
         {
             for (int j = 0; j < result.Items.GetAt(i).GetSelectedCount(); j++)
@@ -24,9 +24,9 @@ public sealed class SceneFilters
                 if (result.Items.GetAt(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
                     LayoutNode node = result.Items.GetAt(i).GetItem(j);
-                    LayoutNode rotated = reorderer.Rotate(node, -1);
-                    reorderer.Merge(rotated, node);
-                    result.Items.GetAt(i).ReplaceItem(rotated, j);
+                    LayoutNode loweredNode = reorderer.Rotate(node, -1);
+                    reorderer.Merge(loweredNode, node);
+                    result.Items.GetAt(i).ReplaceItem(loweredNode, j);
                 }
             }
         }
@@ -40,12 +40,12 @@ public sealed class SceneFilters
     {
         EdgeLabelNormalizer normalizer = new EdgeLabelNormalizer();
         Reorderer reorderer = new Reorderer();
-        Cell[] cells = new Cell[3];
-        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        Cell[] keySignature = new Cell[3];
+        keySignature[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keySignature[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keySignature[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         LicenseRecord source = normalizer.ReattachFirstLetterNodes();
-        LicenseRecord result = reorderer.Reorder(source, 1, 1, cells);
+        LicenseRecord result = reorderer.Reorder(source, 1, 1, keySignature);
         for (int i = 0; i < result.Items.GetCount(); i++)
         {
             for (int j = 0; j < result.Items.GetAt(i).GetSelectedCount(); j++)
@@ -53,9 +53,9 @@ public sealed class SceneFilters
                 if (result.Items.GetAt(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
                     LayoutNode node = result.Items.GetAt(i).GetItem(j);
-                    LayoutNode rotated = reorderer.Rotate(node, -1);
-                    reorderer.Merge(rotated, node);
-                    result.Items.GetAt(i).ReplaceItem(rotated, j);
+                    LayoutNode loweredNode = reorderer.Rotate(node, -1);
+                    reorderer.Merge(loweredNode, node);
+                    result.Items.GetAt(i).ReplaceItem(loweredNode, j);
                 }
             }
         }
@@ -69,12 +69,12 @@ public sealed class SceneFilters
     {
         EdgeLabelNormalizer normalizer = new EdgeLabelNormalizer();
         Reorderer reorderer = new Reorderer();
-        Cell[] cells = new Cell[3];
-        cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        Cell[] keySignature = new Cell[3];
+        keySignature[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keySignature[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keySignature[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         LicenseRecord source = normalizer.ReattachFirstLetterNodesAlt();
-        LicenseRecord result = reorderer.Reorder(source, 1, 1, cells);
+        LicenseRecord result = reorderer.Reorder(source, 1, 1, keySignature);
         for (int i = 0; i < result.Items.GetCount(); i++)
         {
             for (int j = 0; j < result.Items.GetAt(i).GetSelectedCount(); j++)
@@ -82,9 +82,9 @@ public sealed class SceneFilters
                 if (result.Items.GetAt(i).GetItem(j).GetChild(0).GetText().Substring(0, 1).ToLower().Equals(StringTable.Get(1511925942)))
                 {
                     LayoutNode node = result.Items.GetAt(i).GetItem(j);
-                    LayoutNode rotated = reorderer.Rotate(node, -1);
-                    reorderer.Merge(rotated, node);
-                    result.Items.GetAt(i).ReplaceItem(rotated, j);
+                    LayoutNode loweredNode = reorderer.Rotate(node, -1);
+                    reorderer.Merge(loweredNode, node);
+                    result.Items.GetAt(i).ReplaceItem(loweredNode, j);
                 }
             }
         }
