@@ -6,23 +6,23 @@ public sealed class ModelRefiner {
 	public ModelRefiner () {}
 
 	public LicenseRecord RefineModel () {
-		DocumentFactory4 lang = new DocumentFactory4 ();
-		LicenseRecord P = lang.BuildDocument ();
+		DocumentFactory4 sourceBuilder = new DocumentFactory4 ();
+		LicenseRecord source = sourceBuilder.BuildDocument ();
 
 
-		Cell[] E = new Cell[]{new Cell (StringTable.Get (1511925767), "", "")};
-		Reorderer S = new Reorderer ();
-		LicenseRecord P_basics = null;
-		int level = 7;
-		int rep = 4;
-		P_basics = S.base_operation (P, level, rep, E);
+		Cell[] keySignature = new Cell[]{new Cell (StringTable.Get (1511925767), "", "")};
+		Reorderer reorderer = new Reorderer ();
+		LicenseRecord lesson = null;
+		int semitones = 7;
+		int steps = 4;
+		lesson = reorderer.base_operation (source, semitones, steps, keySignature);
 
 
 
-		for (int i = 0; i < P_basics.GetItemCount (); i++) {
-			RecordSet rule = P_basics.GetItemAt (i);
-			for (int j = 0; j < rule.GetSelectedCount (); j++) {
-				LayoutNode piece = rule.GetSelectedItem (j);
+		for (int i = 0; i < lesson.GetItemCount (); i++) {
+			RecordSet exerciseSet = lesson.GetItemAt (i);
+			for (int j = 0; j < exerciseSet.GetSelectedCount (); j++) {
+				LayoutNode piece = exerciseSet.GetSelectedItem (j);
 				if (piece.GetChildCount () >= 3) {
 					LayoutNode clone = piece;
 					string[] tab = new string[3] {
@@ -31,9 +31,9 @@ public sealed class ModelRefiner {
 						StringTable.Get (1511930002)
 					};
 					if (Reorderer.identical_start (clone, tab, MatchMode.Prefix)) {
-						LayoutNode newpiece = S.returning_clone (piece, -1);
-						S.reexpress (newpiece, piece);
-						rule.ReplaceItem (newpiece, j);
+						LayoutNode loweredPiece = reorderer.returning_clone (piece, -1);
+						reorderer.reexpress (loweredPiece, piece);
+						exerciseSet.ReplaceItem (loweredPiece, j);
 						continue;
 					}
 				}
@@ -45,9 +45,9 @@ public sealed class ModelRefiner {
 						StringTable.Get (1511926648)
 					};
 					if (Reorderer.identical_start (clone, tab, MatchMode.Prefix)) {
-						LayoutNode newpiece = S.returning_clone (piece, -1);
-						S.reexpress (newpiece, piece);
-						rule.ReplaceItem (newpiece, j);
+						LayoutNode loweredPiece = reorderer.returning_clone (piece, -1);
+						reorderer.reexpress (loweredPiece, piece);
+						exerciseSet.ReplaceItem (loweredPiece, j);
 						continue;
 					}
 				}
@@ -59,9 +59,9 @@ public sealed class ModelRefiner {
 						StringTable.Get (1511925980)
 					};
 					if (Reorderer.identical_start (clone, tab, MatchMode.Prefix)) {
-						LayoutNode newpiece = S.returning_clone (piece, -1);
-						S.reexpress (newpiece, piece);
-						rule.ReplaceItem (newpiece, j);
+						LayoutNode loweredPiece = reorderer.returning_clone (piece, -1);
+						reorderer.reexpress (loweredPiece, piece);
+						exerciseSet.ReplaceItem (loweredPiece, j);
 						continue;
 					}
 				}
@@ -73,9 +73,9 @@ public sealed class ModelRefiner {
 						StringTable.Get (1511926497)
 					};
 					if (Reorderer.identical_start (clone, tab, MatchMode.Prefix)) {
-						LayoutNode newpiece = S.returning_clone (piece, -1);
-						S.reexpress (newpiece, piece);
-						rule.ReplaceItem (newpiece, j);
+						LayoutNode loweredPiece = reorderer.returning_clone (piece, -1);
+						reorderer.reexpress (loweredPiece, piece);
+						exerciseSet.ReplaceItem (loweredPiece, j);
 						continue;
 					}
 				}
@@ -87,9 +87,9 @@ public sealed class ModelRefiner {
 						StringTable.Get (1511926518)
 					};
 					if (Reorderer.identical_start (clone, tab, MatchMode.Prefix)) {
-						LayoutNode newpiece = S.returning_clone (piece, -1);
-						S.reexpress (newpiece, piece);
-						rule.ReplaceItem (newpiece, j);
+						LayoutNode loweredPiece = reorderer.returning_clone (piece, -1);
+						reorderer.reexpress (loweredPiece, piece);
+						exerciseSet.ReplaceItem (loweredPiece, j);
 						continue;
 					}
 				}
@@ -101,29 +101,29 @@ public sealed class ModelRefiner {
 						StringTable.Get (1511930046)
 					};
 					if (Reorderer.identical_start (clone, tab, MatchMode.Prefix)) {
-						LayoutNode newpiece = S.returning_clone (piece, -1);
-						S.reexpress (newpiece, piece);
-						rule.ReplaceItem (newpiece, j);
+						LayoutNode loweredPiece = reorderer.returning_clone (piece, -1);
+						reorderer.reexpress (loweredPiece, piece);
+						exerciseSet.ReplaceItem (loweredPiece, j);
 						continue;
 					}
 				}
 			}
 		}
 
-		for (int i = 0; i < P_basics.GetItemCount (); i++) {
-			RecordSet rule = P_basics.GetItemAt (i);
-			for (int j = 0; j < rule.GetSelectedCount (); j++) {
-				LayoutNode piece = rule.GetSelectedItem (j);
-				LayoutNode newpiece = S.brackets (piece, new Cell (StringTable.Get (1511925973), "", ""), new Cell (StringTable.Get (1511925980), "", ""));
-				S.reexpress (newpiece, piece);
-				rule.ReplaceItem (newpiece, j);
+		for (int i = 0; i < lesson.GetItemCount (); i++) {
+			RecordSet exerciseSet = lesson.GetItemAt (i);
+			for (int j = 0; j < exerciseSet.GetSelectedCount (); j++) {
+				LayoutNode piece = exerciseSet.GetSelectedItem (j);
+				LayoutNode wrappedPiece = reorderer.brackets (piece, new Cell (StringTable.Get (1511925973), "", ""), new Cell (StringTable.Get (1511925980), "", ""));
+				reorderer.reexpress (wrappedPiece, piece);
+				exerciseSet.ReplaceItem (wrappedPiece, j);
 			}
 		}
 
-		P_basics.SetTitle (StringTable.Get (1511940212));
-		P_basics.priority = 1;
-		P_basics.SetCategory (StringTable.Get (1511940212));
-		return P_basics;
+		lesson.SetTitle (StringTable.Get (1511940212));
+		lesson.priority = 1;
+		lesson.SetCategory (StringTable.Get (1511940212));
+		return lesson;
 
 	}
 }
