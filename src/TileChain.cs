@@ -71,8 +71,8 @@ public sealed class TileChain {
                 cells.Add(new Cell("C", "", ""));
             }
         }
-        catch (LoadException tvf1) {
-            Console.WriteLine(tvf1.Message);
+        catch (LoadException exception) {
+            Console.WriteLine(exception.Message);
         }
     }
     public static void SetPathMode(int mode) {
@@ -254,108 +254,108 @@ public sealed class TileChain {
     /// <summary>
     /// Maps the order difference to a target label distance: 1-2 to 1, 3-4 to 2, 5-6 to 3, 7 to 4,
     /// 8-9 to 5, 10-11 to 6, 12 to 7. A difference of 0 or above 12 is left alone. Example: orders
-    /// 3 and 8 give judgeVal 5 and target 3; a label distance of 4 then gives tran 1.
+    /// 3 and 8 give orderDifference 5 and target 3; a label distance of 4 then gives tran 1.
     /// </summary>
     private void Balance(List<LayoutNode> list) {
         Cell card1 = list[0].GetChild(0);
         Cell card2 = list[1].GetChild(0);
-        int judgeVal = card2.GetOrder()-card1.GetOrder();
+        int orderDifference = card2.GetOrder()-card1.GetOrder();
 
-        int randVal = GetDistance(card1, card2);
-        if(Math.Abs(judgeVal) == 1 || Math.Abs(judgeVal) == 2) {
+        int labelDistance = GetDistance(card1, card2);
+        if(Math.Abs(orderDifference) == 1 || Math.Abs(orderDifference) == 2) {
             Console.WriteLine("Playermine: Only One");
-            if(Math.Abs(randVal) != 1) {
+            if(Math.Abs(labelDistance) != 1) {
                 int tran = 1;
-                if(Math.Abs(randVal) < 1) {
+                if(Math.Abs(labelDistance) < 1) {
                     tran = -1;
                 }else {
                     tran = 1;
                 }
                 // One Adjust call changes one label; it does not repeat until the target is
                 // reached.
-                Adjust(randVal, judgeVal, tran, list);
+                Adjust(labelDistance, orderDifference, tran, list);
                 return;
             }
-        }else if(Math.Abs(judgeVal) == 3 || Math.Abs(judgeVal) == 4) {
+        }else if(Math.Abs(orderDifference) == 3 || Math.Abs(orderDifference) == 4) {
             Console.WriteLine("Playermine: One two");
-            if(Math.Abs(randVal) != 2) {
+            if(Math.Abs(labelDistance) != 2) {
                 int tran = 1;
-                if(Math.Abs(randVal) < 2) {
+                if(Math.Abs(labelDistance) < 2) {
                     tran = -1;
                 }else {
                     tran = 1;
                 }
-                Adjust(randVal, judgeVal, tran, list);
+                Adjust(labelDistance, orderDifference, tran, list);
                 return;
             }
-        }else if(Math.Abs(judgeVal) == 5 || Math.Abs(judgeVal) == 6) {
+        }else if(Math.Abs(orderDifference) == 5 || Math.Abs(orderDifference) == 6) {
             Console.WriteLine("Playermine: One three");
-            if(Math.Abs(randVal) != 3) {
+            if(Math.Abs(labelDistance) != 3) {
                 int tran = 1;
-                if(Math.Abs(randVal) < 3) {
+                if(Math.Abs(labelDistance) < 3) {
                     tran = -1;
                 }else {
                     tran = 1;
                 }
-                Adjust(randVal, judgeVal, tran, list);
+                Adjust(labelDistance, orderDifference, tran, list);
                 return;
             }
-        }else if(Math.Abs(judgeVal) == 7) {
+        }else if(Math.Abs(orderDifference) == 7) {
             Console.WriteLine("Playermine: One four");
-            if(Math.Abs(randVal) != 4) {
+            if(Math.Abs(labelDistance) != 4) {
                 int tran = 1;
-                if(Math.Abs(randVal) < 4) {
+                if(Math.Abs(labelDistance) < 4) {
                     tran = -1;
                 }else {
                     tran = 1;
                 }
-                Adjust(randVal, judgeVal, tran, list);
+                Adjust(labelDistance, orderDifference, tran, list);
                 return;
             }
-        }else if(Math.Abs(judgeVal) == 8 || Math.Abs(judgeVal) == 9) {
+        }else if(Math.Abs(orderDifference) == 8 || Math.Abs(orderDifference) == 9) {
             Console.WriteLine("Playermine: One five");
-            if(Math.Abs(randVal) != 5) {
+            if(Math.Abs(labelDistance) != 5) {
                 int tran = 1;
-                if(Math.Abs(randVal) < 5) {
+                if(Math.Abs(labelDistance) < 5) {
                     tran = -1;
                 }else {
                     tran = 1;
                 }
-                Adjust(randVal, judgeVal, tran, list);
+                Adjust(labelDistance, orderDifference, tran, list);
                 return;
             }
-        }else if(Math.Abs(judgeVal) == 10 || Math.Abs(judgeVal) == 11) {
+        }else if(Math.Abs(orderDifference) == 10 || Math.Abs(orderDifference) == 11) {
             Console.WriteLine("Playermine: One six");
-            if(Math.Abs(randVal) != 6) {
+            if(Math.Abs(labelDistance) != 6) {
                 int tran = 1;
-                if(Math.Abs(randVal) < 6) {
+                if(Math.Abs(labelDistance) < 6) {
                     tran = -1;
                 }else {
                     tran = 1;
                 }
-                Adjust(randVal, judgeVal, tran, list);
+                Adjust(labelDistance, orderDifference, tran, list);
                 return;
             }
-        }else if(Math.Abs(judgeVal) == 12) {
+        }else if(Math.Abs(orderDifference) == 12) {
             Console.WriteLine("Playermine: One seven");
-            if(Math.Abs(randVal) != 7) {
+            if(Math.Abs(labelDistance) != 7) {
                 int tran = 1;
-                if(Math.Abs(randVal) < 7) {
+                if(Math.Abs(labelDistance) < 7) {
                     tran = -1;
                 }else {
                     tran = 1;
                 }
-                Adjust(randVal, judgeVal, tran, list);
+                Adjust(labelDistance, orderDifference, tran, list);
                 return;
             }
         }
     }
 
     /// <summary>
-    /// Requires exactly two nodes. The sign of valRand picks the branch. When valRand is 0, tran is
-    /// ignored and the sign of valP12 decides which card is raised.
+    /// Requires exactly two nodes. The sign of labelDistance picks the branch. When labelDistance is 0, tran is
+    /// ignored and the sign of orderDifference decides which card is raised.
     /// </summary>
-    private void Adjust(int valRand, int valP12, int tran, List<LayoutNode> list) {
+    private void Adjust(int labelDistance, int orderDifference, int tran, List<LayoutNode> list) {
         if(list.Count != 2) {
             return;
         }
@@ -363,7 +363,7 @@ public sealed class TileChain {
         Cell card2 = list[1].GetChild(0);
         string alias;
         
-        if(valRand > 0) {
+        if(labelDistance > 0) {
             if(tran == 1) {
                 alias = DecreaseAlias(card2);
                 // An unchanged alias means the kind has no mapping, so the other card is changed
@@ -373,16 +373,16 @@ public sealed class TileChain {
                     try {
                         card2 = new Cell(alias, "", "");
                     }
-                    catch(LoadException tvf2) {
-                        Console.WriteLine(tvf2.Message);
+                    catch(LoadException exception) {
+                        Console.WriteLine(exception.Message);
                     }
                 }else {
                     alias = IncreaseAlias(card1);
                     try {
                         card1 = new Cell(alias, "", "");
                     }
-                    catch(LoadException tvf3) {
-                        Console.WriteLine(tvf3.Message);
+                    catch(LoadException exception) {
+                        Console.WriteLine(exception.Message);
                     }
                 }
             }else if(tran == -1) {
@@ -391,36 +391,36 @@ public sealed class TileChain {
                     try {
                         card2 = new Cell(alias, "", "");
                     }
-                    catch(LoadException tvf4) {
-                        Console.WriteLine(tvf4.Message);
+                    catch(LoadException exception) {
+                        Console.WriteLine(exception.Message);
                     }
                 }else {
                     alias = DecreaseAlias(card1);
                     try {
                         card1 = new Cell(alias, "", "");
                     }
-                    catch(LoadException tvf5) {
-                        Console.WriteLine(tvf5.Message);
+                    catch(LoadException exception) {
+                        Console.WriteLine(exception.Message);
                     }
                 }
             }
-        }else if(valRand < 0) {
+        }else if(labelDistance < 0) {
             if(tran == 1) {
                 alias = DecreaseAlias(card1);
                 if(!alias.Equals(card1.GetAlias())) {
                     try {
                         card1 = new Cell(alias, "", "");
                     }
-                    catch(LoadException tvf6) {
-                        Console.WriteLine(tvf6.Message);
+                    catch(LoadException exception) {
+                        Console.WriteLine(exception.Message);
                     }
                 }else {
                     alias = IncreaseAlias(card2);
                     try {
                         card2 = new Cell(alias, "", "");
                     }
-                    catch(LoadException tvf7) {
-                        Console.WriteLine(tvf7.Message);
+                    catch(LoadException exception) {
+                        Console.WriteLine(exception.Message);
                     }
                 }
             }else if(tran == -1) {
@@ -429,29 +429,29 @@ public sealed class TileChain {
                     try {
                         card2 = new Cell(alias, "", "");
                     }
-                    catch(LoadException tvf8) {
-                        Console.WriteLine(tvf8.Message);
+                    catch(LoadException exception) {
+                        Console.WriteLine(exception.Message);
                     }
                 }else {
                     alias = IncreaseAlias(card1);
                     try {
                         card1 = new Cell(alias, "", "");
                     }
-                    catch(LoadException tvf9) {
-                        Console.WriteLine(tvf9.Message);
+                    catch(LoadException exception) {
+                        Console.WriteLine(exception.Message);
                     }
                 }
             }
-        }else if(valP12 > 0) {
-            // valP12 above 0 means card2 orders above card1. If the raised alias equals the old
+        }else if(orderDifference > 0) {
+            // orderDifference above 0 means card2 orders above card1. If the raised alias equals the old
             // one, the pair stays as it was.
             alias = IncreaseAlias(card2);
             if(!alias.Equals(card2.GetAlias())) {
                 try {
                     card2 = new Cell(alias, "", "");
                 }
-                catch(LoadException tvf10) {
-                    Console.WriteLine(tvf10.Message);
+                catch(LoadException exception) {
+                    Console.WriteLine(exception.Message);
                 }
             }
         }else {
@@ -460,8 +460,8 @@ public sealed class TileChain {
                 try {
                     card1 = new Cell(alias, "", "");
                 }
-                catch(LoadException tvf11) {
-                    Console.WriteLine(tvf11.Message);
+                catch(LoadException exception) {
+                    Console.WriteLine(exception.Message);
                 }
             }
         }
@@ -482,33 +482,33 @@ public sealed class TileChain {
     /// Kind must be non-empty, since its first character is read. Kinds not listed return the alias
     /// unchanged, which callers detect with Equals.
     /// </summary>
-    private string IncreaseAlias(Cell card2) {
-        string stype = card2.GetKind();
+    private string IncreaseAlias(Cell card) {
+        string kind = card.GetKind();
         bool small = false;
-        if(Convert.ToChar(stype.Substring(0, 1)) <= 'H') {
+        if(Convert.ToChar(kind.Substring(0, 1)) <= 'H') {
             small = true;
         }
         
-        string tempAlias = card2.GetAlias();
+        string tempAlias = card.GetAlias();
         string num = "";
         // Numbers 0 and -1 add no digits. A negative n becomes -n-1, so -3 gives "2".
-        if(card2.GetNumber() != 0 && card2.GetNumber() != -1) {
-            if(card2.GetNumber() > 0){
-                num = ""+card2.GetNumber();
+        if(card.GetNumber() != 0 && card.GetNumber() != -1) {
+            if(card.GetNumber() > 0){
+                num = ""+card.GetNumber();
             }else {
-                num = ""+(-card2.GetNumber()-1);
+                num = ""+(-card.GetNumber()-1);
             }
         }
 
-        if(stype.Equals("heart")) {
+        if(kind.Equals("heart")) {
             tempAlias = "H" + num + "+";
-        }else if(stype.Equals("spade")) {
+        }else if(kind.Equals("spade")) {
             tempAlias = "S" + num + "+";
-        }else if(stype.Equals("diametre")) {
+        }else if(kind.Equals("diametre")) {
             tempAlias = "C" + num + "+";
-        }else if(stype.Equals("club")) {
+        }else if(kind.Equals("club")) {
             tempAlias = "D" + num + "+";
-        }else if(stype.Equals("black")) {
+        }else if(kind.Equals("black")) {
             tempAlias = "Bx" + num + "+";
         }
 
@@ -523,32 +523,32 @@ public sealed class TileChain {
     /// Same number formatting as IncreaseAlias, with a different set of kinds. Unlisted kinds
     /// return the alias unchanged.
     /// </summary>
-    private string DecreaseAlias(Cell card2) {
-        string stype = card2.GetKind();
+    private string DecreaseAlias(Cell card) {
+        string kind = card.GetKind();
         bool small = false;
-        if(Convert.ToChar(stype.Substring(0, 1)) <= 'H') {
+        if(Convert.ToChar(kind.Substring(0, 1)) <= 'H') {
             small = true;
         }
         
-        string tempAlias = card2.GetAlias();
+        string tempAlias = card.GetAlias();
         string num = "";
-        if(card2.GetNumber() != 0 && card2.GetNumber() != -1) {
-            if(card2.GetNumber() > 0){
-                num = ""+card2.GetNumber();
+        if(card.GetNumber() != 0 && card.GetNumber() != -1) {
+            if(card.GetNumber() > 0){
+                num = ""+card.GetNumber();
             }else {
-                num = ""+(-card2.GetNumber()-1);
+                num = ""+(-card.GetNumber()-1);
             }
         }
 
-        if(stype.Equals("heartSmall")) {
+        if(kind.Equals("heartSmall")) {
             tempAlias = "Hx" + num + "+";
-        }else if(stype.Equals("heart")) {
+        }else if(kind.Equals("heart")) {
             tempAlias = "H" + num + "+";
-        }else if(stype.Equals("spadeSmall")) {
+        }else if(kind.Equals("spadeSmall")) {
             tempAlias = "A" + num + "+";
-        }else if(stype.Equals("spade")) {
+        }else if(kind.Equals("spade")) {
             tempAlias = "S" + num + "+";
-        }else if(stype.Equals("diaSmall")) {
+        }else if(kind.Equals("diaSmall")) {
             tempAlias = "C" + num + "+";
         }
 
@@ -713,7 +713,7 @@ public sealed class TileChain {
             seedStep = 127+drawCount%20;
         }
         int len = cells.Count;
-        int sd = Math.Abs(random.Next() + timeO) % len;
-        return cells[sd];
+        int index = Math.Abs(random.Next() + timeO) % len;
+        return cells[index];
     }
 }
