@@ -7,7 +7,7 @@ public sealed class SequencePassFour
 	}
 	
 	/// <summary>
-	/// Built from DocumentFactory8 with the same category entries and limits as Pass One. There is
+	/// Built from DocumentFactory8 with the same category entries, semitones and steps as Pass One. There is
 	/// no final replacement pass, so the keyword swaps are the last change to the entries.
 	/// </summary>
 	public LicenseRecord BuildPassFour ()
@@ -15,19 +15,19 @@ public sealed class SequencePassFour
 		DocumentFactory8 builder = new DocumentFactory8();
 		LicenseRecord source = builder.BuildDocument();
 		
-		Cell[] nvPart = new Cell[4];
-		nvPart[0] = new Cell(StringTable.Get(1511929982), "", "");
-		nvPart[1] = new Cell(StringTable.Get(1511927264), "", "");
-		nvPart[2] = new Cell(StringTable.Get(1511930380), "", "");
-		nvPart[3] = new Cell(StringTable.Get(1511930633), "", "");
+		Cell[] keyCells = new Cell[4];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), "", "");
+		keyCells[1] = new Cell(StringTable.Get(1511927264), "", "");
+		keyCells[2] = new Cell(StringTable.Get(1511930380), "", "");
+		keyCells[3] = new Cell(StringTable.Get(1511930633), "", "");
 
 		
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		
-		int outerLimit = 8;
-		int innerLimit = 5;
-		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
+		int semitones = 8;
+		int steps = 5;
+		result = reorderer.Reorder(source, semitones, steps, keyCells);
 
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
@@ -44,52 +44,52 @@ public sealed class SequencePassFour
 					// failed.
 					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511925980)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
+						LayoutNode shifted = reorderer.Shift(node, -1);
 						// This runs before ReplaceItem, while the old entry is still at index j.
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926518)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511930002)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930002), StringTable.Get(1511926525)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 				}
 			}

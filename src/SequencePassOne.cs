@@ -17,21 +17,21 @@ public sealed class SequencePassOne
 
 		// These are the four category entries the regrouping is built around, passed in this
 		// order. Pass Three and Pass Four use the same four.
-		Cell[] nvPart = new Cell[4];
-		nvPart[0] = new Cell(StringTable.Get(1511929982), "", "");
-		nvPart[1] = new Cell(StringTable.Get(1511927264), "", "");
-		nvPart[2] = new Cell(StringTable.Get(1511930380), "", "");
-		nvPart[3] = new Cell(StringTable.Get(1511930633), "", "");
+		Cell[] keyCells = new Cell[4];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), "", "");
+		keyCells[1] = new Cell(StringTable.Get(1511927264), "", "");
+		keyCells[2] = new Cell(StringTable.Get(1511930380), "", "");
+		keyCells[3] = new Cell(StringTable.Get(1511930633), "", "");
 
 		
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		
-		// These are the limits for the regrouping. The steps built on the other four category
+		// These are the semitones and steps for the regrouping. The steps built on the other four category
 		// entries use 4 and 2 instead.
-		int outerLimit = 8;
-		int innerLimit = 5;
-		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
+		int semitones = 8;
+		int steps = 5;
+		result = reorderer.Reorder(source, semitones, steps, keyCells);
 
 		// GetSelectedCount is read again on every turn. Each swap is written back at the same
 		// index j, so no entry is skipped or visited twice.
@@ -51,64 +51,64 @@ public sealed class SequencePassOne
 					// the forward list did not match. Every branch performs the same swap.
 					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980), StringTable.Get(1511930067)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
+						LayoutNode shifted = reorderer.Shift(node, -1);
 						// This runs before ReplaceItem, while the old entry still sits at index j.
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930067), StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046), StringTable.Get(1511930002)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930002), StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762), StringTable.Get(1511925980)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511930046), StringTable.Get(1511930002), StringTable.Get(1511930074)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930074), StringTable.Get(1511930002), StringTable.Get(1511930046), StringTable.Get(1511926525)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926859)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 				}
 			}
@@ -126,9 +126,9 @@ public sealed class SequencePassOne
 			for (int j=0; j<recordSet.GetSelectedCount(); j++)
 			{
 				LayoutNode node = recordSet.GetSelectedItem(j);
-				LayoutNode swapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
-				reorderer.CopyState(swapped, node);
-				recordSet.ReplaceItem(swapped, j);
+				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
+				reorderer.CopyState(wrapped, node);
+				recordSet.ReplaceItem(wrapped, j);
 			}
 		}
 

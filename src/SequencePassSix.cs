@@ -7,7 +7,7 @@ public sealed class SequencePassSix
 	}
 	
 	/// <summary>
-	/// Built from RecordSetFactory with the second set of category entries and limits 4 and 2. It
+	/// Built from RecordSetFactory with the second set of category entries and 4 semitones and 2 steps. It
 	/// has four-keyword swaps, then the common replacement pass.
 	/// </summary>
 	public LicenseRecord BuildPassSix ()
@@ -15,19 +15,19 @@ public sealed class SequencePassSix
 		RecordSetFactory builder = new RecordSetFactory();
 		LicenseRecord source = builder.BuildRecordSet();
 		
-		Cell[] nvPart = new Cell[4];
-		nvPart[0] = new Cell(StringTable.Get(1511925767), "", "");
-		nvPart[1] = new Cell(StringTable.Get(1511925773), "", "");
-		nvPart[2] = new Cell(StringTable.Get(1511925787), "", "");
-		nvPart[3] = new Cell(StringTable.Get(1511927258), "", "");
+		Cell[] keyCells = new Cell[4];
+		keyCells[0] = new Cell(StringTable.Get(1511925767), "", "");
+		keyCells[1] = new Cell(StringTable.Get(1511925773), "", "");
+		keyCells[2] = new Cell(StringTable.Get(1511925787), "", "");
+		keyCells[3] = new Cell(StringTable.Get(1511927258), "", "");
 
 		
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		
-		int outerLimit = 4;
-		int innerLimit = 2;
-		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
+		int semitones = 4;
+		int steps = 2;
+		result = reorderer.Reorder(source, semitones, steps, keyCells);
 
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
@@ -44,27 +44,27 @@ public sealed class SequencePassSix
 					// which is tried only when the forward list did not match.
 					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926518), StringTable.Get(1511926859)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926518), StringTable.Get(1511926648), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926648), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 				}
 			}
@@ -80,9 +80,9 @@ public sealed class SequencePassSix
 			for (int j=0; j<recordSet.GetSelectedCount(); j++)
 			{
 				LayoutNode node = recordSet.GetSelectedItem(j);
-				LayoutNode swapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
-				reorderer.CopyState(swapped, node);
-				recordSet.ReplaceItem(swapped, j);
+				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
+				reorderer.CopyState(wrapped, node);
+				recordSet.ReplaceItem(wrapped, j);
 			}
 		}
 

@@ -15,19 +15,19 @@ public sealed class SequencePassThree
 		SongFactory2 builder = new SongFactory2();
 		LicenseRecord source = builder.CreateSong();
 
-		Cell[] nvPart = new Cell[4];
-		nvPart[0] = new Cell(StringTable.Get(1511929982), "", "");
-		nvPart[1] = new Cell(StringTable.Get(1511927264), "", "");
-		nvPart[2] = new Cell(StringTable.Get(1511930380), "", "");
-		nvPart[3] = new Cell(StringTable.Get(1511930633), "", "");
+		Cell[] keyCells = new Cell[4];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), "", "");
+		keyCells[1] = new Cell(StringTable.Get(1511927264), "", "");
+		keyCells[2] = new Cell(StringTable.Get(1511930380), "", "");
+		keyCells[3] = new Cell(StringTable.Get(1511930633), "", "");
 
 		
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		
-		int outerLimit = 8;
-		int innerLimit = 5;
-		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
+		int semitones = 8;
+		int steps = 5;
+		result = reorderer.Reorder(source, semitones, steps, keyCells);
 
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
@@ -43,39 +43,39 @@ public sealed class SequencePassThree
 					// which is tried only if the forward pair did not match.
 					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926648), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926518), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926518)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926525), StringTable.Get(1511925980)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511925980), StringTable.Get(1511926525)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 				}
 			}

@@ -8,26 +8,26 @@ public sealed class SequencePassTwo
 	
 	/// <summary>
 	/// Same flow as Pass One, but built from DocumentFactory6, with the other four category entries
-	/// and limits 4 and 2.
+	/// and 4 semitones and 2 steps.
 	/// </summary>
 	public LicenseRecord BuildPassTwo ()
 	{
 		DocumentFactory6 builder = new DocumentFactory6();
 		LicenseRecord source = builder.BuildDocument();
 		
-		Cell[] nvPart = new Cell[4];
-		nvPart[0] = new Cell(StringTable.Get(1511925767), "", "");
-		nvPart[1] = new Cell(StringTable.Get(1511925773), "", "");
-		nvPart[2] = new Cell(StringTable.Get(1511925787), "", "");
-		nvPart[3] = new Cell(StringTable.Get(1511927258), "", "");
+		Cell[] keyCells = new Cell[4];
+		keyCells[0] = new Cell(StringTable.Get(1511925767), "", "");
+		keyCells[1] = new Cell(StringTable.Get(1511925773), "", "");
+		keyCells[2] = new Cell(StringTable.Get(1511925787), "", "");
+		keyCells[3] = new Cell(StringTable.Get(1511927258), "", "");
 
 		
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
 		
-		int outerLimit = 4;
-		int innerLimit = 2;
-		result = reorderer.Reorder(source, outerLimit, innerLimit, nvPart);
+		int semitones = 4;
+		int steps = 2;
+		result = reorderer.Reorder(source, semitones, steps, keyCells);
 
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
@@ -45,27 +45,27 @@ public sealed class SequencePassTwo
 					// The first matching list wins, and each list is followed by its reverse.
 					if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497), StringTable.Get(1511926859)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926859), StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511926497), StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else if(Reorderer.Matches(node, new string[] {StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518), StringTable.Get(1511926497)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 				}
 				else if (node.GetChildCount() == 1)
@@ -73,9 +73,9 @@ public sealed class SequencePassTwo
 					// A one-part entry is swapped only when it matches this single keyword.
 					if (Reorderer.Matches(node, new string[] {StringTable.Get(1511926648)}, MatchMode.Contains))
 					{
-						LayoutNode swapped = reorderer.Shift(node, -1);
-						reorderer.CopyState(swapped, node);
-						recordSet.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.Shift(node, -1);
+						reorderer.CopyState(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 				}
 			}
@@ -89,9 +89,9 @@ public sealed class SequencePassTwo
 			for (int j=0; j<recordSet.GetSelectedCount(); j++)
 			{
 				LayoutNode node = recordSet.GetSelectedItem(j);
-				LayoutNode swapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
-				reorderer.CopyState(swapped, node);
-				recordSet.ReplaceItem(swapped, j);
+				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
+				reorderer.CopyState(wrapped, node);
+				recordSet.ReplaceItem(wrapped, j);
 			}
 		}
 
