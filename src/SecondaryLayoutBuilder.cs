@@ -9,15 +9,15 @@ public sealed class SecondaryLayoutBuilder
 	{
 		SongBuilder songBuilder = new SongBuilder();
 		LicenseRecord source = songBuilder.BuildSong();
-		Cell[] array = new Cell[3];
-		array[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
-		array[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+		Cell[] keyCells = new Cell[3];
+		keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+		keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstLimit = 9;
-		int secondLimit = 5;
-		result = reorderer.Reorder(source, firstLimit, secondLimit, array);
+		int semitones = 9;
+		int steps = 5;
+		result = reorderer.Reorder(source, semitones, steps, keyCells);
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
 			RecordSet records = result.GetItemAt(i);
@@ -42,9 +42,9 @@ public sealed class SecondaryLayoutBuilder
 					StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[4]
 				{
@@ -60,9 +60,9 @@ public sealed class SecondaryLayoutBuilder
 					StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[4]
 				{
@@ -78,9 +78,9 @@ public sealed class SecondaryLayoutBuilder
 					StringTable.Get(1511926497)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[4]
 				{
@@ -96,9 +96,9 @@ public sealed class SecondaryLayoutBuilder
 					StringTable.Get(1511926525)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[4]
 				{
@@ -114,9 +114,9 @@ public sealed class SecondaryLayoutBuilder
 					StringTable.Get(1511926859)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 			}
 		}

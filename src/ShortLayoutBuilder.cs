@@ -11,14 +11,14 @@ public sealed class ShortLayoutBuilder
 	{
 		LayoutBuilder7 layoutBuilder = new LayoutBuilder7();
 		LicenseRecord source = layoutBuilder.BuildLayout();
-		Cell[] array = new Cell[2];
-		array[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		Cell[] keyCells = new Cell[2];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstLimit = -2;
-		int secondLimit = -1;
-		result = reorderer.Reorder(source, firstLimit, secondLimit, array);
+		int semitones = -2;
+		int steps = -1;
+		result = reorderer.Reorder(source, semitones, steps, keyCells);
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
 			RecordSet records = result.GetItemAt(i);
@@ -29,9 +29,9 @@ public sealed class ShortLayoutBuilder
 				{
 					if (node.GetChildCount() == 1 && node.GetChild(0).GetText().Equals(StringTable.Get(1511925801)))
 					{
-						LayoutNode reordered = reorderer.Shift(node, 1);
-						reorderer.CopyState(reordered, node);
-						records.ReplaceItem(reordered, j);
+						LayoutNode shifted = reorderer.Shift(node, 1);
+						reorderer.CopyState(shifted, node);
+						records.ReplaceItem(shifted, j);
 					}
 				}
 				else if (Reorderer.Matches(node, new string[3]
@@ -39,36 +39,36 @@ public sealed class ShortLayoutBuilder
 					StringTable.Get(1511925801), StringTable.Get(1511925935), StringTable.Get(1511926016)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, 1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, 1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511926016), StringTable.Get(1511925935), StringTable.Get(1511925801)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, 1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, 1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511925793), StringTable.Get(1511925950), StringTable.Get(1511925966)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, 1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, 1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[3]
 				{
 					StringTable.Get(1511925966), StringTable.Get(1511925950), StringTable.Get(1511925793)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, 1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, 1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 			}
 		}

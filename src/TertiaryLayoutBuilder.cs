@@ -9,18 +9,18 @@ public sealed class TertiaryLayoutBuilder
 	{
 		LexiconBuilder lexiconBuilder = new LexiconBuilder();
 		LicenseRecord source = lexiconBuilder.BuildLexicon();
-		Cell[] array = new Cell[6];
-		array[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
-		array[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
-		array[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
-		array[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
-		array[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty);
-		array[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty);
+		Cell[] keyCells = new Cell[6];
+		keyCells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
+		keyCells[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
+		keyCells[3] = new Cell(StringTable.Get(1511927258), string.Empty, string.Empty);
+		keyCells[4] = new Cell(StringTable.Get(1511927217), string.Empty, string.Empty);
+		keyCells[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstLimit = 6;
-		int secondLimit = 3;
-		result = reorderer.Reorder(source, firstLimit, secondLimit, array);
+		int semitones = 6;
+		int steps = 3;
+		result = reorderer.Reorder(source, semitones, steps, keyCells);
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
 			RecordSet records = result.GetItemAt(i);
@@ -36,54 +36,54 @@ public sealed class TertiaryLayoutBuilder
 					StringTable.Get(1511926648), StringTable.Get(1511930046)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511930046), StringTable.Get(1511926648)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511926518), StringTable.Get(1511926762)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511926762), StringTable.Get(1511926518)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511926525), StringTable.Get(1511925980)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 				else if (Reorderer.Matches(node, new string[2]
 				{
 					StringTable.Get(1511925980), StringTable.Get(1511926525)
 				}, MatchMode.Exact))
 				{
-					LayoutNode reordered = reorderer.Shift(node, -1);
-					reorderer.CopyState(reordered, node);
-					records.ReplaceItem(reordered, j);
+					LayoutNode shifted = reorderer.Shift(node, -1);
+					reorderer.CopyState(shifted, node);
+					records.ReplaceItem(shifted, j);
 				}
 			}
 		}
