@@ -12,7 +12,7 @@ public sealed class SecondaryTableFactory
     {
         SongFactory2 factory = new SongFactory2();
         LicenseRecord source = factory.CreateSong();
-        // The seven header ids are passed to Reorder in index order, with level 1 and offset 0,
+        // The seven header ids are passed to Reorder in index order, with 1 semitone and 0 steps,
         // like the sibling factories.
         Cell[] cells = new Cell[7];
         cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
@@ -24,9 +24,9 @@ public sealed class SecondaryTableFactory
         cells[6] = new Cell(StringTable.Get(1511929148), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
-        int level = 1;
-        int offset = 0;
-        result = reorderer.Reorder(source, level, offset, cells);
+        int semitones = 1;
+        int steps = 0;
+        result = reorderer.Reorder(source, semitones, steps, cells);
         // Title and category use one id, and the Reorder result is used without a null check.
         result.SetTitle(StringTable.Get(1511929516));
         result.priority = 1;

@@ -12,7 +12,7 @@ public sealed class SenaryTableFactory
     {
         ScoreFactory factory = new ScoreFactory();
         LicenseRecord source = factory.BuildScore();
-        // Reorder gets these seven header ids in index order, together with level 1 and offset 0.
+        // Reorder gets these seven header ids in index order, together with 1 semitone and 0 steps.
         Cell[] cells = new Cell[7];
         cells[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
         cells[1] = new Cell(StringTable.Get(1511925773), string.Empty, string.Empty);
@@ -23,9 +23,9 @@ public sealed class SenaryTableFactory
         cells[6] = new Cell(StringTable.Get(1511929148), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
-        int level = 1;
-        int offset = 0;
-        result = reorderer.Reorder(source, level, offset, cells);
+        int semitones = 1;
+        int steps = 0;
+        result = reorderer.Reorder(source, semitones, steps, cells);
         // Title and category use one id, and the Reorder result is used without a null check.
         result.SetTitle(StringTable.Get(1511929673));
         result.priority = 1;

@@ -5,7 +5,7 @@ public sealed class SummaryTableFactory2
     }
 
     /// <summary>
-    /// Adds a fifth header to the four used by the filtered tables. It passes offset 1, where the
+    /// Adds a fifth header to the four used by the filtered tables. It passes 1 step, where the
     /// seven-column factories pass 0.
     /// </summary>
     public LicenseRecord CreateSummaryTable()
@@ -20,9 +20,9 @@ public sealed class SummaryTableFactory2
         cells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
-        int level = 1;
-        int offset = 1;
-        result = reorderer.Reorder(source, level, offset, cells);
+        int semitones = 1;
+        int steps = 1;
+        result = reorderer.Reorder(source, semitones, steps, cells);
         result.SetTitle(StringTable.Get(1511942446));
         result.priority = 1;
         result.SetCategory(StringTable.Get(1511942446));

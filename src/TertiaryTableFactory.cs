@@ -24,9 +24,9 @@ public sealed class TertiaryTableFactory
         cells[6] = new Cell(StringTable.Get(1511929148), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
-        int level = 1;
-        int offset = 0;
-        result = reorderer.Reorder(source, level, offset, cells);
+        int semitones = 1;
+        int steps = 0;
+        result = reorderer.Reorder(source, semitones, steps, cells);
         // Title and category use one id. The Reorder result must not be null, because it is not
         // checked.
         result.SetTitle(StringTable.Get(1511929557));

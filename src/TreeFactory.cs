@@ -15,10 +15,10 @@ public sealed class TreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord record = null;
 
-        int startIndex = 1;
-        int step = 1;
+        int semitones = 1;
+        int steps = 1;
         // Title, priority and category are set on the returned record, not on baseRecord.
-        record = reorderer.Reorder(baseRecord, startIndex, step, cells);
+        record = reorderer.Reorder(baseRecord, semitones, steps, cells);
         record.SetTitle(StringTable.Get(1511942503));
         record.priority = 1;
         // Same string id as the title, so the category always matches the title.
