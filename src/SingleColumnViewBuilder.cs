@@ -8,20 +8,20 @@ public sealed class SingleColumnViewBuilder
     }
 
     /// <summary>
-    /// A single "Layouts" column over the project result, with level 5 and partial 3.
+    /// A single "Layouts" column over the project result, with 5 semitones and 3 steps.
     /// ShortViewBuilder uses the same source with 7 and 4.
     /// </summary>
     public LicenseRecord BuildSingleColumnView()
     {
-        ProjectFactory2 rsOut = new ProjectFactory2();
-        LicenseRecord Layout = rsOut.BuildProject();
-        Cell[] IOs = new Cell[1];
-        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
-        Reorderer sGenerator = new Reorderer();
+        ProjectFactory2 sourceBuilder = new ProjectFactory2();
+        LicenseRecord source = sourceBuilder.BuildProject();
+        Cell[] keyCells = new Cell[1];
+        keyCells[0] = new Cell("Layouts", String.Empty, String.Empty);
+        Reorderer reorderer = new Reorderer();
         LicenseRecord Result = null;
-        int indexLevel =5;
-        int indexPartial =3;
-        Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs);
+        int semitones =5;
+        int steps =3;
+        Result = reorderer.Reorder(source, semitones, steps, keyCells);
         Result.SetTitle(StringTable.Get(1511921431));
         Result.priority = 1;
         Result.SetCategory(StringTable.Get(1511921431));

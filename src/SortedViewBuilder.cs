@@ -12,50 +12,50 @@ public sealed class SortedViewBuilder
     /// </summary>
     public LicenseRecord BuildSortedView()
     {
-        RibbonFactory rsOut = new RibbonFactory();
-        LicenseRecord Layout = rsOut.BuildRibbon();
-        Cell[] IOs = new Cell[1];
-        IOs[0] = new Cell("Layouts", String.Empty, String.Empty);
-        Reorderer sGenerator = new Reorderer();
+        RibbonFactory sourceBuilder = new RibbonFactory();
+        LicenseRecord source = sourceBuilder.BuildRibbon();
+        Cell[] keyCells = new Cell[1];
+        keyCells[0] = new Cell("Layouts", String.Empty, String.Empty);
+        Reorderer reorderer = new Reorderer();
         LicenseRecord Result = null;
-        int indexLevel = 5;
-        int indexPartial = 3;
-        Result = sGenerator.Reorder(Layout, indexLevel, indexPartial, IOs);
+        int semitones = 5;
+        int steps = 3;
+        Result = reorderer.Reorder(source, semitones, steps, keyCells);
         for (int i = 0; i < Result.GetItemCount(); ++i)
         {
-            RecordSet ItemInLayout = Result.GetItemAt(i);
-            for (int j = 0; j < ItemInLayout.GetSelectedCount(); j++)
+            RecordSet recordSet = Result.GetItemAt(i);
+            for (int j = 0; j < recordSet.GetSelectedCount(); j++)
             {
-                LayoutNode CurElement = ItemInLayout.GetSelectedItem(j);
+                LayoutNode node = recordSet.GetSelectedItem(j);
                 // The three-entry patterns are only tried on items with at least three children.
-                if (CurElement.GetChildCount() >= 3)
+                if (node.GetChildCount() >= 3)
                 {
 
                     // All four patterns get the same rebuild. The else-if chain stops at the first
                     // match, so each item is rebuilt at most once in this pass.
-                    if (Reorderer.Matches(CurElement, new string[3] { "A", "C", "D" }, MatchMode.Exact))
+                    if (Reorderer.Matches(node, new string[3] { "A", "C", "D" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_C = sGenerator.Shift(CurElement, -1);
-                        sGenerator.CopyState(Box_C, CurElement);
-                        ItemInLayout.ReplaceItem(Box_C, j);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
+                        reorderer.CopyState(shifted, node);
+                        recordSet.ReplaceItem(shifted, j);
                     }
-                    else if (Reorderer.Matches(CurElement, new string[3] { "D", "C", "A" }, MatchMode.Exact))
+                    else if (Reorderer.Matches(node, new string[3] { "D", "C", "A" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_C = sGenerator.Shift(CurElement, -1);
-                        sGenerator.CopyState(Box_C, CurElement);
-                        ItemInLayout.ReplaceItem(Box_C, j);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
+                        reorderer.CopyState(shifted, node);
+                        recordSet.ReplaceItem(shifted, j);
                     }
-                    else if (Reorderer.Matches(CurElement, new string[3] { "B", "A", "C" }, MatchMode.Exact))
+                    else if (Reorderer.Matches(node, new string[3] { "B", "A", "C" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_A = sGenerator.Shift(CurElement, -1);
-                        sGenerator.CopyState(Box_A, CurElement);
-                        ItemInLayout.ReplaceItem(Box_A, j);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
+                        reorderer.CopyState(shifted, node);
+                        recordSet.ReplaceItem(shifted, j);
                     }
-                    else if (Reorderer.Matches(CurElement, new string[3] { "C", "A", "B" }, MatchMode.Exact))
+                    else if (Reorderer.Matches(node, new string[3] { "C", "A", "B" }, MatchMode.Exact))
                     {
-                        LayoutNode Box_A = sGenerator.Shift(CurElement, -1);
-                        sGenerator.CopyState(Box_A, CurElement);
-                        ItemInLayout.ReplaceItem(Box_A, j);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
+                        reorderer.CopyState(shifted, node);
+                        recordSet.ReplaceItem(shifted, j);
                     }
                 }
             }
@@ -65,13 +65,13 @@ public sealed class SortedViewBuilder
         // receive the "Side Ratio" and "Ra or Rb" columns.
         for (int i = 0; i < Result.GetItemCount(); ++i)
         {
-            RecordSet ItemInLayout = Result.GetItemAt(i);
-            for (int j = 0; j < ItemInLayout.GetSelectedCount(); j++)
+            RecordSet recordSet = Result.GetItemAt(i);
+            for (int j = 0; j < recordSet.GetSelectedCount(); j++)
             {
-                LayoutNode CurElement = ItemInLayout.GetSelectedItem(j);
-                LayoutNode Box_B = sGenerator.Wrap(CurElement, new Cell("Side Ratio", string.Empty, String.Empty), new Cell("Ra or Rb", string.Empty, String.Empty));
-                sGenerator.CopyState(Box_B, CurElement);
-                ItemInLayout.ReplaceItem(Box_B, j);
+                LayoutNode node = recordSet.GetSelectedItem(j);
+                LayoutNode wrapped = reorderer.Wrap(node, new Cell("Side Ratio", string.Empty, String.Empty), new Cell("Ra or Rb", string.Empty, String.Empty));
+                reorderer.CopyState(wrapped, node);
+                recordSet.ReplaceItem(wrapped, j);
             }
         }
         Result.SetTitle(StringTable.Get(1511921453));
