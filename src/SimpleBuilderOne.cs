@@ -15,9 +15,9 @@ public sealed class SimpleBuilderOne
 		};
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int modeId = 2;
-		int xItemId = 1;
-		result = reorderer.Apply(source, modeId, xItemId, cells);
+		int semitones = 2;
+		int steps = 1;
+		result = reorderer.Apply(source, semitones, steps, cells);
 		result.SetTitle(StringTable.Get(1511960445));
 		result.priority = 1;
 		result.SetCategory(StringTable.Get(1511960445));
