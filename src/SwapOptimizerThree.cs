@@ -14,15 +14,15 @@ public sealed class SwapOptimizerThree
 		};
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int modeId = 7;
-		int xItemId = 4;
-		result = reorderer.Apply(source, modeId, xItemId, cells);
+		int semitones = 7;
+		int steps = 4;
+		result = reorderer.Apply(source, semitones, steps, cells);
 		for (int i = 0; i < result.GetItemCount(); i++)
 		{
-			RecordSet row = result.GetItemAt(i);
-			for (int j = 0; j < row.GetSelectedCount(); j++)
+			RecordSet recordSet = result.GetItemAt(i);
+			for (int j = 0; j < recordSet.GetSelectedCount(); j++)
 			{
-				LayoutNode node = row.GetSelectedItem(j);
+				LayoutNode node = recordSet.GetSelectedItem(j);
 				if (node.GetChildCount() >= 2)
 				{
 					if (Reorderer.Matches(node, new string[]
@@ -31,9 +31,9 @@ public sealed class SwapOptimizerThree
 						StringTable.Get(1511930046)
 					}, MatchMode.Exact))
 					{
-						LayoutNode swapped = reorderer.CloneNode(node, -1);
-						reorderer.CopySwapped(swapped, node);
-						row.ReplaceItem(swapped, j);
+						LayoutNode shifted = reorderer.CloneNode(node, -1);
+						reorderer.CopySwapped(shifted, node);
+						recordSet.ReplaceItem(shifted, j);
 					}
 					else
 					{
@@ -43,9 +43,9 @@ public sealed class SwapOptimizerThree
 							StringTable.Get(1511926859)
 						}, MatchMode.Exact))
 						{
-							LayoutNode swapped = reorderer.CloneNode(node, -1);
-							reorderer.CopySwapped(swapped, node);
-							row.ReplaceItem(swapped, j);
+							LayoutNode shifted = reorderer.CloneNode(node, -1);
+							reorderer.CopySwapped(shifted, node);
+							recordSet.ReplaceItem(shifted, j);
 						}
 						else
 						{
@@ -55,9 +55,9 @@ public sealed class SwapOptimizerThree
 								StringTable.Get(1511930067)
 							}, MatchMode.Exact))
 							{
-								LayoutNode swapped = reorderer.CloneNode(node, -1);
-								reorderer.CopySwapped(swapped, node);
-								row.ReplaceItem(swapped, j);
+								LayoutNode shifted = reorderer.CloneNode(node, -1);
+								reorderer.CopySwapped(shifted, node);
+								recordSet.ReplaceItem(shifted, j);
 							}
 							else
 							{
@@ -67,9 +67,9 @@ public sealed class SwapOptimizerThree
 									StringTable.Get(1511926648)
 								}, MatchMode.Exact))
 								{
-									LayoutNode swapped = reorderer.CloneNode(node, -1);
-									reorderer.CopySwapped(swapped, node);
-									row.ReplaceItem(swapped, j);
+									LayoutNode shifted = reorderer.CloneNode(node, -1);
+									reorderer.CopySwapped(shifted, node);
+									recordSet.ReplaceItem(shifted, j);
 								}
 								else
 								{
@@ -79,9 +79,9 @@ public sealed class SwapOptimizerThree
 										StringTable.Get(1511930002)
 									}, MatchMode.Exact))
 									{
-										LayoutNode swapped = reorderer.CloneNode(node, -1);
-										reorderer.CopySwapped(swapped, node);
-										row.ReplaceItem(swapped, j);
+										LayoutNode shifted = reorderer.CloneNode(node, -1);
+										reorderer.CopySwapped(shifted, node);
+										recordSet.ReplaceItem(shifted, j);
 									}
 									else
 									{
@@ -91,9 +91,9 @@ public sealed class SwapOptimizerThree
 											StringTable.Get(1511926518)
 										}, MatchMode.Exact))
 										{
-											LayoutNode swapped = reorderer.CloneNode(node, -1);
-											reorderer.CopySwapped(swapped, node);
-											row.ReplaceItem(swapped, j);
+											LayoutNode shifted = reorderer.CloneNode(node, -1);
+											reorderer.CopySwapped(shifted, node);
+											recordSet.ReplaceItem(shifted, j);
 										}
 										else
 										{
@@ -103,9 +103,9 @@ public sealed class SwapOptimizerThree
 												StringTable.Get(1511925980)
 											}, MatchMode.Exact))
 											{
-												LayoutNode swapped = reorderer.CloneNode(node, -1);
-												reorderer.CopySwapped(swapped, node);
-												row.ReplaceItem(swapped, j);
+												LayoutNode shifted = reorderer.CloneNode(node, -1);
+												reorderer.CopySwapped(shifted, node);
+												recordSet.ReplaceItem(shifted, j);
 											}
 											else
 											{
@@ -115,9 +115,9 @@ public sealed class SwapOptimizerThree
 													StringTable.Get(1511926497)
 												}, MatchMode.Exact))
 												{
-													LayoutNode swapped = reorderer.CloneNode(node, -1);
-													reorderer.CopySwapped(swapped, node);
-													row.ReplaceItem(swapped, j);
+													LayoutNode shifted = reorderer.CloneNode(node, -1);
+													reorderer.CopySwapped(shifted, node);
+													recordSet.ReplaceItem(shifted, j);
 												}
 											}
 										}
