@@ -6,49 +6,48 @@ public sealed class SingleRuleFixer
 
     public LicenseRecord BuildSingleRuleLayout()
     {
-        LexiconBuilder sScenario = new LexiconBuilder();
-        LicenseRecord Black = sScenario.BuildLexicon();
-        Cell[] RunTypes = new Cell[5];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        RunTypes[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-        RunTypes[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        LexiconBuilder sourceBuilder = new LexiconBuilder();
+        LicenseRecord source = sourceBuilder.BuildLexicon();
+        Cell[] keyCells = new Cell[5];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
 
-        Reorderer sPlacements = new Reorderer();
-        LicenseRecord Colored = null;
-        int nStartHeight = 1;
-        int nHeightDelta = 1;
-        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 1;
+        int steps = 1;
+        lesson = reorderer.Reorder(source, semitones, steps, keyCells);
 
-        for (int i = 0; i < Colored.GetItemCount(); i++)
+        for (int i = 0; i < lesson.GetItemCount(); i++)
         {
-            RecordSet pRow = Colored.GetItemAt(i);
+            RecordSet recordSet = lesson.GetItemAt(i);
 
-            for (int j = 0; j < pRow.GetSelectedCount(); j++)
+            for (int j = 0; j < recordSet.GetSelectedCount(); j++)
             {
-                LayoutNode pFromOneRow = pRow.GetSelectedItem(j);
+                LayoutNode node = recordSet.GetSelectedItem(j);
 
-                if (pFromOneRow.GetChildCount() >= 2)
+                if (node.GetChildCount() >= 2)
                 {
-                    LayoutNode pFromList = pFromOneRow;
-                    string[] tCompare = { StringTable.Get(1511926518), StringTable.Get(1511926762) };
-                    if (Reorderer.containsTypes(pFromList, tCompare, MatchMode.Sequence))
+                    string[] pattern = { StringTable.Get(1511926518), StringTable.Get(1511926762) };
+                    if (Reorderer.containsTypes(node, pattern, MatchMode.Sequence))
                     {
-                        LayoutNode pTemp = null;
+                        LayoutNode shifted = null;
 
-                        pTemp = sPlacements.Create_Placement(pFromOneRow, -1);
-                        sPlacements.copyPlacement(pTemp, pFromOneRow);
+                        shifted = reorderer.Create_Placement(node, -1);
+                        reorderer.copyPlacement(shifted, node);
 
-                        pRow.ReplaceItem(pTemp, j);
+                        recordSet.ReplaceItem(shifted, j);
                     }
                 }
             }
         }
 
-        Colored.SetTitle(StringTable.Get(1511942701));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511942701));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511942701));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511942701));
+        return lesson;
     }
 }

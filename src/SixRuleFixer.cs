@@ -6,23 +6,23 @@ public sealed class SixRuleFixer
 
     public LicenseRecord BuildSixRuleLayout()
     {
-        TemplateFactory sScene = new TemplateFactory();
-        LicenseRecord Black = sScene.CreateTemplate();
-        Cell[] RunTypes = new Cell[6];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        RunTypes[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-        RunTypes[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
-        RunTypes[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+        TemplateFactory sourceBuilder = new TemplateFactory();
+        LicenseRecord source = sourceBuilder.CreateTemplate();
+        Cell[] keyCells = new Cell[6];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        keyCells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
 
-        Reorderer sPlacements = new Reorderer();
-        LicenseRecord Colored = null;
-        int nStartHeight = 6;
-        int nHeightDelta = 4;
-        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 6;
+        int steps = 4;
+        lesson = reorderer.Reorder(source, semitones, steps, keyCells);
 
-        string[][] tRules =
+        string[][] patterns =
         {
             new string[] { StringTable.Get(1511926525), StringTable.Get(1511926762) },
             new string[] { StringTable.Get(1511926762), StringTable.Get(1511926525) },
@@ -33,24 +33,24 @@ public sealed class SixRuleFixer
             new string[] { StringTable.Get(1511925980), StringTable.Get(1511930046) }
         };
 
-        for (int i = 0; i < Colored.GetItemCount(); i++)
+        for (int i = 0; i < lesson.GetItemCount(); i++)
         {
-            RecordSet pRow = Colored.GetItemAt(i);
+            RecordSet recordSet = lesson.GetItemAt(i);
 
-            for (int j = 0; j < pRow.GetSelectedCount(); j++)
+            for (int j = 0; j < recordSet.GetSelectedCount(); j++)
             {
-                LayoutNode pFromOneRow = pRow.GetSelectedItem(j);
+                LayoutNode node = recordSet.GetSelectedItem(j);
 
-                if (pFromOneRow.GetChildCount() >= 2)
+                if (node.GetChildCount() >= 2)
                 {
                     // the first matching rule wins
-                    foreach (string[] tCompare in tRules)
+                    foreach (string[] pattern in patterns)
                     {
-                        if (Reorderer.containsTypes(pFromOneRow, tCompare, MatchMode.Sequence))
+                        if (Reorderer.containsTypes(node, pattern, MatchMode.Sequence))
                         {
-                            LayoutNode pTemp = sPlacements.Create_Placement(pFromOneRow, -1);
-                            sPlacements.copyPlacement(pTemp, pFromOneRow);
-                            pRow.ReplaceItem(pTemp, j);
+                            LayoutNode shifted = reorderer.Create_Placement(node, -1);
+                            reorderer.copyPlacement(shifted, node);
+                            recordSet.ReplaceItem(shifted, j);
                             break;
                         }
                     }
@@ -58,9 +58,9 @@ public sealed class SixRuleFixer
             }
         }
 
-        Colored.SetTitle(StringTable.Get(1511941581));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511941581));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511941581));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511941581));
+        return lesson;
     }
 }

@@ -6,63 +6,61 @@ public sealed class SwapCorrectionFixer
 
     public LicenseRecord BuildSwapLayout()
     {
-        PatternCatalogBuilder sScene = new PatternCatalogBuilder();
-        LicenseRecord Black = sScene.BuildCatalog();
-        Cell[] RunTypes = new Cell[5];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-        RunTypes[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-        RunTypes[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+        PatternCatalogBuilder sourceBuilder = new PatternCatalogBuilder();
+        LicenseRecord source = sourceBuilder.BuildCatalog();
+        Cell[] keyCells = new Cell[5];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+        keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
 
-        Reorderer sPlacements = new Reorderer();
-        LicenseRecord Colored = null;
-        int nStartHeight = 1;
-        int nHeightDelta = 1;
-        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 1;
+        int steps = 1;
+        lesson = reorderer.Reorder(source, semitones, steps, keyCells);
 
-        for (int i = 0; i < Colored.GetItemCount(); i++)
+        for (int i = 0; i < lesson.GetItemCount(); i++)
         {
-            RecordSet pRow = Colored.GetItemAt(i);
+            RecordSet recordSet = lesson.GetItemAt(i);
 
-            for (int j = 0; j < pRow.GetSelectedCount(); j++)
+            for (int j = 0; j < recordSet.GetSelectedCount(); j++)
             {
-                LayoutNode pFromOneRow = pRow.GetSelectedItem(j);
+                LayoutNode node = recordSet.GetSelectedItem(j);
 
-                if (pFromOneRow.GetChildCount() >= 2)
+                if (node.GetChildCount() >= 2)
                 {
-                    LayoutNode pFromList = pFromOneRow;
-                    string[] tCompare = { StringTable.Get(1511926525), StringTable.Get(1511926648) };
-                    if (Reorderer.containsTypes(pFromList, tCompare, MatchMode.Sequence))
+                    string[] pattern = { StringTable.Get(1511926525), StringTable.Get(1511926648) };
+                    if (Reorderer.containsTypes(node, pattern, MatchMode.Sequence))
                     {
-                        LayoutNode pTemp = null;
+                        LayoutNode shifted = null;
 
-                        pTemp = sPlacements.Create_Placement(pFromOneRow, -1);
-                        sPlacements.copyPlacement(pTemp, pFromOneRow);
+                        shifted = reorderer.Create_Placement(node, -1);
+                        reorderer.copyPlacement(shifted, node);
 
-                        pRow.ReplaceItem(pTemp, j);
+                        recordSet.ReplaceItem(shifted, j);
                     }
                     else
                     {
-                        LayoutNode pFromList2 = pFromOneRow;
-                        string[] tCompare2 = { StringTable.Get(1511926648), StringTable.Get(1511926525) };
-                        if (Reorderer.containsTypes(pFromList2, tCompare2, MatchMode.Sequence))
+                        string[] secondPattern = { StringTable.Get(1511926648), StringTable.Get(1511926525) };
+                        if (Reorderer.containsTypes(node, secondPattern, MatchMode.Sequence))
                         {
-                            LayoutNode pTemp2 = null;
+                            LayoutNode shifted = null;
 
-                            pTemp2 = sPlacements.Create_Placement(pFromOneRow, -1);
-                            sPlacements.copyPlacement(pTemp2, pFromOneRow);
+                            shifted = reorderer.Create_Placement(node, -1);
+                            reorderer.copyPlacement(shifted, node);
 
-                            pRow.ReplaceItem(pTemp2, j);
+                            recordSet.ReplaceItem(shifted, j);
                         }
                     }
                 }
             }
         }
 
-        Colored.SetTitle(StringTable.Get(1511942742));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511942742));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511942742));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511942742));
+        return lesson;
     }
 }

@@ -6,70 +6,68 @@ public sealed class ThreeRuleSuffixFixer
 
     public LicenseRecord BuildThreeRuleSuffixLayout()
     {
-        DocumentFactory4 sScene = new DocumentFactory4();
-        LicenseRecord Black = sScene.BuildDocument();
-        Cell[] RunTypes = new Cell[3];
-        RunTypes[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-        RunTypes[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-        RunTypes[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+        DocumentFactory4 sourceBuilder = new DocumentFactory4();
+        LicenseRecord source = sourceBuilder.BuildDocument();
+        Cell[] keyCells = new Cell[3];
+        keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+        keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+        keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
 
-        Reorderer sPlacements = new Reorderer();
-        LicenseRecord Colored = null;
-        int nStartHeight = 3;
-        int nHeightDelta = 2;
-        Colored = sPlacements.Reorder(Black, nStartHeight, nHeightDelta, RunTypes);
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 3;
+        int steps = 2;
+        lesson = reorderer.Reorder(source, semitones, steps, keyCells);
 
-        for (int i = 0; i < Colored.GetItemCount(); i++)
+        for (int i = 0; i < lesson.GetItemCount(); i++)
         {
-            RecordSet pRow = Colored.GetItemAt(i);
+            RecordSet recordSet = lesson.GetItemAt(i);
 
-            for (int j = 0; j < pRow.GetSelectedCount(); j++)
+            for (int j = 0; j < recordSet.GetSelectedCount(); j++)
             {
-                LayoutNode pFromOneRow = pRow.GetSelectedItem(j);
+                LayoutNode node = recordSet.GetSelectedItem(j);
 
-                if (pFromOneRow.GetChildCount() >= 3)
+                if (node.GetChildCount() >= 3)
                 {
-                    LayoutNode pFromList = pFromOneRow;
-                    string[] tCompare = { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511930046) };
-                    if (Reorderer.containsTypes(pFromList, tCompare, MatchMode.Sequence))
+                    string[] pattern = { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511930046) };
+                    if (Reorderer.containsTypes(node, pattern, MatchMode.Sequence))
                     {
-                        LayoutNode pTemp = sPlacements.Create_Placement(pFromOneRow, -1);
-                        sPlacements.copyPlacement(pTemp, pFromOneRow);
-                        pRow.ReplaceItem(pTemp, j);
+                        LayoutNode shifted = reorderer.Create_Placement(node, -1);
+                        reorderer.copyPlacement(shifted, node);
+                        recordSet.ReplaceItem(shifted, j);
                     }
                     else
                     {
-                        LayoutNode pFromList2 = pFromOneRow;
-                        string[] tCompare2 = { StringTable.Get(1511930046), StringTable.Get(1511926648), StringTable.Get(1511926497) };
-                        if (Reorderer.containsTypes(pFromList2, tCompare2, MatchMode.Sequence))
+                        string[] secondPattern = { StringTable.Get(1511930046), StringTable.Get(1511926648), StringTable.Get(1511926497) };
+                        if (Reorderer.containsTypes(node, secondPattern, MatchMode.Sequence))
                         {
-                            LayoutNode pTemp2 = sPlacements.Create_Placement(pFromOneRow, -1);
-                            sPlacements.copyPlacement(pTemp2, pFromOneRow);
-                            pRow.ReplaceItem(pTemp2, j);
+                            LayoutNode shifted = reorderer.Create_Placement(node, -1);
+                            reorderer.copyPlacement(shifted, node);
+                            recordSet.ReplaceItem(shifted, j);
                         }
                     }
                 }
             }
         }
 
-        for (int i = 0; i < Colored.GetItemCount(); i++)
+        for (int i = 0; i < lesson.GetItemCount(); i++)
         {
-            RecordSet pRow = Colored.GetItemAt(i);
+            RecordSet recordSet = lesson.GetItemAt(i);
 
-            for (int j = 0; j < pRow.GetSelectedCount(); j++)
+            for (int j = 0; j < recordSet.GetSelectedCount(); j++)
             {
-                LayoutNode pFromOneRow = pRow.GetSelectedItem(j);
-                LayoutNode pExchanged = sPlacements.Exchange_Types(pFromOneRow,
+                LayoutNode node = recordSet.GetSelectedItem(j);
+                LayoutNode wrapped = reorderer.Exchange_Types(node,
                     new Cell(StringTable.Get(1511925973), string.Empty, string.Empty),
                     new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                sPlacements.copyPlacement(pExchanged, pFromOneRow);
-                pRow.ReplaceItem(pExchanged, j);
+                reorderer.copyPlacement(wrapped, node);
+                recordSet.ReplaceItem(wrapped, j);
             }
         }
 
-        Colored.SetTitle(StringTable.Get(1511916341));
-        Colored.priority = 1;
-        Colored.SetCategory(StringTable.Get(1511916341));
-        return Colored;
+        lesson.SetTitle(StringTable.Get(1511916341));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916341));
+        return lesson;
     }
 }
