@@ -16,10 +16,10 @@ public sealed class SyllableSwapRules {
         
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
-        int primaryShift = -3;
-        int secondaryShift = -2;
+        int semitones = -3;
+        int steps = -2;
 
-        result = reorderer.Apply(source, primaryShift, secondaryShift, cells);
+        result = reorderer.Apply(source, semitones, steps, cells);
         
         for (int i = 0; i < result.GetItemCount(); i++) {
             RecordSet records = result.GetItemAt(i);

@@ -16,10 +16,10 @@ public sealed class TripleSwapRules {
 
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
-        int primaryShift = -2;
-        int secondaryShift = -1;
+        int semitones = -2;
+        int steps = -1;
 
-        result = reorderer.Apply(source,primaryShift,secondaryShift,cells);
+        result = reorderer.Apply(source,semitones,steps,cells);
 
         for (int i = 0; i < result.GetItemCount(); i++) {
             RecordSet records = result.GetItemAt(i);
@@ -61,9 +61,9 @@ public sealed class TripleSwapRules {
             
             for (int l = 0; l < recordSet.GetSelectedCount(); l++)	{
                 LayoutNode item = recordSet.GetSelectedItem(l);
-                LayoutNode replaced = reorderer.Replace(item,new Cell(StringTable.Get(1511925973), string.Empty, string.Empty),new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-                reorderer.CopyState(replaced,item);
-                recordSet.ReplaceItem(replaced,l);
+                LayoutNode wrapped = reorderer.Replace(item,new Cell(StringTable.Get(1511925973), string.Empty, string.Empty),new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+                reorderer.CopyState(wrapped,item);
+                recordSet.ReplaceItem(wrapped,l);
             }
         }
 
