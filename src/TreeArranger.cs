@@ -8,16 +8,16 @@ public sealed class TreeArranger
     public LicenseRecord Arrange()
     {
         ScoreBuilder2 scoreBuilder = new ScoreBuilder2();
-        LicenseRecord scored = scoreBuilder.BuildScore();
+        LicenseRecord source = scoreBuilder.BuildScore();
         Cell[] cells = new Cell[3];
         cells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
         cells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
         cells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
-        int rows = 3;
-        int columns = 2;
-        result = reorderer.Reorder(scored, rows, columns, cells);
+        int semitones = 3;
+        int steps = 2;
+        result = reorderer.Reorder(source, semitones, steps, cells);
 
         int[][] pairIds = new int[][]
         {
@@ -42,9 +42,9 @@ public sealed class TreeArranger
                         pattern[1] = StringTable.Get(ids[1]);
                         if (Reorderer.Matches(node, pattern, MatchMode.Exact))
                         {
-                            LayoutNode copy = reorderer.CreateNode(node, -1);
-                            reorderer.CopyChildren(copy, node);
-                            group.ReplaceItem(copy, itemIndex);
+                            LayoutNode shifted = reorderer.CreateNode(node, -1);
+                            reorderer.CopyChildren(shifted, node);
+                            group.ReplaceItem(shifted, itemIndex);
                             break;
                         }
                     }

@@ -5,19 +5,19 @@ public sealed class VariantLayoutFactory
 	}
 
 	/// <summary>
-	/// variant must be 0, 1 or 2. Any other value still builds a chart but leaves result null, so
+	/// variant must be 0, 1 or 2. Any other value still builds a source but leaves result null, so
 	/// SetTitle below throws NullReferenceException.
 	/// </summary>
 	public LicenseRecord BuildLayout(int variant)
 	{
 		ChartBuilder chartBuilder = new ChartBuilder();
-		LicenseRecord chart = chartBuilder.CreateChart(variant);
+		LicenseRecord source = chartBuilder.CreateChart(variant);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		// Every branch passes these same values, unlike the 6 by 4 grid of the default layout. The
+		// Every branch passes these same values, unlike the 6 semitones and 4 steps of the default layout. The
 		// branches differ only in the variant handed to Reorder.
-		int columns = -1;
-		int rows = 0;
+		int semitones = -1;
+		int steps = 0;
 		if (variant == 0)
 		{
 			Cell[] cells = new Cell[6];
@@ -27,7 +27,7 @@ public sealed class VariantLayoutFactory
 			cells[3] = new Cell(StringTable.GetString(1511930633), string.Empty, string.Empty);
 			cells[4] = new Cell(StringTable.GetString(1511930462), string.Empty, string.Empty);
 			cells[5] = new Cell(StringTable.GetString(1511917972), string.Empty, string.Empty);
-			result = reorderer.Reorder(chart, columns, rows, cells, variant);
+			result = reorderer.Reorder(source, semitones, steps, cells, variant);
 		}
 		else if (variant == 1)
 		{
@@ -38,7 +38,7 @@ public sealed class VariantLayoutFactory
 			cells[3] = new Cell(StringTable.GetString(1511930633), string.Empty, string.Empty);
 			cells[4] = new Cell(StringTable.GetString(1511930462), string.Empty, string.Empty);
 			cells[5] = new Cell(StringTable.GetString(1511917972), string.Empty, string.Empty);
-			result = reorderer.Reorder(chart, columns, rows, cells, variant);
+			result = reorderer.Reorder(source, semitones, steps, cells, variant);
 		}
 		else if (variant == 2)
 		{
@@ -49,7 +49,7 @@ public sealed class VariantLayoutFactory
 			cells[3] = new Cell(StringTable.GetString(1511930633), string.Empty, string.Empty);
 			cells[4] = new Cell(StringTable.GetString(1511930462), string.Empty, string.Empty);
 			cells[5] = new Cell(StringTable.GetString(1511917972), string.Empty, string.Empty);
-			result = reorderer.Reorder(chart, columns, rows, cells, variant);
+			result = reorderer.Reorder(source, semitones, steps, cells, variant);
 		}
 		// Title and category use two different string ids here, whereas the default layout uses
 		// one id for both.
