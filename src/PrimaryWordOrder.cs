@@ -22,17 +22,17 @@ public sealed class PrimaryWordOrder
 		keys[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstSize = 6;
-		int secondSize = 3;
-		result = reorderer.Arrange(source, firstSize, secondSize, keys);
+		int semitones = 6;
+		int steps = 3;
+		result = reorderer.Arrange(source, semitones, steps, keys);
 
-		for (int rowIndex = 0; rowIndex < result.GetItemCount(); rowIndex += 1)
+		for (int setIndex = 0; setIndex < result.GetItemCount(); setIndex += 1)
 		{
-			RecordSet row = result.GetItemAt(rowIndex);
+			RecordSet recordSet = result.GetItemAt(setIndex);
 
-			for (int nodeIndex = 0; nodeIndex < row.GetSelectedCount(); nodeIndex += 1)
+			for (int nodeIndex = 0; nodeIndex < recordSet.GetSelectedCount(); nodeIndex += 1)
 			{
-				LayoutNode node = row.GetSelectedItem(nodeIndex);
+				LayoutNode node = recordSet.GetSelectedItem(nodeIndex);
 
 				if (node.GetChildCount() >= 3)
 				{
@@ -40,52 +40,52 @@ public sealed class PrimaryWordOrder
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511930046) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511930046), StringTable.Get(1511926525), StringTable.Get(1511926518) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926525), StringTable.Get(1511930046), StringTable.Get(1511930002) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926762), StringTable.Get(1511926648), StringTable.Get(1511926497) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 			}
 		}
 
-		for (int rowIndex = 0; rowIndex < result.GetItemCount(); rowIndex += 1)
+		for (int setIndex = 0; setIndex < result.GetItemCount(); setIndex += 1)
 		{
-			RecordSet row = result.GetItemAt(rowIndex);
+			RecordSet recordSet = result.GetItemAt(setIndex);
 
-			for (int nodeIndex = 0; nodeIndex < row.GetSelectedCount(); nodeIndex += 1)
+			for (int nodeIndex = 0; nodeIndex < recordSet.GetSelectedCount(); nodeIndex += 1)
 			{
-				LayoutNode node = row.GetSelectedItem(nodeIndex);
+				LayoutNode node = recordSet.GetSelectedItem(nodeIndex);
 				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 				reorderer.CopyAttributes(wrapped, node);
-				row.ReplaceItem(wrapped, nodeIndex);
+				recordSet.ReplaceItem(wrapped, nodeIndex);
 			}
 		}
 
@@ -111,9 +111,9 @@ public sealed class ShortSequenceBuilder
 		keys[2] = new Cell(StringTable.Get(1511925787), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstSize = 9;
-		int secondSize = 5;
-		result = reorderer.Arrange(source, firstSize, secondSize, keys);
+		int semitones = 9;
+		int steps = 5;
+		result = reorderer.Arrange(source, semitones, steps, keys);
 		result.SetTitle(StringTable.Get(1511947560));
 		result.priority = 1;
 		result.SetCategory(StringTable.Get(1511947560));
@@ -139,17 +139,17 @@ public sealed class ReverseWordOrder
 		keys[5] = new Cell(StringTable.Get(1511929142), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstSize = 6;
-		int secondSize = 3;
-		result = reorderer.Arrange(source, firstSize, secondSize, keys);
+		int semitones = 6;
+		int steps = 3;
+		result = reorderer.Arrange(source, semitones, steps, keys);
 
-		for (int rowIndex = 0; rowIndex < result.GetItemCount(); rowIndex += 1)
+		for (int setIndex = 0; setIndex < result.GetItemCount(); setIndex += 1)
 		{
-			RecordSet row = result.GetItemAt(rowIndex);
+			RecordSet recordSet = result.GetItemAt(setIndex);
 
-			for (int nodeIndex = 0; nodeIndex < row.GetSelectedCount(); nodeIndex += 1)
+			for (int nodeIndex = 0; nodeIndex < recordSet.GetSelectedCount(); nodeIndex += 1)
 			{
-				LayoutNode node = row.GetSelectedItem(nodeIndex);
+				LayoutNode node = recordSet.GetSelectedItem(nodeIndex);
 
 				if (node.GetChildCount() >= 3)
 				{
@@ -157,40 +157,40 @@ public sealed class ReverseWordOrder
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926497), StringTable.Get(1511926648), StringTable.Get(1511930046) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925980), StringTable.Get(1511926525), StringTable.Get(1511926518) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926518), StringTable.Get(1511926525), StringTable.Get(1511925980) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 			}
 		}
 
-		for (int rowIndex = 0; rowIndex < result.GetItemCount(); rowIndex += 1)
+		for (int setIndex = 0; setIndex < result.GetItemCount(); setIndex += 1)
 		{
-			RecordSet row = result.GetItemAt(rowIndex);
+			RecordSet recordSet = result.GetItemAt(setIndex);
 
-			for (int nodeIndex = 0; nodeIndex < row.GetSelectedCount(); nodeIndex += 1)
+			for (int nodeIndex = 0; nodeIndex < recordSet.GetSelectedCount(); nodeIndex += 1)
 			{
-				LayoutNode node = row.GetSelectedItem(nodeIndex);
+				LayoutNode node = recordSet.GetSelectedItem(nodeIndex);
 				LayoutNode wrapped = reorderer.Wrap(node, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
 				reorderer.CopyAttributes(wrapped, node);
-				row.ReplaceItem(wrapped, nodeIndex);
+				recordSet.ReplaceItem(wrapped, nodeIndex);
 			}
 		}
 
@@ -214,17 +214,17 @@ public sealed class FourLetterOrder
 		keys[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstSize = 7;
-		int secondSize = 4;
-		result = reorderer.Arrange(source, firstSize, secondSize, keys);
+		int semitones = 7;
+		int steps = 4;
+		result = reorderer.Arrange(source, semitones, steps, keys);
 
-		for (int rowIndex = 0; rowIndex < result.GetItemCount(); rowIndex += 1)
+		for (int setIndex = 0; setIndex < result.GetItemCount(); setIndex += 1)
 		{
-			RecordSet row = result.GetItemAt(rowIndex);
+			RecordSet recordSet = result.GetItemAt(setIndex);
 
-			for (int nodeIndex = 0; nodeIndex < row.GetSelectedCount(); nodeIndex += 1)
+			for (int nodeIndex = 0; nodeIndex < recordSet.GetSelectedCount(); nodeIndex += 1)
 			{
-				LayoutNode node = row.GetSelectedItem(nodeIndex);
+				LayoutNode node = recordSet.GetSelectedItem(nodeIndex);
 
 				if (node.GetChildCount() >= 2)
 				{
@@ -232,49 +232,49 @@ public sealed class FourLetterOrder
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925980), StringTable.Get(1511926518) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926859), StringTable.Get(1511926762) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926762), StringTable.Get(1511926859) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926648), StringTable.Get(1511930002) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511930002), StringTable.Get(1511926648) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926497), StringTable.Get(1511930046) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511930046), StringTable.Get(1511926497) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 				else if (node.GetChildCount() == 1)
@@ -283,7 +283,7 @@ public sealed class FourLetterOrder
 					{
 						LayoutNode shifted = reorderer.Shift(node, -1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 			}
@@ -310,17 +310,17 @@ public sealed class ForwardShiftPlan
 		keys[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstSize = -2;
-		int secondSize = -1;
-		result = reorderer.Arrange(source, firstSize, secondSize, keys);
+		int semitones = -2;
+		int steps = -1;
+		result = reorderer.Arrange(source, semitones, steps, keys);
 
-		for (int rowIndex = 0; rowIndex < result.GetItemCount(); rowIndex += 1)
+		for (int setIndex = 0; setIndex < result.GetItemCount(); setIndex += 1)
 		{
-			RecordSet row = result.GetItemAt(rowIndex);
+			RecordSet recordSet = result.GetItemAt(setIndex);
 
-			for (int nodeIndex = 0; nodeIndex < row.GetSelectedCount(); nodeIndex += 1)
+			for (int nodeIndex = 0; nodeIndex < recordSet.GetSelectedCount(); nodeIndex += 1)
 			{
-				LayoutNode node = row.GetSelectedItem(nodeIndex);
+				LayoutNode node = recordSet.GetSelectedItem(nodeIndex);
 
 				if (node.GetChildCount() >= 2)
 				{
@@ -328,43 +328,43 @@ public sealed class ForwardShiftPlan
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925942), StringTable.Get(1511925801) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925950), StringTable.Get(1511925935) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925950), StringTable.Get(1511925942) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925942), StringTable.Get(1511925950) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925793), StringTable.Get(1511925801) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925935), StringTable.Get(1511925950) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 				else if (node.GetChildCount() == 1)
@@ -373,7 +373,7 @@ public sealed class ForwardShiftPlan
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 			}
@@ -400,17 +400,17 @@ public sealed class PairShiftPlan
 		keys[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstSize = -2;
-		int secondSize = -1;
-		result = reorderer.Arrange(source, firstSize, secondSize, keys);
+		int semitones = -2;
+		int steps = -1;
+		result = reorderer.Arrange(source, semitones, steps, keys);
 
-		for (int rowIndex = 0; rowIndex < result.GetItemCount(); rowIndex += 1)
+		for (int setIndex = 0; setIndex < result.GetItemCount(); setIndex += 1)
 		{
-			RecordSet row = result.GetItemAt(rowIndex);
+			RecordSet recordSet = result.GetItemAt(setIndex);
 
-			for (int nodeIndex = 0; nodeIndex < row.GetSelectedCount(); nodeIndex += 1)
+			for (int nodeIndex = 0; nodeIndex < recordSet.GetSelectedCount(); nodeIndex += 1)
 			{
-				LayoutNode node = row.GetSelectedItem(nodeIndex);
+				LayoutNode node = recordSet.GetSelectedItem(nodeIndex);
 
 				if (node.GetChildCount() >= 2)
 				{
@@ -418,13 +418,13 @@ public sealed class PairShiftPlan
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926016), StringTable.Get(1511925793) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 				else if (node.GetChildCount() == 1)
@@ -433,7 +433,7 @@ public sealed class PairShiftPlan
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 			}
@@ -459,17 +459,17 @@ public sealed class ColorPairOrder
         keys[0] = new Cell(StringTable.Get(1511925767), string.Empty, string.Empty);
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
-        int firstSize = 7;
-        int secondSize = 4;
-        result = reorderer.Arrange(source, firstSize, secondSize, keys);
+        int semitones = 7;
+        int steps = 4;
+        result = reorderer.Arrange(source, semitones, steps, keys);
 
-        for (int rowIndex = 0; rowIndex < result.GetItemCount(); rowIndex++)
+        for (int setIndex = 0; setIndex < result.GetItemCount(); setIndex++)
         {
-            RecordSet row = result.GetItemAt(rowIndex);
+            RecordSet recordSet = result.GetItemAt(setIndex);
 
-            for (int nodeIndex = 0; nodeIndex < row.GetSelectedCount(); nodeIndex++)
+            for (int nodeIndex = 0; nodeIndex < recordSet.GetSelectedCount(); nodeIndex++)
             {
-                LayoutNode node = row.GetSelectedItem(nodeIndex);
+                LayoutNode node = recordSet.GetSelectedItem(nodeIndex);
 
                 if (node.GetChildCount() >= 2)
                 {
@@ -477,37 +477,37 @@ public sealed class ColorPairOrder
                     {
                         LayoutNode shifted = reorderer.Shift(node, -1);
                         reorderer.CopyAttributes(shifted, node);
-                        row.ReplaceItem(shifted, nodeIndex);
+                        recordSet.ReplaceItem(shifted, nodeIndex);
                     }
                     else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511930046), StringTable.Get(1511926525) }, MatchMode.Exact))
                     {
                         LayoutNode shifted = reorderer.Shift(node, -1);
                         reorderer.CopyAttributes(shifted, node);
-                        row.ReplaceItem(shifted, nodeIndex);
+                        recordSet.ReplaceItem(shifted, nodeIndex);
                     }
                     else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926648), StringTable.Get(1511926762) }, MatchMode.Exact))
                     {
                         LayoutNode shifted = reorderer.Shift(node, -1);
                         reorderer.CopyAttributes(shifted, node);
-                        row.ReplaceItem(shifted, nodeIndex);
+                        recordSet.ReplaceItem(shifted, nodeIndex);
                     }
                     else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926762), StringTable.Get(1511926648) }, MatchMode.Exact))
                     {
                         LayoutNode shifted = reorderer.Shift(node, -1);
                         reorderer.CopyAttributes(shifted, node);
-                        row.ReplaceItem(shifted, nodeIndex);
+                        recordSet.ReplaceItem(shifted, nodeIndex);
                     }
                     else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925980), StringTable.Get(1511926762) }, MatchMode.Exact))
                     {
                         LayoutNode shifted = reorderer.Shift(node, -1);
                         reorderer.CopyAttributes(shifted, node);
-                        row.ReplaceItem(shifted, nodeIndex);
+                        recordSet.ReplaceItem(shifted, nodeIndex);
                     }
                     else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926762), StringTable.Get(1511925980) }, MatchMode.Exact))
                     {
                         LayoutNode shifted = reorderer.Shift(node, -1);
                         reorderer.CopyAttributes(shifted, node);
-                        row.ReplaceItem(shifted, nodeIndex);
+                        recordSet.ReplaceItem(shifted, nodeIndex);
                     }
                 }
             }
@@ -534,17 +534,17 @@ public sealed class ShiftPairPlan
 		keys[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstSize = -2;
-		int secondSize = -1;
-		result = reorderer.Arrange(source, firstSize, secondSize, keys);
+		int semitones = -2;
+		int steps = -1;
+		result = reorderer.Arrange(source, semitones, steps, keys);
 
-		for (int rowIndex = 0; rowIndex < result.GetItemCount(); rowIndex += 1)
+		for (int setIndex = 0; setIndex < result.GetItemCount(); setIndex += 1)
 		{
-			RecordSet row = result.GetItemAt(rowIndex);
+			RecordSet recordSet = result.GetItemAt(setIndex);
 
-			for (int nodeIndex = 0; nodeIndex < row.GetSelectedCount(); nodeIndex += 1)
+			for (int nodeIndex = 0; nodeIndex < recordSet.GetSelectedCount(); nodeIndex += 1)
 			{
-				LayoutNode node = row.GetSelectedItem(nodeIndex);
+				LayoutNode node = recordSet.GetSelectedItem(nodeIndex);
 
 				if (node.GetChildCount() >= 2)
 				{
@@ -552,25 +552,25 @@ public sealed class ShiftPairPlan
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925966), StringTable.Get(1511925793) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511925801), StringTable.Get(1511926016) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 					else if (Reorderer.Matches(node, new string[] { StringTable.Get(1511926016), StringTable.Get(1511925801) }, MatchMode.Exact))
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 				else if (node.GetChildCount() == 1)
@@ -579,7 +579,7 @@ public sealed class ShiftPairPlan
 					{
 						LayoutNode shifted = reorderer.Shift(node, 1);
 						reorderer.CopyAttributes(shifted, node);
-						row.ReplaceItem(shifted, nodeIndex);
+						recordSet.ReplaceItem(shifted, nodeIndex);
 					}
 				}
 			}
@@ -657,9 +657,9 @@ public sealed class SimpleShiftPlan
 		keys[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord result = null;
-		int firstSize = -2;
-		int secondSize = -1;
-		result = reorderer.Arrange(source, firstSize, secondSize, keys);
+		int semitones = -2;
+		int steps = -1;
+		result = reorderer.Arrange(source, semitones, steps, keys);
 
 		result.SetTitle(StringTable.Get(1511937522));
 		result.priority = 1;
