@@ -31,10 +31,10 @@ public sealed class CompactTreeFactory
         LicenseRecord result = null;
         // Every seven-cell factory passes -1 and 0 here, and every four-cell factory passes 4 and
         // 2. Keep these values paired with the matching cell set when copying a factory.
-        int iStart = -1;
-        int iCount = 0;
+        int semitones = -1;
+        int steps = 0;
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         // Title and category are always set from the same key.
         result.SetTitle(StringTable.Get(1511917080));
@@ -76,11 +76,11 @@ public sealed class ReorderedTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = 4;
-        int iCount = 2;
+        int semitones = 4;
+        int steps = 2;
 
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         // Reorder pass. It visits each selected entry of each record set once.
         for (int i = 0; i < result.GetItemCount(); i++)
@@ -109,12 +109,12 @@ public sealed class ReorderedTreeFactory
                     {
                         // A new node is built from the original, then linked with it by the next
                         // call. Only after that does it take the original's slot.
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
+                        reorderer.CopyState(shifted, node);
                         // Replacing at index m keeps the entry in its original position within the
                         // record set.
-                        records.ReplaceItem(reordered, m);
+                        records.ReplaceItem(shifted, m);
 
                     }
                     else if (Reorderer.Matches(node, 
@@ -125,10 +125,10 @@ public sealed class ReorderedTreeFactory
                         StringTable.Get(1511926497)
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                 }
             }
@@ -193,10 +193,10 @@ public sealed class AlternateTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = -1;
-        int iCount = 0;
+        int semitones = -1;
+        int steps = 0;
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         result.SetTitle(StringTable.Get(1511917121));
         result.priority = 1;
@@ -232,11 +232,11 @@ public sealed class ReverseOrderTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = 4;
-        int iCount = 2;
+        int semitones = 4;
+        int steps = 2;
 
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
         {
@@ -262,10 +262,10 @@ public sealed class ReverseOrderTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
 
                     }
                     else if (Reorderer.Matches(node, new string[] 
@@ -277,10 +277,10 @@ public sealed class ReverseOrderTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, new string[] 
                     { 
@@ -291,10 +291,10 @@ public sealed class ReverseOrderTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, new string[] 
                     { 
@@ -305,10 +305,10 @@ public sealed class ReverseOrderTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                 }
             }
@@ -366,11 +366,11 @@ public sealed class RotatedTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = 4;
-        int iCount = 2;
+        int semitones = 4;
+        int steps = 2;
 
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
         {
@@ -393,10 +393,10 @@ public sealed class RotatedTreeFactory
                         StringTable.Get(1511930046)
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
 
                     }
                     else if (Reorderer.Matches(node, new string[] 
@@ -407,10 +407,10 @@ public sealed class RotatedTreeFactory
                         StringTable.Get(1511926497)
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, new string[] 
                     { 
@@ -421,10 +421,10 @@ public sealed class RotatedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, new string[] 
                     { 
@@ -435,10 +435,10 @@ public sealed class RotatedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                 }
             }
@@ -499,10 +499,10 @@ public sealed class PlainTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = -1;
-        int iCount = 0;
+        int semitones = -1;
+        int steps = 0;
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         result.SetTitle(StringTable.Get(1511917203));
         result.priority = 1;
@@ -540,10 +540,10 @@ public sealed class LinkedTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = -1;
-        int iCount = 0;
+        int semitones = -1;
+        int steps = 0;
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         result.SetTitle(StringTable.Get(1511917162));
         result.priority = 1;
@@ -577,11 +577,11 @@ public sealed class ShuffledTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = 4;
-        int iCount = 2;
+        int semitones = 4;
+        int steps = 2;
 
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
         {
@@ -605,10 +605,10 @@ public sealed class ShuffledTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
 
                     }
                     else if (Reorderer.Matches(node, 
@@ -620,10 +620,10 @@ public sealed class ShuffledTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, 
                         new string[] { 
@@ -634,10 +634,10 @@ public sealed class ShuffledTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, 
                         new string[] { 
@@ -648,10 +648,10 @@ public sealed class ShuffledTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                 }
             }
@@ -713,10 +713,10 @@ public sealed class ScatteredTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = -1;
-        int iCount = 0;
+        int semitones = -1;
+        int steps = 0;
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         result.SetTitle(StringTable.Get(1511917237));
         result.priority = 1;
@@ -750,11 +750,11 @@ public sealed class OrderedTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = 4;
-        int iCount = 2;
+        int semitones = 4;
+        int steps = 2;
 
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
         {
@@ -779,10 +779,10 @@ public sealed class OrderedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
 
                     }
                     else if (Reorderer.Matches(node, 
@@ -794,10 +794,10 @@ public sealed class OrderedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, 
                         new string[] { 
@@ -808,10 +808,10 @@ public sealed class OrderedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, 
                         new string[] { 
@@ -822,10 +822,10 @@ public sealed class OrderedTreeFactory
 
                     }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                 }
             }
@@ -884,11 +884,11 @@ public sealed class PairedTreeFactory
         Reorderer reorderer = new Reorderer();
         LicenseRecord result = null;
 
-        int iStart = 4;
-        int iCount = 2;
+        int semitones = 4;
+        int steps = 2;
 
         result = reorderer.Reorder(source, 
-            iStart, iCount, cells);
+            semitones, steps, cells);
 
         for (int i = 0; i < result.GetItemCount(); i++)
         {
@@ -911,37 +911,37 @@ public sealed class PairedTreeFactory
                     {
                         // A match is handled the same way as elsewhere: build from the original,
                         // link, then replace at index m so the position is kept.
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
 
                     }
                     else if (Reorderer.Matches(node, 
                              new string[] { StringTable.Get(1511930046), StringTable.Get(1511926518) }, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, 
                         new string[] { StringTable.Get(1511926497), 
                     StringTable.Get(1511926762)}, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                     else if (Reorderer.Matches(node, 
                         new string[] { StringTable.Get(1511926762),
                     StringTable.Get(1511926497)}, MatchMode.Exact))
                     {
-                        LayoutNode reordered = reorderer.Shift(node, -1);
+                        LayoutNode shifted = reorderer.Shift(node, -1);
 
-                        reorderer.CopyState(reordered, node);
-                        records.ReplaceItem(reordered, m);
+                        reorderer.CopyState(shifted, node);
+                        records.ReplaceItem(shifted, m);
                     }
                 }
             }
