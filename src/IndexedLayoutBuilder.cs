@@ -6,30 +6,30 @@ public sealed class IndexedLayoutBuilder
 
     public LicenseRecord BuildIndexedLayout(int index)
     {
-        SequenceBuilder2 _chw = new SequenceBuilder2();
-        LicenseRecord _stack = _chw.CreateScore(index);
-        Cell[] _dogetting = new Cell[7];
-        _dogetting[0] = new Cell(StringTable.Get(1511929982), "", "");
-        _dogetting[1] = new Cell(StringTable.Get(1511927264), "", "");
-        _dogetting[2] = new Cell(StringTable.Get(1511930380), "", "");
-        _dogetting[3] = new Cell(StringTable.Get(1511930633), "", "");
-        _dogetting[4] = new Cell(StringTable.Get(1511930462), "", "");
-        _dogetting[5] = new Cell(StringTable.Get(1511917972), "", "");
-        _dogetting[6] = new Cell(StringTable.Get(1511917986), "", "");
-        Reorderer builder = new Reorderer();
-        LicenseRecord flowChartJust = null;
-        int cut_TYPE = -1;
-        int Jonting_TYPE = 0;
+        SequenceBuilder2 _sourceBuilder = new SequenceBuilder2();
+        LicenseRecord _source = _sourceBuilder.CreateScore(index);
+        Cell[] _keyCells = new Cell[7];
+        _keyCells[0] = new Cell(StringTable.Get(1511929982), "", "");
+        _keyCells[1] = new Cell(StringTable.Get(1511927264), "", "");
+        _keyCells[2] = new Cell(StringTable.Get(1511930380), "", "");
+        _keyCells[3] = new Cell(StringTable.Get(1511930633), "", "");
+        _keyCells[4] = new Cell(StringTable.Get(1511930462), "", "");
+        _keyCells[5] = new Cell(StringTable.Get(1511917972), "", "");
+        _keyCells[6] = new Cell(StringTable.Get(1511917986), "", "");
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = -1;
+        int letterSteps = 0;
 
         if (index == 0 || index == 1 || index == 2)
         {
-            flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting, index);
+            lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells, index);
         }
 
-        flowChartJust.SetTitle(StringTable.Get(1511916787));
-        flowChartJust.priority = 1;
-        flowChartJust.SetCategory(StringTable.Get(1511916810));
+        lesson.SetTitle(StringTable.Get(1511916787));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916810));
 
-        return flowChartJust;
+        return lesson;
     }
 }

@@ -6,17 +6,17 @@ public sealed class PairLayoutBuilder
 
     public LicenseRecord BuildTwoWayLayout()
     {
-        SongFactory3 _chw = new SongFactory3();
-        LicenseRecord _stack = _chw.BuildSong();
-        Cell[] _dogetting = new Cell[3];
-        _dogetting[0] = new Cell(StringTable.Get(1511929982), "", "");
-        _dogetting[1] = new Cell(StringTable.Get(1511927264), "", "");
-        _dogetting[2] = new Cell(StringTable.Get(1511930380), "", "");
-        Reorderer builder = new Reorderer();
-        LicenseRecord flowChartJust = null;
-        int cut_TYPE = 3;
-        int Jonting_TYPE = 2;
-        flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
+        SongFactory3 _sourceBuilder = new SongFactory3();
+        LicenseRecord _source = _sourceBuilder.BuildSong();
+        Cell[] _keyCells = new Cell[3];
+        _keyCells[0] = new Cell(StringTable.Get(1511929982), "", "");
+        _keyCells[1] = new Cell(StringTable.Get(1511927264), "", "");
+        _keyCells[2] = new Cell(StringTable.Get(1511930380), "", "");
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 3;
+        int letterSteps = 2;
+        lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells);
 
         string[][] _orders = new string[][]
         {
@@ -26,23 +26,23 @@ public sealed class PairLayoutBuilder
             new string[] { StringTable.Get(1511925980), StringTable.Get(1511926497) }
         };
 
-        for (int i = 0; i < flowChartJust.GetItemCount(); i++)
+        for (int i = 0; i < lesson.GetItemCount(); i++)
         {
-            RecordSet _qSeme = flowChartJust.GetItemAt(i);
+            RecordSet _exercise = lesson.GetItemAt(i);
 
-            for (int j = 0; j < _qSeme.GetSelectedCount(); j++)
+            for (int j = 0; j < _exercise.GetSelectedCount(); j++)
             {
-                LayoutNode _lnk = _qSeme.GetSelectedItem(j);
+                LayoutNode _row = _exercise.GetSelectedItem(j);
 
-                if (_lnk.GetChildCount() >= 2)
+                if (_row.GetChildCount() >= 2)
                 {
                     for (int k = 0; k < _orders.Length; k++)
                     {
-                        if (Reorderer.MatchesOrder(_lnk, _orders[k], MatchMode.Exact))
+                        if (Reorderer.MatchesOrder(_row, _orders[k], MatchMode.Exact))
                         {
-                            LayoutNode _shifted = builder.Shift(_lnk, -1);
-                            builder.CopyLinks(_shifted, _lnk);
-                            _qSeme.ReplaceItem(_shifted, j);
+                            LayoutNode _shifted = reorderer.Shift(_row, -1);
+                            reorderer.CopyLinks(_shifted, _row);
+                            _exercise.ReplaceItem(_shifted, j);
                             break;
                         }
                     }
@@ -50,10 +50,10 @@ public sealed class PairLayoutBuilder
             }
         }
 
-        flowChartJust.SetTitle(StringTable.Get(1511916614));
-        flowChartJust.priority = 1;
-        flowChartJust.SetCategory(StringTable.Get(1511916614));
+        lesson.SetTitle(StringTable.Get(1511916614));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511916614));
 
-        return flowChartJust;
+        return lesson;
     }
 }

@@ -6,20 +6,20 @@ public sealed class PairSwapBuilder2
 
     public LicenseRecord BuildPairSwapLayout()
     {
-        SongFactory2 _chw = new SongFactory2();
-        LicenseRecord _stack = _chw.CreateSong();
-        Cell[] _dogetting = new Cell[6];
-        _dogetting[0] = new Cell(StringTable.Get(1511925767), "", "");
-        _dogetting[1] = new Cell(StringTable.Get(1511925773), "", "");
-        _dogetting[2] = new Cell(StringTable.Get(1511925787), "", "");
-        _dogetting[3] = new Cell(StringTable.Get(1511927258), "", "");
-        _dogetting[4] = new Cell(StringTable.Get(1511927217), "", "");
-        _dogetting[5] = new Cell(StringTable.Get(1511929142), "", "");
-        Reorderer builder = new Reorderer();
-        LicenseRecord flowChartJust = null;
-        int cut_TYPE = 6;
-        int Jonting_TYPE = 3;
-        flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
+        SongFactory2 _sourceBuilder = new SongFactory2();
+        LicenseRecord _source = _sourceBuilder.CreateSong();
+        Cell[] _keyCells = new Cell[6];
+        _keyCells[0] = new Cell(StringTable.Get(1511925767), "", "");
+        _keyCells[1] = new Cell(StringTable.Get(1511925773), "", "");
+        _keyCells[2] = new Cell(StringTable.Get(1511925787), "", "");
+        _keyCells[3] = new Cell(StringTable.Get(1511927258), "", "");
+        _keyCells[4] = new Cell(StringTable.Get(1511927217), "", "");
+        _keyCells[5] = new Cell(StringTable.Get(1511929142), "", "");
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 6;
+        int letterSteps = 3;
+        lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells);
 
         string[][] _orders = new string[][]
         {
@@ -27,23 +27,23 @@ public sealed class PairSwapBuilder2
             new string[] { StringTable.Get(1511926518), StringTable.Get(1511926762) }
         };
 
-        for (int i = 0; i < flowChartJust.GetItemCount(); i++)
+        for (int i = 0; i < lesson.GetItemCount(); i++)
         {
-            RecordSet _qSeme = flowChartJust.GetItemAt(i);
+            RecordSet _exercise = lesson.GetItemAt(i);
 
-            for (int j = 0; j < _qSeme.GetSelectedCount(); j++)
+            for (int j = 0; j < _exercise.GetSelectedCount(); j++)
             {
-                LayoutNode _lnk = _qSeme.GetSelectedItem(j);
+                LayoutNode _row = _exercise.GetSelectedItem(j);
 
-                if (_lnk.GetChildCount() >= 2)
+                if (_row.GetChildCount() >= 2)
                 {
                     for (int k = 0; k < _orders.Length; k++)
                     {
-                        if (Reorderer.MatchesOrder(_lnk, _orders[k], MatchMode.Exact))
+                        if (Reorderer.MatchesOrder(_row, _orders[k], MatchMode.Exact))
                         {
-                            LayoutNode _shifted = builder.Shift(_lnk, -1);
-                            builder.CopyLinks(_shifted, _lnk);
-                            _qSeme.ReplaceItem(_shifted, j);
+                            LayoutNode _shifted = reorderer.Shift(_row, -1);
+                            reorderer.CopyLinks(_shifted, _row);
+                            _exercise.ReplaceItem(_shifted, j);
                             break;
                         }
                     }
@@ -51,10 +51,10 @@ public sealed class PairSwapBuilder2
             }
         }
 
-        flowChartJust.SetTitle(StringTable.Get(1511943450));
-        flowChartJust.priority = 1;
-        flowChartJust.SetCategory(StringTable.Get(1511943450));
+        lesson.SetTitle(StringTable.Get(1511943450));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511943450));
 
-        return flowChartJust;
+        return lesson;
     }
 }

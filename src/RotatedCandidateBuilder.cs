@@ -6,20 +6,20 @@ public sealed class RotatedCandidateBuilder
 
     public LicenseRecord BuildFullRotationLayout()
     {
-        RecordSetFactory _chw = new RecordSetFactory();
-        LicenseRecord _stack = _chw.BuildRecordSet();
-        Cell[] _dogetting = new Cell[6];
-        _dogetting[0] = new Cell(StringTable.Get(1511925767), "", "");
-        _dogetting[1] = new Cell(StringTable.Get(1511925773), "", "");
-        _dogetting[2] = new Cell(StringTable.Get(1511925787), "", "");
-        _dogetting[3] = new Cell(StringTable.Get(1511927258), "", "");
-        _dogetting[4] = new Cell(StringTable.Get(1511927217), "", "");
-        _dogetting[5] = new Cell(StringTable.Get(1511929142), "", "");
-        Reorderer builder = new Reorderer();
-        LicenseRecord flowChartJust = null;
-        int cut_TYPE = 6;
-        int Jonting_TYPE = 3;
-        flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
+        RecordSetFactory _sourceBuilder = new RecordSetFactory();
+        LicenseRecord _source = _sourceBuilder.BuildRecordSet();
+        Cell[] _keyCells = new Cell[6];
+        _keyCells[0] = new Cell(StringTable.Get(1511925767), "", "");
+        _keyCells[1] = new Cell(StringTable.Get(1511925773), "", "");
+        _keyCells[2] = new Cell(StringTable.Get(1511925787), "", "");
+        _keyCells[3] = new Cell(StringTable.Get(1511927258), "", "");
+        _keyCells[4] = new Cell(StringTable.Get(1511927217), "", "");
+        _keyCells[5] = new Cell(StringTable.Get(1511929142), "", "");
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 6;
+        int letterSteps = 3;
+        lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells);
 
         //Token orders tried in turn; the first one that matches is shifted
         string[][] _orders = new string[][]
@@ -33,26 +33,26 @@ public sealed class RotatedCandidateBuilder
         };
 
         int i;
-        RecordSet _qSeme;
+        RecordSet _exercise;
         int j;
-        LayoutNode _lnk;
-        for (i = 0; i < flowChartJust.GetItemCount(); i++)
+        LayoutNode _row;
+        for (i = 0; i < lesson.GetItemCount(); i++)
         {
-            _qSeme = flowChartJust.GetItemAt(i);
+            _exercise = lesson.GetItemAt(i);
 
-            for (j = 0; j < _qSeme.GetSelectedCount(); j++)
+            for (j = 0; j < _exercise.GetSelectedCount(); j++)
             {
-                _lnk = _qSeme.GetSelectedItem(j);
+                _row = _exercise.GetSelectedItem(j);
 
-                if (_lnk.GetChildCount() >= 3)
+                if (_row.GetChildCount() >= 3)
                 {
                     for (int k = 0; k < _orders.Length; k++)
                     {
-                        if (Reorderer.MatchesOrder(_lnk, _orders[k], MatchMode.Exact))
+                        if (Reorderer.MatchesOrder(_row, _orders[k], MatchMode.Exact))
                         {
-                            LayoutNode _shifted = builder.Shift(_lnk, -1);
-                            builder.CopyLinks(_shifted, _lnk);
-                            _qSeme.ReplaceItem(_shifted, j);
+                            LayoutNode _shifted = reorderer.Shift(_row, -1);
+                            reorderer.CopyLinks(_shifted, _row);
+                            _exercise.ReplaceItem(_shifted, j);
                             break;
                         }
                     }
@@ -61,23 +61,23 @@ public sealed class RotatedCandidateBuilder
         }
 
         //Wrap every node between the opening and closing cells
-        for (i = 0; i < flowChartJust.GetItemCount(); i++)
+        for (i = 0; i < lesson.GetItemCount(); i++)
         {
-            _qSeme = flowChartJust.GetItemAt(i);
+            _exercise = lesson.GetItemAt(i);
 
-            for (j = 0; j < _qSeme.GetSelectedCount(); j++)
+            for (j = 0; j < _exercise.GetSelectedCount(); j++)
             {
-                _lnk = _qSeme.GetSelectedItem(j);
-                LayoutNode _wrapped = builder.Wrap(_lnk, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
-                builder.CopyLinks(_wrapped, _lnk);
-                _qSeme.ReplaceItem(_wrapped, j);
+                _row = _exercise.GetSelectedItem(j);
+                LayoutNode _wrapped = reorderer.Wrap(_row, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
+                reorderer.CopyLinks(_wrapped, _row);
+                _exercise.ReplaceItem(_wrapped, j);
             }
         }
 
-        flowChartJust.SetTitle(StringTable.Get(1511943330));
-        flowChartJust.priority = 1;
-        flowChartJust.SetCategory(StringTable.Get(1511943330));
+        lesson.SetTitle(StringTable.Get(1511943330));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511943330));
 
-        return flowChartJust;
+        return lesson;
     }
 }

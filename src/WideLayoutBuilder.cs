@@ -6,15 +6,15 @@ public sealed class WideLayoutBuilder
 
     public LicenseRecord BuildWideLayout()
     {
-        SongBuilder _chw = new SongBuilder();
-        LicenseRecord _stack = _chw.BuildSong();
-        Cell[] _dogetting = new Cell[1];
-        _dogetting[0] = new Cell(StringTable.Get(1511929982), "", "");
-        Reorderer builder = new Reorderer();
-        LicenseRecord flowChartJust = null;
-        int cut_TYPE = 5;
-        int Jonting_TYPE = 3;
-        flowChartJust = builder.Reorder(_stack, cut_TYPE, Jonting_TYPE, _dogetting);
+        SongBuilder _sourceBuilder = new SongBuilder();
+        LicenseRecord _source = _sourceBuilder.BuildSong();
+        Cell[] _keyCells = new Cell[1];
+        _keyCells[0] = new Cell(StringTable.Get(1511929982), "", "");
+        Reorderer reorderer = new Reorderer();
+        LicenseRecord lesson = null;
+        int semitones = 5;
+        int letterSteps = 3;
+        lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells);
 
         string[][] _orders = new string[][]
         {
@@ -27,26 +27,26 @@ public sealed class WideLayoutBuilder
         };
 
         int i;
-        RecordSet _qSeme;
+        RecordSet _exercise;
         int j;
-        LayoutNode _lnk;
-        for (i = 0; i < flowChartJust.GetItemCount(); i++)
+        LayoutNode _row;
+        for (i = 0; i < lesson.GetItemCount(); i++)
         {
-            _qSeme = flowChartJust.GetItemAt(i);
+            _exercise = lesson.GetItemAt(i);
 
-            for (j = 0; j < _qSeme.GetSelectedCount(); j++)
+            for (j = 0; j < _exercise.GetSelectedCount(); j++)
             {
-                _lnk = _qSeme.GetSelectedItem(j);
+                _row = _exercise.GetSelectedItem(j);
 
-                if (_lnk.GetChildCount() >= 3)
+                if (_row.GetChildCount() >= 3)
                 {
                     for (int k = 0; k < _orders.Length; k++)
                     {
-                        if (Reorderer.MatchesOrder(_lnk, _orders[k], MatchMode.Exact))
+                        if (Reorderer.MatchesOrder(_row, _orders[k], MatchMode.Exact))
                         {
-                            LayoutNode _shifted = builder.Shift(_lnk, -1);
-                            builder.CopyLinks(_shifted, _lnk);
-                            _qSeme.ReplaceItem(_shifted, j);
+                            LayoutNode _shifted = reorderer.Shift(_row, -1);
+                            reorderer.CopyLinks(_shifted, _row);
+                            _exercise.ReplaceItem(_shifted, j);
                             break;
                         }
                     }
@@ -54,23 +54,23 @@ public sealed class WideLayoutBuilder
             }
         }
 
-        for (i = 0; i < flowChartJust.GetItemCount(); i++)
+        for (i = 0; i < lesson.GetItemCount(); i++)
         {
-            _qSeme = flowChartJust.GetItemAt(i);
+            _exercise = lesson.GetItemAt(i);
 
-            for (j = 0; j < _qSeme.GetSelectedCount(); j++)
+            for (j = 0; j < _exercise.GetSelectedCount(); j++)
             {
-                _lnk = _qSeme.GetSelectedItem(j);
-                LayoutNode _wrapped = builder.Wrap(_lnk, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
-                builder.CopyLinks(_wrapped, _lnk);
-                _qSeme.ReplaceItem(_wrapped, j);
+                _row = _exercise.GetSelectedItem(j);
+                LayoutNode _wrapped = reorderer.Wrap(_row, new Cell(StringTable.Get(1511925973), "", ""), new Cell(StringTable.Get(1511925980), "", ""));
+                reorderer.CopyLinks(_wrapped, _row);
+                _exercise.ReplaceItem(_wrapped, j);
             }
         }
 
-        flowChartJust.SetTitle(StringTable.Get(1511943386));
-        flowChartJust.priority = 1;
-        flowChartJust.SetCategory(StringTable.Get(1511943386));
+        lesson.SetTitle(StringTable.Get(1511943386));
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.Get(1511943386));
 
-        return flowChartJust;
+        return lesson;
     }
 }
