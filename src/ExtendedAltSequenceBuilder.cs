@@ -9,24 +9,24 @@ public sealed class ExtendedAltSequenceBuilder
 	{
 		SheetBuilder builder = new SheetBuilder();
 		LicenseRecord baseRecord = builder.Build();
-		// Same six field cells as the other full and extended builders.
-		Cell[] fields = new Cell[6];
-		fields[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		fields[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-		fields[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-		fields[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-		fields[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
-		fields[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+		// Same six key cells as the other full and extended builders.
+		Cell[] keyCells = new Cell[6];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+		keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+		keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+		keyCells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord retVal = null;
-		int maxVal = 6;
-		int minFields = 4;
-		// Reorder gets maxVal 6 and minFields 4. Every later step reads its result, not
+		LicenseRecord lesson = null;
+		int semitones = 6;
+		int letterSteps = 4;
+		// Reorder gets semitones 6 and letterSteps 4. Every later step reads its result, not
 		// baseRecord.
-		retVal = reorderer.Reorder(baseRecord, maxVal, minFields, fields);
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
@@ -47,9 +47,9 @@ public sealed class ExtendedAltSequenceBuilder
 					if (compare)
 					{
 						// Properties go onto the shifted copy before it takes slot l.
-						LayoutNode ins = reorderer.Shift(element, -1);
-						reorderer.CopyProperties(ins, element);
-						item.ReplaceItem(ins, l);
+						LayoutNode replacement = reorderer.Shift(element, -1);
+						reorderer.CopyProperties(replacement, element);
+						item.ReplaceItem(replacement, l);
 					}
 					else
 					{
@@ -61,9 +61,9 @@ public sealed class ExtendedAltSequenceBuilder
 						}, MatchMode.Ordered);
 						if (compare)
 						{
-							LayoutNode ins = reorderer.Shift(element, -1);
-							reorderer.CopyProperties(ins, element);
-							item.ReplaceItem(ins, l);
+							LayoutNode replacement = reorderer.Shift(element, -1);
+							reorderer.CopyProperties(replacement, element);
+							item.ReplaceItem(replacement, l);
 						}
 						else
 						{
@@ -75,9 +75,9 @@ public sealed class ExtendedAltSequenceBuilder
 							}, MatchMode.Ordered);
 							if (compare)
 							{
-								LayoutNode ins = reorderer.Shift(element, -1);
-								reorderer.CopyProperties(ins, element);
-								item.ReplaceItem(ins, l);
+								LayoutNode replacement = reorderer.Shift(element, -1);
+								reorderer.CopyProperties(replacement, element);
+								item.ReplaceItem(replacement, l);
 							}
 							else
 							{
@@ -89,9 +89,9 @@ public sealed class ExtendedAltSequenceBuilder
 								}, MatchMode.Ordered);
 								if (compare)
 								{
-									LayoutNode ins = reorderer.Shift(element, -1);
-									reorderer.CopyProperties(ins, element);
-									item.ReplaceItem(ins, l);
+									LayoutNode replacement = reorderer.Shift(element, -1);
+									reorderer.CopyProperties(replacement, element);
+									item.ReplaceItem(replacement, l);
 								}
 								else
 								{
@@ -103,9 +103,9 @@ public sealed class ExtendedAltSequenceBuilder
 									}, MatchMode.Ordered);
 									if (compare)
 									{
-										LayoutNode ins = reorderer.Shift(element, -1);
-										reorderer.CopyProperties(ins, element);
-										item.ReplaceItem(ins, l);
+										LayoutNode replacement = reorderer.Shift(element, -1);
+										reorderer.CopyProperties(replacement, element);
+										item.ReplaceItem(replacement, l);
 									}
 									else
 									{
@@ -117,9 +117,9 @@ public sealed class ExtendedAltSequenceBuilder
 										}, MatchMode.Ordered);
 										if (compare)
 										{
-											LayoutNode ins = reorderer.Shift(element, -1);
-											reorderer.CopyProperties(ins, element);
-											item.ReplaceItem(ins, l);
+											LayoutNode replacement = reorderer.Shift(element, -1);
+											reorderer.CopyProperties(replacement, element);
+											item.ReplaceItem(replacement, l);
 										}
 										else
 										{
@@ -131,9 +131,9 @@ public sealed class ExtendedAltSequenceBuilder
 											}, MatchMode.Ordered);
 											if (compare)
 											{
-												LayoutNode ins = reorderer.Shift(element, -1);
-												reorderer.CopyProperties(ins, element);
-												item.ReplaceItem(ins, l);
+												LayoutNode replacement = reorderer.Shift(element, -1);
+												reorderer.CopyProperties(replacement, element);
+												item.ReplaceItem(replacement, l);
 											}
 											else
 											{
@@ -145,9 +145,9 @@ public sealed class ExtendedAltSequenceBuilder
 												}, MatchMode.Ordered);
 												if (compare)
 												{
-													LayoutNode ins = reorderer.Shift(element, -1);
-													reorderer.CopyProperties(ins, element);
-													item.ReplaceItem(ins, l);
+													LayoutNode replacement = reorderer.Shift(element, -1);
+													reorderer.CopyProperties(replacement, element);
+													item.ReplaceItem(replacement, l);
 												}
 											}
 										}
@@ -161,21 +161,21 @@ public sealed class ExtendedAltSequenceBuilder
 		}
 
 		// The wrap pass follows matching, so the patterns never see wrapped elements.
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
-				LayoutNode ins = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyProperties(ins, element);
-				item.ReplaceItem(ins, l);
+				LayoutNode replacement = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyProperties(replacement, element);
+				item.ReplaceItem(replacement, l);
 			}
 		}
 		// One key gives both the title and the category.
-		retVal.SetTitle(StringTable.Get(1511958650));
-		retVal.priority = 1;
-		retVal.SetCategory(StringTable.Get(1511958650));
-		return retVal;
+		lesson.SetTitle(StringTable.Get(1511958650));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511958650));
+		return lesson;
 	}
 }

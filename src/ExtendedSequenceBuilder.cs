@@ -9,22 +9,22 @@ public sealed class ExtendedSequenceBuilder
 	{
 		SequenceBuilder3 builder = new SequenceBuilder3();
 		LicenseRecord baseRecord = builder.Build();
-		// Same six field cells and Reorder arguments, 6 and 4, as the full builders.
-		Cell[] fields = new Cell[6];
-		fields[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		fields[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-		fields[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-		fields[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-		fields[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
-		fields[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+		// Same six key cells and Reorder arguments, 6 and 4, as the full builders.
+		Cell[] keyCells = new Cell[6];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+		keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+		keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+		keyCells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord retVal = null;
-		int maxVal = 6;
-		int minFields = 4;
-		retVal = reorderer.Reorder(baseRecord, maxVal, minFields, fields);
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = 6;
+		int letterSteps = 4;
+		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
@@ -45,9 +45,9 @@ public sealed class ExtendedSequenceBuilder
 					if (compare)
 					{
 						// Shifted copy, given the original's properties, written back to slot l.
-						LayoutNode ins = reorderer.Shift(element, -1);
-						reorderer.CopyProperties(ins, element);
-						item.ReplaceItem(ins, l);
+						LayoutNode replacement = reorderer.Shift(element, -1);
+						reorderer.CopyProperties(replacement, element);
+						item.ReplaceItem(replacement, l);
 					}
 					else
 					{
@@ -59,9 +59,9 @@ public sealed class ExtendedSequenceBuilder
 						}, MatchMode.Ordered);
 						if (compare)
 						{
-							LayoutNode ins = reorderer.Shift(element, -1);
-							reorderer.CopyProperties(ins, element);
-							item.ReplaceItem(ins, l);
+							LayoutNode replacement = reorderer.Shift(element, -1);
+							reorderer.CopyProperties(replacement, element);
+							item.ReplaceItem(replacement, l);
 						}
 						else
 						{
@@ -73,9 +73,9 @@ public sealed class ExtendedSequenceBuilder
 							}, MatchMode.Ordered);
 							if (compare)
 							{
-								LayoutNode ins = reorderer.Shift(element, -1);
-								reorderer.CopyProperties(ins, element);
-								item.ReplaceItem(ins, l);
+								LayoutNode replacement = reorderer.Shift(element, -1);
+								reorderer.CopyProperties(replacement, element);
+								item.ReplaceItem(replacement, l);
 							}
 							else
 							{
@@ -87,9 +87,9 @@ public sealed class ExtendedSequenceBuilder
 								}, MatchMode.Ordered);
 								if (compare)
 								{
-									LayoutNode ins = reorderer.Shift(element, -1);
-									reorderer.CopyProperties(ins, element);
-									item.ReplaceItem(ins, l);
+									LayoutNode replacement = reorderer.Shift(element, -1);
+									reorderer.CopyProperties(replacement, element);
+									item.ReplaceItem(replacement, l);
 								}
 								else
 								{
@@ -101,9 +101,9 @@ public sealed class ExtendedSequenceBuilder
 									}, MatchMode.Ordered);
 									if (compare)
 									{
-										LayoutNode ins = reorderer.Shift(element, -1);
-										reorderer.CopyProperties(ins, element);
-										item.ReplaceItem(ins, l);
+										LayoutNode replacement = reorderer.Shift(element, -1);
+										reorderer.CopyProperties(replacement, element);
+										item.ReplaceItem(replacement, l);
 									}
 									else
 									{
@@ -115,9 +115,9 @@ public sealed class ExtendedSequenceBuilder
 										}, MatchMode.Ordered);
 										if (compare)
 										{
-											LayoutNode ins = reorderer.Shift(element, -1);
-											reorderer.CopyProperties(ins, element);
-											item.ReplaceItem(ins, l);
+											LayoutNode replacement = reorderer.Shift(element, -1);
+											reorderer.CopyProperties(replacement, element);
+											item.ReplaceItem(replacement, l);
 										}
 										else
 										{
@@ -129,9 +129,9 @@ public sealed class ExtendedSequenceBuilder
 											}, MatchMode.Ordered);
 											if (compare)
 											{
-												LayoutNode ins = reorderer.Shift(element, -1);
-												reorderer.CopyProperties(ins, element);
-												item.ReplaceItem(ins, l);
+												LayoutNode replacement = reorderer.Shift(element, -1);
+												reorderer.CopyProperties(replacement, element);
+												item.ReplaceItem(replacement, l);
 											}
 											else
 											{
@@ -143,9 +143,9 @@ public sealed class ExtendedSequenceBuilder
 												}, MatchMode.Ordered);
 												if (compare)
 												{
-													LayoutNode ins = reorderer.Shift(element, -1);
-													reorderer.CopyProperties(ins, element);
-													item.ReplaceItem(ins, l);
+													LayoutNode replacement = reorderer.Shift(element, -1);
+													reorderer.CopyProperties(replacement, element);
+													item.ReplaceItem(replacement, l);
 												}
 											}
 										}
@@ -160,21 +160,21 @@ public sealed class ExtendedSequenceBuilder
 
 		// Wrapping runs after the whole matching pass, so the patterns see elements as Reorder
 		// left them.
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
-				LayoutNode ins = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyProperties(ins, element);
-				item.ReplaceItem(ins, l);
+				LayoutNode replacement = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyProperties(replacement, element);
+				item.ReplaceItem(replacement, l);
 			}
 		}
 		// Title and category come from the same key.
-		retVal.SetTitle(StringTable.Get(1511958672));
-		retVal.priority = 1;
-		retVal.SetCategory(StringTable.Get(1511958672));
-		return retVal;
+		lesson.SetTitle(StringTable.Get(1511958672));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511958672));
+		return lesson;
 	}
 }

@@ -1,5 +1,5 @@
 /// <summary>
-/// Builds the alternate full set from the GrammarFactory base. It uses the same fields, Reorder
+/// Builds the alternate full set from the GrammarFactory base. It uses the same key cells, Reorder
 /// arguments and -1 shift as the full builder, with its own three-entry patterns.
 /// </summary>
 public sealed class FullAltSequenceBuilder
@@ -9,23 +9,23 @@ public sealed class FullAltSequenceBuilder
 	{
 		GrammarFactory builder = new GrammarFactory();
 		LicenseRecord baseRecord = builder.BuildGrammar();
-		// These six field cells match the full builder's cells, so both sets are reordered against
-		// the same fields.
-		Cell[] fields = new Cell[6];
-		fields[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		fields[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-		fields[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-		fields[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-		fields[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
-		fields[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+		// These six key cells match the full builder's cells, so both sets are reordered against
+		// the same key cells.
+		Cell[] keyCells = new Cell[6];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+		keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+		keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+		keyCells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord retVal = null;
-		int maxVal = 6;
-		int minFields = 4;
-		retVal = reorderer.Reorder(baseRecord, maxVal, minFields, fields);
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = 6;
+		int letterSteps = 4;
+		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
@@ -45,9 +45,9 @@ public sealed class FullAltSequenceBuilder
 					{
 						// The shifted copy gets the original's properties first, then replaces
 						// slot l in place.
-						LayoutNode ins = reorderer.Shift(element, -1);
-						reorderer.CopyProperties(ins, element);
-						item.ReplaceItem(ins, l);
+						LayoutNode replacement = reorderer.Shift(element, -1);
+						reorderer.CopyProperties(replacement, element);
+						item.ReplaceItem(replacement, l);
 					}
 					else
 					{
@@ -58,9 +58,9 @@ public sealed class FullAltSequenceBuilder
 						}, MatchMode.Ordered);
 						if (compare)
 						{
-							LayoutNode ins = reorderer.Shift(element, -1);
-							reorderer.CopyProperties(ins, element);
-							item.ReplaceItem(ins, l);
+							LayoutNode replacement = reorderer.Shift(element, -1);
+							reorderer.CopyProperties(replacement, element);
+							item.ReplaceItem(replacement, l);
 						}
 						else
 						{
@@ -71,9 +71,9 @@ public sealed class FullAltSequenceBuilder
 							}, MatchMode.Ordered);
 							if (compare)
 							{
-								LayoutNode ins = reorderer.Shift(element, -1);
-								reorderer.CopyProperties(ins, element);
-								item.ReplaceItem(ins, l);
+								LayoutNode replacement = reorderer.Shift(element, -1);
+								reorderer.CopyProperties(replacement, element);
+								item.ReplaceItem(replacement, l);
 							}
 							else
 							{
@@ -84,9 +84,9 @@ public sealed class FullAltSequenceBuilder
 								}, MatchMode.Ordered);
 								if (compare)
 								{
-									LayoutNode ins = reorderer.Shift(element, -1);
-									reorderer.CopyProperties(ins, element);
-									item.ReplaceItem(ins, l);
+									LayoutNode replacement = reorderer.Shift(element, -1);
+									reorderer.CopyProperties(replacement, element);
+									item.ReplaceItem(replacement, l);
 								}
 								else
 								{
@@ -97,9 +97,9 @@ public sealed class FullAltSequenceBuilder
 									}, MatchMode.Ordered);
 									if (compare)
 									{
-										LayoutNode ins = reorderer.Shift(element, -1);
-										reorderer.CopyProperties(ins, element);
-										item.ReplaceItem(ins, l);
+										LayoutNode replacement = reorderer.Shift(element, -1);
+										reorderer.CopyProperties(replacement, element);
+										item.ReplaceItem(replacement, l);
 									}
 									else
 									{
@@ -110,9 +110,9 @@ public sealed class FullAltSequenceBuilder
 										}, MatchMode.Ordered);
 										if (compare)
 										{
-											LayoutNode ins = reorderer.Shift(element, -1);
-											reorderer.CopyProperties(ins, element);
-											item.ReplaceItem(ins, l);
+											LayoutNode replacement = reorderer.Shift(element, -1);
+											reorderer.CopyProperties(replacement, element);
+											item.ReplaceItem(replacement, l);
 										}
 									}
 								}
@@ -124,21 +124,21 @@ public sealed class FullAltSequenceBuilder
 		}
 
 		// The wrap pass comes after all shifts, so wrapped copies never meet the patterns.
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
-				LayoutNode ins = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyProperties(ins, element);
-				item.ReplaceItem(ins, l);
+				LayoutNode replacement = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyProperties(replacement, element);
+				item.ReplaceItem(replacement, l);
 			}
 		}
 		// Title and category use one key, which gives this set its own label.
-		retVal.SetTitle(StringTable.Get(1511958622));
-		retVal.priority = 1;
-		retVal.SetCategory(StringTable.Get(1511958622));
-		return retVal;
+		lesson.SetTitle(StringTable.Get(1511958622));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511958622));
+		return lesson;
 	}
 }

@@ -9,25 +9,25 @@ public sealed class FullSequenceBuilder
 	{
 		ScheduleBuilder5 builder = new ScheduleBuilder5();
 		LicenseRecord baseRecord = builder.Build();
-		// Six field cells, each with empty second and third values. The other full and extended
+		// Six key cells, each with empty second and third values. The other full and extended
 		// builders pass the same six cells.
-		Cell[] fields = new Cell[6];
-		fields[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		fields[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
-		fields[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
-		fields[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
-		fields[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
-		fields[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
+		Cell[] keyCells = new Cell[6];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		keyCells[2] = new Cell(StringTable.Get(1511930380), string.Empty, string.Empty);
+		keyCells[3] = new Cell(StringTable.Get(1511930633), string.Empty, string.Empty);
+		keyCells[4] = new Cell(StringTable.Get(1511930462), string.Empty, string.Empty);
+		keyCells[5] = new Cell(StringTable.Get(1511917972), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord retVal = null;
-		int maxVal = 6;
-		int minFields = 4;
+		LicenseRecord lesson = null;
+		int semitones = 6;
+		int letterSteps = 4;
 		// Every later step works on the record that Reorder returns. baseRecord is not read again
 		// after this call.
-		retVal = reorderer.Reorder(baseRecord, maxVal, minFields, fields);
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
@@ -47,9 +47,9 @@ public sealed class FullSequenceBuilder
 					{
 						// The shifted copy takes the original's properties before it is written
 						// back to the same slot l.
-						LayoutNode ins = reorderer.Shift(element, -1);
-						reorderer.CopyProperties(ins, element);
-						item.ReplaceItem(ins, l);
+						LayoutNode replacement = reorderer.Shift(element, -1);
+						reorderer.CopyProperties(replacement, element);
+						item.ReplaceItem(replacement, l);
 					}
 					else
 					{
@@ -60,9 +60,9 @@ public sealed class FullSequenceBuilder
 						}, MatchMode.Ordered);
 						if (compare)
 						{
-							LayoutNode ins = reorderer.Shift(element, -1);
-							reorderer.CopyProperties(ins, element);
-							item.ReplaceItem(ins, l);
+							LayoutNode replacement = reorderer.Shift(element, -1);
+							reorderer.CopyProperties(replacement, element);
+							item.ReplaceItem(replacement, l);
 						}
 						else
 						{
@@ -73,9 +73,9 @@ public sealed class FullSequenceBuilder
 							}, MatchMode.Ordered);
 							if (compare)
 							{
-								LayoutNode ins = reorderer.Shift(element, -1);
-								reorderer.CopyProperties(ins, element);
-								item.ReplaceItem(ins, l);
+								LayoutNode replacement = reorderer.Shift(element, -1);
+								reorderer.CopyProperties(replacement, element);
+								item.ReplaceItem(replacement, l);
 							}
 							else
 							{
@@ -86,9 +86,9 @@ public sealed class FullSequenceBuilder
 								}, MatchMode.Ordered);
 								if (compare)
 								{
-									LayoutNode ins = reorderer.Shift(element, -1);
-									reorderer.CopyProperties(ins, element);
-									item.ReplaceItem(ins, l);
+									LayoutNode replacement = reorderer.Shift(element, -1);
+									reorderer.CopyProperties(replacement, element);
+									item.ReplaceItem(replacement, l);
 								}
 								else
 								{
@@ -99,9 +99,9 @@ public sealed class FullSequenceBuilder
 									}, MatchMode.Ordered);
 									if (compare)
 									{
-										LayoutNode ins = reorderer.Shift(element, -1);
-										reorderer.CopyProperties(ins, element);
-										item.ReplaceItem(ins, l);
+										LayoutNode replacement = reorderer.Shift(element, -1);
+										reorderer.CopyProperties(replacement, element);
+										item.ReplaceItem(replacement, l);
 									}
 									else
 									{
@@ -112,9 +112,9 @@ public sealed class FullSequenceBuilder
 										}, MatchMode.Ordered);
 										if (compare)
 										{
-											LayoutNode ins = reorderer.Shift(element, -1);
-											reorderer.CopyProperties(ins, element);
-											item.ReplaceItem(ins, l);
+											LayoutNode replacement = reorderer.Shift(element, -1);
+											reorderer.CopyProperties(replacement, element);
+											item.ReplaceItem(replacement, l);
 										}
 									}
 								}
@@ -127,21 +127,21 @@ public sealed class FullSequenceBuilder
 
 		// Wrapping runs only after matching, so the patterns are always compared with unwrapped
 		// elements.
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
-				LayoutNode ins = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyProperties(ins, element);
-				item.ReplaceItem(ins, l);
+				LayoutNode replacement = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyProperties(replacement, element);
+				item.ReplaceItem(replacement, l);
 			}
 		}
 		// Title and category use the same string key.
-		retVal.SetTitle(StringTable.Get(1511958594));
-		retVal.priority = 1;
-		retVal.SetCategory(StringTable.Get(1511958594));
-		return retVal;
+		lesson.SetTitle(StringTable.Get(1511958594));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511958594));
+		return lesson;
 	}
 }

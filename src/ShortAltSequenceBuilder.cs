@@ -1,6 +1,6 @@
 /// <summary>
 /// Builds the alternate short set from the RecordSetFactory base. It shifts by +1 and uses two
-/// fields with maxVal -2 and minFields -1.
+/// key cells with semitones -2 and letterSteps -1.
 /// </summary>
 public sealed class ShortAltSequenceBuilder
 {
@@ -9,17 +9,17 @@ public sealed class ShortAltSequenceBuilder
 	{
 		RecordSetFactory builder = new RecordSetFactory();
 		LicenseRecord baseRecord = builder.BuildRecordSet();
-		Cell[] fields = new Cell[2];
-		fields[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		fields[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		Cell[] keyCells = new Cell[2];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord retVal = null;
-		int maxVal = -2;
-		int minFields = -1;
-		retVal = reorderer.Reorder(baseRecord, maxVal, minFields, fields);
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = -2;
+		int letterSteps = -1;
+		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
@@ -40,9 +40,9 @@ public sealed class ShortAltSequenceBuilder
 					{
 						// CopyProperties runs before ReplaceItem, so the copy is complete when it
 						// enters the set.
-						LayoutNode ins = reorderer.Shift(element, 1);
-						reorderer.CopyProperties(ins, element);
-						item.ReplaceItem(ins, l);
+						LayoutNode replacement = reorderer.Shift(element, 1);
+						reorderer.CopyProperties(replacement, element);
+						item.ReplaceItem(replacement, l);
 					}
 					else
 					{
@@ -54,9 +54,9 @@ public sealed class ShortAltSequenceBuilder
 						}, MatchMode.Ordered);
 						if (compare)
 						{
-							LayoutNode ins = reorderer.Shift(element, 1);
-							reorderer.CopyProperties(ins, element);
-							item.ReplaceItem(ins, l);
+							LayoutNode replacement = reorderer.Shift(element, 1);
+							reorderer.CopyProperties(replacement, element);
+							item.ReplaceItem(replacement, l);
 						}
 					}
 				}
@@ -64,21 +64,21 @@ public sealed class ShortAltSequenceBuilder
 		}
 
 		// The second pass wraps every selected element, shifted or not.
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
-				LayoutNode ins = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyProperties(ins, element);
-				item.ReplaceItem(ins, l);
+				LayoutNode replacement = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyProperties(replacement, element);
+				item.ReplaceItem(replacement, l);
 			}
 		}
 		// Title and category share a single key.
-		retVal.SetTitle(StringTable.Get(1511937654));
-		retVal.priority = 1;
-		retVal.SetCategory(StringTable.Get(1511937654));
-		return retVal;
+		lesson.SetTitle(StringTable.Get(1511937654));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511937654));
+		return lesson;
 	}
 }

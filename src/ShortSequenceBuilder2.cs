@@ -9,18 +9,18 @@ public sealed class ShortSequenceBuilder2
 	{
 		DocumentFactory6 builder = new DocumentFactory6();
 		LicenseRecord baseRecord = builder.BuildDocument();
-		// Only two field cells here. Reorder gets maxVal -2 and minFields -1 exactly as written.
-		Cell[] fields = new Cell[2];
-		fields[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		fields[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		// Only two key cells here. Reorder gets semitones -2 and letterSteps -1 exactly as written.
+		Cell[] keyCells = new Cell[2];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord retVal = null;
-		int maxVal = -2;
-		int minFields = -1;
-		retVal = reorderer.Reorder(baseRecord, maxVal, minFields, fields);
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = -2;
+		int letterSteps = -1;
+		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
@@ -39,9 +39,9 @@ public sealed class ShortSequenceBuilder2
 					}, MatchMode.Ordered);
 					if (compare)
 					{
-						LayoutNode ins = reorderer.Shift(element, 1);
-						reorderer.CopyProperties(ins, element);
-						item.ReplaceItem(ins, l);
+						LayoutNode replacement = reorderer.Shift(element, 1);
+						reorderer.CopyProperties(replacement, element);
+						item.ReplaceItem(replacement, l);
 					}
 					else
 					{
@@ -53,9 +53,9 @@ public sealed class ShortSequenceBuilder2
 						}, MatchMode.Ordered);
 						if (compare)
 						{
-							LayoutNode ins = reorderer.Shift(element, 1);
-							reorderer.CopyProperties(ins, element);
-							item.ReplaceItem(ins, l);
+							LayoutNode replacement = reorderer.Shift(element, 1);
+							reorderer.CopyProperties(replacement, element);
+							item.ReplaceItem(replacement, l);
 						}
 					}
 				}
@@ -63,20 +63,20 @@ public sealed class ShortSequenceBuilder2
 		}
 
 		// Every selected element is wrapped, whether or not it was shifted above.
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
-				LayoutNode ins = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyProperties(ins, element);
-				item.ReplaceItem(ins, l);
+				LayoutNode replacement = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyProperties(replacement, element);
+				item.ReplaceItem(replacement, l);
 			}
 		}
-		retVal.SetTitle(StringTable.Get(1511937631));
-		retVal.priority = 1;
-		retVal.SetCategory(StringTable.Get(1511937631));
-		return retVal;
+		lesson.SetTitle(StringTable.Get(1511937631));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511937631));
+		return lesson;
 	}
 }

@@ -1,6 +1,6 @@
 /// <summary>
-/// Builds the alternate tail set from the ScoreBuilder base. It shifts by +1 and uses two fields
-/// with maxVal -2 and minFields -1.
+/// Builds the alternate tail set from the ScoreBuilder base. It shifts by +1 and uses two key cells
+/// with semitones -2 and letterSteps -1.
 /// </summary>
 public sealed class TailAltSequenceBuilder
 {
@@ -9,17 +9,17 @@ public sealed class TailAltSequenceBuilder
 	{
 		ScoreBuilder builder = new ScoreBuilder();
 		LicenseRecord baseRecord = builder.BuildScore();
-		Cell[] fields = new Cell[2];
-		fields[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		fields[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		Cell[] keyCells = new Cell[2];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord retVal = null;
-		int maxVal = -2;
-		int minFields = -1;
-		retVal = reorderer.Reorder(baseRecord, maxVal, minFields, fields);
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = -2;
+		int letterSteps = -1;
+		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
@@ -38,9 +38,9 @@ public sealed class TailAltSequenceBuilder
 					if (compare)
 					{
 						// The copy receives the original's properties before it replaces slot l.
-						LayoutNode ins = reorderer.Shift(element, 1);
-						reorderer.CopyProperties(ins, element);
-						item.ReplaceItem(ins, l);
+						LayoutNode replacement = reorderer.Shift(element, 1);
+						reorderer.CopyProperties(replacement, element);
+						item.ReplaceItem(replacement, l);
 					}
 					else
 					{
@@ -52,9 +52,9 @@ public sealed class TailAltSequenceBuilder
 						}, MatchMode.Ordered);
 						if (compare)
 						{
-							LayoutNode ins = reorderer.Shift(element, 1);
-							reorderer.CopyProperties(ins, element);
-							item.ReplaceItem(ins, l);
+							LayoutNode replacement = reorderer.Shift(element, 1);
+							reorderer.CopyProperties(replacement, element);
+							item.ReplaceItem(replacement, l);
 						}
 					}
 				}
@@ -62,21 +62,21 @@ public sealed class TailAltSequenceBuilder
 		}
 
 		// Every selected element is wrapped, shifted or not.
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
-				LayoutNode ins = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyProperties(ins, element);
-				item.ReplaceItem(ins, l);
+				LayoutNode replacement = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyProperties(replacement, element);
+				item.ReplaceItem(replacement, l);
 			}
 		}
 		// Title and category share a single key.
-		retVal.SetTitle(StringTable.Get(1511937683));
-		retVal.priority = 1;
-		retVal.SetCategory(StringTable.Get(1511937683));
-		return retVal;
+		lesson.SetTitle(StringTable.Get(1511937683));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511937683));
+		return lesson;
 	}
 }

@@ -9,18 +9,18 @@ public sealed class TailSequenceBuilder
 	{
 		SongBuilder builder = new SongBuilder();
 		LicenseRecord baseRecord = builder.BuildSong();
-		// Two field cells with the short-set Reorder arguments, -2 and -1.
-		Cell[] fields = new Cell[2];
-		fields[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
-		fields[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
+		// Two key cells with the short-set Reorder arguments, -2 and -1.
+		Cell[] keyCells = new Cell[2];
+		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
+		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
-		LicenseRecord retVal = null;
-		int maxVal = -2;
-		int minFields = -1;
-		retVal = reorderer.Reorder(baseRecord, maxVal, minFields, fields);
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		LicenseRecord lesson = null;
+		int semitones = -2;
+		int letterSteps = -1;
+		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
@@ -38,9 +38,9 @@ public sealed class TailSequenceBuilder
 					if (compare)
 					{
 						// The copy takes the original's properties before it replaces slot l.
-						LayoutNode ins = reorderer.Shift(element, 1);
-						reorderer.CopyProperties(ins, element);
-						item.ReplaceItem(ins, l);
+						LayoutNode replacement = reorderer.Shift(element, 1);
+						reorderer.CopyProperties(replacement, element);
+						item.ReplaceItem(replacement, l);
 					}
 					else
 					{
@@ -52,9 +52,9 @@ public sealed class TailSequenceBuilder
 						}, MatchMode.Ordered);
 						if (compare)
 						{
-							LayoutNode ins = reorderer.Shift(element, 1);
-							reorderer.CopyProperties(ins, element);
-							item.ReplaceItem(ins, l);
+							LayoutNode replacement = reorderer.Shift(element, 1);
+							reorderer.CopyProperties(replacement, element);
+							item.ReplaceItem(replacement, l);
 						}
 					}
 				}
@@ -70,30 +70,30 @@ public sealed class TailSequenceBuilder
 					}, MatchMode.Ordered);
 					if (compare)
 					{
-						LayoutNode ins = reorderer.Shift(element, 1);
-						reorderer.CopyProperties(ins, element);
-						item.ReplaceItem(ins, l);
+						LayoutNode replacement = reorderer.Shift(element, 1);
+						reorderer.CopyProperties(replacement, element);
+						item.ReplaceItem(replacement, l);
 					}
 				}
 			}
 		}
 
 		// Every element is wrapped after all shifts are done.
-		for (int i = 0; i < retVal.GetItemCount(); i++)
+		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
-			RecordSet item = retVal.GetItemAt(i);
+			RecordSet item = lesson.GetItemAt(i);
 			for (int l = 0; l < item.GetSelectedCount(); l++)
 			{
 				LayoutNode element = item.GetSelectedItem(l);
-				LayoutNode ins = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
-				reorderer.CopyProperties(ins, element);
-				item.ReplaceItem(ins, l);
+				LayoutNode replacement = reorderer.Wrap(element, new Cell(StringTable.Get(1511925973), string.Empty, string.Empty), new Cell(StringTable.Get(1511925980), string.Empty, string.Empty));
+				reorderer.CopyProperties(replacement, element);
+				item.ReplaceItem(replacement, l);
 			}
 		}
 		// Title and category share one key.
-		retVal.SetTitle(StringTable.Get(1511937704));
-		retVal.priority = 1;
-		retVal.SetCategory(StringTable.Get(1511937704));
-		return retVal;
+		lesson.SetTitle(StringTable.Get(1511937704));
+		lesson.priority = 1;
+		lesson.SetCategory(StringTable.Get(1511937704));
+		return lesson;
 	}
 }
