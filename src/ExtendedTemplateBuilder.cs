@@ -13,17 +13,17 @@ public sealed class ExtendedTemplateBuilder
     public LicenseRecord BuildExtendedTemplate()
 	{
         // declare variables
-        LicenseRecord ret = new LicenseRecord(StringTable.GetString(1511923544));
-        ret.revision = 1;
-        ret.SetMode((byte)3);
-        ret.priority = 1;
-        ret.SetCategory(StringTable.GetString(1511923582));
+        LicenseRecord lesson = new LicenseRecord(StringTable.GetString(1511923544));
+        lesson.revision = 1;
+        lesson.SetMode((byte)3);
+        lesson.priority = 1;
+        lesson.SetCategory(StringTable.GetString(1511923582));
 
-		RecordSet sb = new RecordSet(string.Empty);
-		sb.Identifier = StringTable.GetString(1511926596);
-		sb.Caption = string.Empty;
-		sb.Depth = 2;
-		sb.IsEnabled = true;
+		RecordSet exercise = new RecordSet(string.Empty);
+		exercise.Identifier = StringTable.GetString(1511926596);
+		exercise.Caption = string.Empty;
+		exercise.Depth = 2;
+		exercise.IsEnabled = true;
 
 		// number of leading single-cell rows to skip in the source sets
 		const int MIN = 15;
@@ -34,77 +34,77 @@ public sealed class ExtendedTemplateBuilder
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511925801), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511925942), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511925950), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511925935), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511925966), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511926016), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511926490), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511926859), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511926497), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511926518), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511926648), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511926525), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511926762), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511930046), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
         node = new LayoutNode();
         node.isSelectable = false;
         node.AddChild(new Cell(StringTable.GetString(1511925980), string.Empty, string.Empty));
-        sb.AddItem(node);
+        exercise.AddItem(node);
 
 		// append the grouped rows of the other templates
 		PackageBuilder packageBuilder = new PackageBuilder();
@@ -118,7 +118,7 @@ public sealed class ExtendedTemplateBuilder
 		{
 			// AddItem reads each copied row's own isEnabled, so a row joins selectedItems only if
 			// it is enabled in the source.
-			sb.AddItem(source.GetItemAt(0).GetItem(MIN + i));
+			exercise.AddItem(source.GetItemAt(0).GetItem(MIN + i));
 		}
 
 		// Package rows come first and base rows after them. Swapping the two blocks shifts every
@@ -128,10 +128,10 @@ public sealed class ExtendedTemplateBuilder
 		source = baseBuilder.BuildTemplate();
 		for (int j = 0; j < source.GetItemAt(0).GetItemCount() - MIN; j++)
 		{
-			sb.AddItem(source.GetItemAt(0).GetItem(MIN + j));
+			exercise.AddItem(source.GetItemAt(0).GetItem(MIN + j));
 		}
 
-        ret.Items.Add(sb);
-        return ret;
+        lesson.Items.Add(exercise);
+        return lesson;
     }
 }
