@@ -91,25 +91,25 @@ public sealed class CompositionFactory
     /// The order of the blocks below is therefore part of the result, not just layout of the
     /// source.
     /// </summary>
-    private void FillFirst(LicenseRecord dvb)
+    private void FillFirst(LicenseRecord luLesson)
     {
         // This is used only for the inline labeled row of position 9.
         LayoutNode luRow;
         // This holds a cell that needs a property set before it is added. It is reassigned for
         // each such cell. Reassigning it does not alter a cell already placed in a row.
-        Cell luExchange1;
+        Cell luCell;
         // Position 0, with 12 rows of two to four cells. Across this file identifier 1511926789
         // always goes with Depth 1, 1511926912 with Depth 0, and the other identifiers with Depth
         // 2.
-        RecordSet luBottom = new RecordSet(StringTable.Get(1511926430));
-        luBottom.Depth = 1;
-        luBottom.Identifier = StringTable.Get(1511926789);
-        luBottom.Caption = StringTable.Get(1511926823);
+        RecordSet luExercise = new RecordSet(StringTable.Get(1511926430));
+        luExercise.Depth = 1;
+        luExercise.Identifier = StringTable.Get(1511926789);
+        luExercise.Caption = StringTable.Get(1511926823);
         // A row may hold two cells with identical strings; each is its own Cell. The row at the
         // end of this table has the same four cells in reverse order.
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -117,7 +117,7 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -125,19 +125,19 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
@@ -145,21 +145,21 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
@@ -167,45 +167,45 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
-        // This call fixes the table's position in dvb.Items. The copy loops count these Add calls,
+        // This call fixes the table's position in luLesson.Items. The copy loops count these Add calls,
         // not the order in which RecordSets are created.
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
-        // This reassigns the local only. The table already in dvb.Items stays there unchanged.
+        // This reassigns the local only. The table already in luLesson.Items stays there unchanged.
         // Position 1, Depth 0, 10 rows.
-        luBottom = new RecordSet(StringTable.Get(1511926532));
-        luBottom.Depth = 0;
-        luBottom.Identifier = StringTable.Get(1511926912);
-        luBottom.Caption = StringTable.Get(1511926823);
+        luExercise = new RecordSet(StringTable.Get(1511926532));
+        luExercise.Depth = 0;
+        luExercise.Identifier = StringTable.Get(1511926912);
+        luExercise.Caption = StringTable.Get(1511926823);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -213,26 +213,26 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -240,50 +240,50 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 2 has the same ten rows as position 1 in the same order; only name, Depth and
         // identifier differ. The rows are built again from new cells, so editing one table does
         // not change the other.
-        luBottom = new RecordSet(StringTable.Get(1511926581));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926946);
-        luBottom.Caption = StringTable.Get(1511926823);
+        luExercise = new RecordSet(StringTable.Get(1511926581));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926946);
+        luExercise.Caption = StringTable.Get(1511926823);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -291,26 +291,26 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -318,134 +318,134 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 3 is the source for positions 4 and 5. It has one cell per row: ten rows, the
         // first and last highlighted and two disabled. Every text here also appears in positions 0
         // to 2 with the same second string.
-        luBottom = new RecordSet(StringTable.Get(1511926622));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926964);
-        luBottom.Caption = StringTable.Get(1511926823);
+        luExercise = new RecordSet(StringTable.Get(1511926622));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926964);
+        luExercise.Caption = StringTable.Get(1511926823);
         // Only the single-cell lists and their copies set IsEnabled on the table. The multi-cell
         // tables keep RecordSet's default.
-        luBottom.IsEnabled = true;
-        // IsHighlighted is set before AddRow. The later reassignment of luExchange1 builds a
+        luExercise.IsEnabled = true;
+        // IsHighlighted is set before AddRow. The later reassignment of luCell builds a
         // separate cell for the last row and leaves this one as it is.
-        luExchange1 = new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
-        AddRow(luBottom, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
+        luCell = new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
+        AddRow(luExercise, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
         // Disabled rows stay in the table and in its count, so the copies at positions 4 and 5
         // include them at the same indices.
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
-        luExchange1 = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
-        dvb.Items.Add(luBottom);
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
+        luCell = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
+        luLesson.Items.Add(luExercise);
 
         // This one counter serves every copy loop in the method; each for resets it to 0.
         int luI;
         // Position 4 is a copy of position 3 marked expanded. Its name, caption and identifier are
         // set here, not read from the source.
-        luBottom = new RecordSet(StringTable.Get(1511926663));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511926991);
-        luBottom.Depth = 2;
-        luBottom.SetIsExpanded(true);
-        luBottom.IsEnabled = true;
-        // Get(3) is read by position in dvb.Items, not by name. FillFirst only ever runs first on
+        luExercise = new RecordSet(StringTable.Get(1511926663));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511926991);
+        luExercise.Depth = 2;
+        luExercise.SetIsExpanded(true);
+        luExercise.IsEnabled = true;
+        // Get(3) is read by position in luLesson.Items, not by name. FillFirst only ever runs first on
         // a new record, so position 3 here is the single-cell table built just above. Inserting or
         // removing a table earlier in this method changes which table is copied. The loop re-reads
-        // GetItemCount on each pass, but the source is a different table from luBottom, so the
+        // GetItemCount on each pass, but the source is a different table from luExercise, so the
         // count stays fixed while copying. An empty source leaves this table with no rows.
-        for (luI = 0; luI < dvb.Items.Get(3).GetItemCount(); luI++)
+        for (luI = 0; luI < luLesson.Items.Get(3).GetItemCount(); luI++)
         {
             // Each row goes through LayoutNode.Clone instead of being added as the source row
             // object, so no row here is the same LayoutNode as one in position 3. Disabled rows
             // are copied too because the loop covers the full item count. The ten rows of position
             // 3 become ten rows here.
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(3).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(3).GetItem(luI)));
         }
         // This is added after the loop. New tables always go to the end, so the index the next
         // loop reads does not shift.
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 5 copies the same source as position 4 but is marked selected instead of
         // expanded and uses identifier 1511927017. Across this file the expanded copy always comes
         // first.
-        luBottom = new RecordSet(StringTable.Get(1511926678));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511927017);
-        luBottom.Depth = 2;
-        luBottom.SetIsSelected(true);
-        luBottom.IsEnabled = true;
-        for (luI = 0; luI < dvb.Items.Get(3).GetItemCount(); luI++)
+        luExercise = new RecordSet(StringTable.Get(1511926678));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511927017);
+        luExercise.Depth = 2;
+        luExercise.SetIsSelected(true);
+        luExercise.IsEnabled = true;
+        for (luI = 0; luI < luLesson.Items.Get(3).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(3).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(3).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 6 is the first labeled table. Its caption equals the row label that
         // AddLabeledRow sets. Five rows, with only the first one labeled.
-        luBottom = new RecordSet(StringTable.Get(1511926693));
-        luBottom.Depth = 1;
-        luBottom.Identifier = StringTable.Get(1511926789);
-        luBottom.Caption = StringTable.Get(1511927039);
+        luExercise = new RecordSet(StringTable.Get(1511926693));
+        luExercise.Depth = 1;
+        luExercise.Identifier = StringTable.Get(1511926789);
+        luExercise.Caption = StringTable.Get(1511927039);
         AddLabeledRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927052),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927074),StringTable.Get(1511926898), string.Empty),
@@ -453,40 +453,40 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927080),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         // This is the spanning five-cell row. Here it is the last row and has no label. Positions
         // 7 and 8 open with the same five cells as a labeled row.
-        luExchange1 = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luCell = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511927101),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 7 holds the rows of position 6 with the five-cell row moved to the top and
         // carrying the label. The row that was labeled in position 6 becomes a plain row here.
-        luBottom = new RecordSet(StringTable.Get(1511926725));
-        luBottom.Depth = 0;
-        luBottom.Identifier = StringTable.Get(1511926912);
-        luBottom.Caption = StringTable.Get(1511927039);
+        luExercise = new RecordSet(StringTable.Get(1511926725));
+        luExercise.Depth = 0;
+        luExercise.Identifier = StringTable.Get(1511926912);
+        luExercise.Caption = StringTable.Get(1511927039);
         // A new spanning cell is made for each table. Reusing the one from position 6 would put
         // one Cell object in two rows.
-        luExchange1 = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luCell = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddLabeledRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -494,13 +494,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927052),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927074),StringTable.Get(1511926898), string.Empty),
@@ -508,32 +508,32 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927080),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 8 has the same five rows as position 7 in the same order, at Depth 2 with
         // identifier 1511926946.
-        luBottom = new RecordSet(StringTable.Get(1511927108));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926946);
-        luBottom.Caption = StringTable.Get(1511927039);
-        luExchange1 = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luExercise = new RecordSet(StringTable.Get(1511927108));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926946);
+        luExercise.Caption = StringTable.Get(1511927039);
+        luCell = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddLabeledRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -541,13 +541,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927052),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927074),StringTable.Get(1511926898), string.Empty),
@@ -555,27 +555,27 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927080),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 9 is the single-cell list for the labeled tables. The copy loops in this method
         // read positions 3 and 11, so this table is not copied.
-        luBottom = new RecordSet(StringTable.Get(1511927131));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926964);
-        luBottom.Caption = StringTable.Get(1511927039);
-        luBottom.IsEnabled = true;
+        luExercise = new RecordSet(StringTable.Get(1511927131));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926964);
+        luExercise.Caption = StringTable.Get(1511927039);
+        luExercise.IsEnabled = true;
         // This row is built inline because it needs the depth and label that AddLabeledRow sets as
         // well as isSelectable false, which only AddFixedRow sets. Neither helper sets all three.
         // It holds a single cell and is the first row of the table.
@@ -584,30 +584,30 @@ public sealed class CompositionFactory
         luRow.label = StringTable.Get(1511927039);
         luRow.isSelectable = false;
         luRow.AddChild(new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty));
-        luBottom.AddItem(luRow);
+        luExercise.AddItem(luRow);
         // Fixed rows keep isEnabled at its default, and the disabled rows below keep isSelectable
         // at its default. Each row has exactly one of the two flags changed.
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
         // These three texts appear only in the labeled tables, each with the same second string it
         // has there.
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty));
-        dvb.Items.Add(luBottom);
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty));
+        luLesson.Items.Add(luExercise);
 
         // Position 10 holds the ten rows of position 2 followed by the five rows of position 8,
         // giving 15 rows. So its labeled five-cell row sits in the middle, at row index 10, not at
         // the top. Its caption 1511926708 differs from the captions of both source tables.
-        luBottom = new RecordSet(StringTable.Get(1511927145));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926946);
-        luBottom.Caption = StringTable.Get(1511926708);
+        luExercise = new RecordSet(StringTable.Get(1511927145));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926946);
+        luExercise.Caption = StringTable.Get(1511926708);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -615,26 +615,26 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -642,45 +642,45 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         // This is a fresh spanning cell. The one in position 8 stays in that row.
-        luExchange1 = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luCell = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddLabeledRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -688,13 +688,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927052),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927074),StringTable.Get(1511926898), string.Empty),
@@ -702,101 +702,101 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927080),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 11 repeats the ten rows of position 3, with the same highlighted and disabled
         // rows, and then the three disabled rows of position 9: 10 + 3 = 13 rows. The fixed rows
         // and the labeled row of position 9 are not repeated. Positions 12 and 13 copy this table
         // by index.
-        luBottom = new RecordSet(StringTable.Get(1511927167));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926964);
-        luBottom.Caption = StringTable.Get(1511926708);
-        luBottom.IsEnabled = true;
+        luExercise = new RecordSet(StringTable.Get(1511927167));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926964);
+        luExercise.Caption = StringTable.Get(1511926708);
+        luExercise.IsEnabled = true;
         // From here to the highlighted last cell, the rows match position 3 one for one, including
         // which rows are highlighted and disabled.
-        luExchange1 = new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
-        AddRow(luBottom, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
-        luExchange1 = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
+        luCell = new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
+        AddRow(luExercise, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
+        luCell = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
         // These repeat the three disabled rows of position 9. They bring this table to 13 rows.
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty));
-        dvb.Items.Add(luBottom);
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty));
+        luLesson.Items.Add(luExercise);
 
         // Position 12 is the expanded copy of position 11. Its caption 1511926823 is set here and
         // differs from the source's caption.
-        luBottom = new RecordSet(StringTable.Get(1511927181));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511926991);
-        luBottom.Depth = 2;
-        luBottom.SetIsExpanded(true);
-        luBottom.IsEnabled = true;
+        luExercise = new RecordSet(StringTable.Get(1511927181));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511926991);
+        luExercise.Depth = 2;
+        luExercise.SetIsExpanded(true);
+        luExercise.IsEnabled = true;
         // Position 11 is the twelfth table added in this method: the single-cell list that ends
         // with three disabled rows. It holds 13 rows, so this copy and the next one get 13 rows
         // each. The caption and identifier are set above and are not taken from the source, whose
         // caption is 1511926708.
-        for (luI = 0; luI < dvb.Items.Get(11).GetItemCount(); luI++)
+        for (luI = 0; luI < luLesson.Items.Get(11).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(11).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(11).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 13 is the selected copy of position 11.
-        luBottom = new RecordSet(StringTable.Get(1511927203));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511927017);
-        luBottom.Depth = 2;
-        luBottom.SetIsSelected(true);
-        luBottom.IsEnabled = true;
-        for (luI = 0; luI < dvb.Items.Get(11).GetItemCount(); luI++)
+        luExercise = new RecordSet(StringTable.Get(1511927203));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511927017);
+        luExercise.Depth = 2;
+        luExercise.SetIsSelected(true);
+        luExercise.IsEnabled = true;
+        for (luI = 0; luI < luLesson.Items.Get(11).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(11).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(11).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
     }
 
     /// <summary>
-    /// This method appends 10 tables. Its copy loops read dvb.Items positions 3 and 7. Of the
+    /// This method appends 10 tables. Its copy loops read luLesson.Items positions 3 and 7. Of the
     /// tables this method adds, the fourth and the eighth are its single-cell lists. Table names
     /// repeat those used in FillFirst, but at different places: 1511926693 and 1511926725 name
     /// other kinds of tables here.
     /// </summary>
-    private void FillSecond(LicenseRecord dvb)
+    private void FillSecond(LicenseRecord luLesson)
     {
-        Cell luExchange1;
+        Cell luCell;
         // Position 0 of this method has 12 rows. Its name, Depth, identifier and caption equal
         // those of FillFirst's first table, but its rows differ.
-        RecordSet luBottom = new RecordSet(StringTable.Get(1511926430));
-        luBottom.Depth = 1;
-        luBottom.Identifier = StringTable.Get(1511926789);
-        luBottom.Caption = StringTable.Get(1511926823);
+        RecordSet luExercise = new RecordSet(StringTable.Get(1511926430));
+        luExercise.Depth = 1;
+        luExercise.Identifier = StringTable.Get(1511926789);
+        luExercise.Caption = StringTable.Get(1511926823);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -804,7 +804,7 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -812,19 +812,19 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
@@ -832,21 +832,21 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
@@ -854,42 +854,42 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 1, Depth 0, 10 rows.
-        luBottom = new RecordSet(StringTable.Get(1511926532));
-        luBottom.Depth = 0;
-        luBottom.Identifier = StringTable.Get(1511926912);
-        luBottom.Caption = StringTable.Get(1511926823);
+        luExercise = new RecordSet(StringTable.Get(1511926532));
+        luExercise.Depth = 0;
+        luExercise.Identifier = StringTable.Get(1511926912);
+        luExercise.Caption = StringTable.Get(1511926823);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -897,33 +897,33 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -931,42 +931,42 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 2 has the same ten rows as position 1 in the same order, at Depth 2, built from
         // new cells.
-        luBottom = new RecordSet(StringTable.Get(1511926581));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926946);
-        luBottom.Caption = StringTable.Get(1511926823);
+        luExercise = new RecordSet(StringTable.Get(1511926581));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926946);
+        luExercise.Caption = StringTable.Get(1511926823);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -974,33 +974,33 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1008,94 +1008,94 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 3 is the source for positions 4 and 5. It has ten single-cell rows, two of them
         // disabled. Only one row is highlighted, and that cell's second string is 1511926835, not
         // the 1511926851 used in FillFirst.
-        luBottom = new RecordSet(StringTable.Get(1511926622));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926964);
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.IsEnabled = true;
-        AddRow(luBottom, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
+        luExercise = new RecordSet(StringTable.Get(1511926622));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926964);
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.IsEnabled = true;
+        AddRow(luExercise, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
         // A separate cell is needed for the highlighted row; the flag is set before AddRow.
-        luExchange1 = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
-        AddRow(luBottom, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
-        dvb.Items.Add(luBottom);
+        luCell = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
+        AddRow(luExercise, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
+        luLesson.Items.Add(luExercise);
 
         int luI;
-        luBottom = new RecordSet(StringTable.Get(1511926663));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511926991);
-        luBottom.Depth = 2;
-        luBottom.SetIsExpanded(true);
-        luBottom.IsEnabled = true;
-        // This reads position 3 of dvb.Items. Of the tables added in this method, the fourth is
+        luExercise = new RecordSet(StringTable.Get(1511926663));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511926991);
+        luExercise.Depth = 2;
+        luExercise.SetIsExpanded(true);
+        luExercise.IsEnabled = true;
+        // This reads position 3 of luLesson.Items. Of the tables added in this method, the fourth is
         // the single-cell list just above. Each of its ten rows is passed through
         // LayoutNode.Clone, disabled rows included.
-        for (luI = 0; luI < dvb.Items.Get(3).GetItemCount(); luI++)
+        for (luI = 0; luI < luLesson.Items.Get(3).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(3).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(3).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
-        luBottom = new RecordSet(StringTable.Get(1511926678));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511927017);
-        luBottom.Depth = 2;
-        luBottom.SetIsSelected(true);
-        luBottom.IsEnabled = true;
-        for (luI = 0; luI < dvb.Items.Get(3).GetItemCount(); luI++)
+        luExercise = new RecordSet(StringTable.Get(1511926678));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511927017);
+        luExercise.Depth = 2;
+        luExercise.SetIsSelected(true);
+        luExercise.IsEnabled = true;
+        for (luI = 0; luI < luLesson.Items.Get(3).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(3).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(3).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 6 reuses the name FillFirst gives its Depth 1 labeled table, but here it is
         // Depth 2 with caption 1511926708. It holds the ten rows of position 2, then a labeled
         // five-cell row and four plain rows: 15 rows.
-        luBottom = new RecordSet(StringTable.Get(1511926693));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926946);
-        luBottom.Caption = StringTable.Get(1511926708);
+        luExercise = new RecordSet(StringTable.Get(1511926693));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926946);
+        luExercise.Caption = StringTable.Get(1511926708);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -1103,33 +1103,33 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1137,26 +1137,26 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1164,12 +1164,12 @@ public sealed class CompositionFactory
         );
         // This spanning cell uses text 1511927217. In this method no table uses the 1511927094
         // spanning row.
-        luExchange1 = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luCell = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddLabeledRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -1177,13 +1177,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927237),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927244),StringTable.Get(1511926898), string.Empty),
@@ -1191,72 +1191,72 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927264),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 7 is the source for positions 8 and 9. It holds the ten rows of position 3,
         // then three disabled rows with the texts from the labeled part of position 6: 13 rows.
-        luBottom = new RecordSet(StringTable.Get(1511926725));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926964);
-        luBottom.Caption = StringTable.Get(1511926708);
-        luBottom.IsEnabled = true;
-        AddRow(luBottom, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
-        luExchange1 = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
-        AddRow(luBottom, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty));
-        dvb.Items.Add(luBottom);
+        luExercise = new RecordSet(StringTable.Get(1511926725));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926964);
+        luExercise.Caption = StringTable.Get(1511926708);
+        luExercise.IsEnabled = true;
+        AddRow(luExercise, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
+        luCell = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
+        AddRow(luExercise, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty));
+        luLesson.Items.Add(luExercise);
 
         // Position 8 reuses the name 1511927108, which FillFirst gives a labeled table, for an
         // expanded copy.
-        luBottom = new RecordSet(StringTable.Get(1511927108));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511926991);
-        luBottom.Depth = 2;
-        luBottom.SetIsExpanded(true);
-        luBottom.IsEnabled = true;
-        // This reads position 7 of dvb.Items. Of the tables added in this method, the eighth is
+        luExercise = new RecordSet(StringTable.Get(1511927108));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511926991);
+        luExercise.Depth = 2;
+        luExercise.SetIsExpanded(true);
+        luExercise.IsEnabled = true;
+        // This reads position 7 of luLesson.Items. Of the tables added in this method, the eighth is
         // the 13-row single-cell list just above, so each copy gets 13 rows.
-        for (luI = 0; luI < dvb.Items.Get(7).GetItemCount(); luI++)
+        for (luI = 0; luI < luLesson.Items.Get(7).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(7).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(7).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 9 is the selected copy of position 7.
-        luBottom = new RecordSet(StringTable.Get(1511927131));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511927017);
-        luBottom.Depth = 2;
-        luBottom.SetIsSelected(true);
-        luBottom.IsEnabled = true;
-        for (luI = 0; luI < dvb.Items.Get(7).GetItemCount(); luI++)
+        luExercise = new RecordSet(StringTable.Get(1511927131));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511927017);
+        luExercise.Depth = 2;
+        luExercise.SetIsSelected(true);
+        luExercise.IsEnabled = true;
+        for (luI = 0; luI < luLesson.Items.Get(7).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(7).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(7).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
     }
 
     /// <summary>
@@ -1264,19 +1264,19 @@ public sealed class CompositionFactory
     /// positions 3 and 11. The fourth and twelfth tables it adds are its single-cell lists. Several
     /// tables here have two five-cell rows with a spanning first cell rather than one.
     /// </summary>
-    private void FillThird(LicenseRecord dvb)
+    private void FillThird(LicenseRecord luLesson)
     {
         // This is used only for the inline labeled row of position 9.
         LayoutNode luRow;
-        Cell luExchange1;
+        Cell luCell;
         // Position 0 of this method has 13 rows.
-        RecordSet luBottom = new RecordSet(StringTable.Get(1511926430));
-        luBottom.Depth = 1;
-        luBottom.Identifier = StringTable.Get(1511926789);
-        luBottom.Caption = StringTable.Get(1511926823);
+        RecordSet luExercise = new RecordSet(StringTable.Get(1511926430));
+        luExercise.Depth = 1;
+        luExercise.Identifier = StringTable.Get(1511926789);
+        luExercise.Caption = StringTable.Get(1511926823);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1284,7 +1284,7 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -1292,19 +1292,19 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
@@ -1312,21 +1312,21 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925793),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
@@ -1334,27 +1334,27 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925973),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1362,22 +1362,22 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 1, Depth 0, 19 rows. Its first six rows appear only in this method's tables.
-        luBottom = new RecordSet(StringTable.Get(1511926532));
-        luBottom.Depth = 0;
-        luBottom.Identifier = StringTable.Get(1511926912);
-        luBottom.Caption = StringTable.Get(1511926823);
+        luExercise = new RecordSet(StringTable.Get(1511926532));
+        luExercise.Depth = 0;
+        luExercise.Identifier = StringTable.Get(1511926912);
+        luExercise.Caption = StringTable.Get(1511926823);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1385,33 +1385,33 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925793),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925973),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty),
@@ -1419,26 +1419,26 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1446,33 +1446,33 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -1480,41 +1480,41 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 2 has the same 19 rows as position 1 in the same order, at Depth 2.
-        luBottom = new RecordSet(StringTable.Get(1511926581));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926946);
-        luBottom.Caption = StringTable.Get(1511926823);
+        luExercise = new RecordSet(StringTable.Get(1511926581));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926946);
+        luExercise.Caption = StringTable.Get(1511926823);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1522,33 +1522,33 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925793),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925973),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty),
@@ -1556,26 +1556,26 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1583,33 +1583,33 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -1617,115 +1617,115 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 3 has 19 single-cell rows: five rows of this method's own texts, then
         // FillFirst's ten-row list, then four more. Four rows are disabled and two are
         // highlighted.
-        luBottom = new RecordSet(StringTable.Get(1511926622));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926964);
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.IsEnabled = true;
-        AddRow(luBottom, new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925793),StringTable.Get(1511926882), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511925973),StringTable.Get(1511926882), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty));
-        luExchange1 = new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
-        AddRow(luBottom, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
-        luExchange1 = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
-        AddRow(luBottom, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
-        dvb.Items.Add(luBottom);
+        luExercise = new RecordSet(StringTable.Get(1511926622));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926964);
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.IsEnabled = true;
+        AddRow(luExercise, new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925793),StringTable.Get(1511926882), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511925973),StringTable.Get(1511926882), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty));
+        luCell = new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
+        AddRow(luExercise, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
+        luCell = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
+        AddRow(luExercise, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
+        luLesson.Items.Add(luExercise);
 
         int luI;
-        luBottom = new RecordSet(StringTable.Get(1511926663));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511926991);
-        luBottom.Depth = 2;
-        luBottom.SetIsExpanded(true);
-        luBottom.IsEnabled = true;
-        // This reads position 3 of dvb.Items. Of the tables added in this method, the fourth is
+        luExercise = new RecordSet(StringTable.Get(1511926663));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511926991);
+        luExercise.Depth = 2;
+        luExercise.SetIsExpanded(true);
+        luExercise.IsEnabled = true;
+        // This reads position 3 of luLesson.Items. Of the tables added in this method, the fourth is
         // the 19-row single-cell list just above, so this copy and the next get 19 rows each.
-        for (luI = 0; luI < dvb.Items.Get(3).GetItemCount(); luI++)
+        for (luI = 0; luI < luLesson.Items.Get(3).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(3).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(3).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
-        luBottom = new RecordSet(StringTable.Get(1511926678));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511927017);
-        luBottom.Depth = 2;
-        luBottom.SetIsSelected(true);
-        luBottom.IsEnabled = true;
-        for (luI = 0; luI < dvb.Items.Get(3).GetItemCount(); luI++)
+        luExercise = new RecordSet(StringTable.Get(1511926678));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511927017);
+        luExercise.Depth = 2;
+        luExercise.SetIsSelected(true);
+        luExercise.IsEnabled = true;
+        for (luI = 0; luI < luLesson.Items.Get(3).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(3).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(3).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 6 is a labeled table at Depth 1. Its last row spans from a 1511927217 cell and
         // carries no label.
-        luBottom = new RecordSet(StringTable.Get(1511926693));
-        luBottom.Depth = 1;
-        luBottom.Identifier = StringTable.Get(1511926789);
-        luBottom.Caption = StringTable.Get(1511927039);
+        luExercise = new RecordSet(StringTable.Get(1511926693));
+        luExercise.Depth = 1;
+        luExercise.Identifier = StringTable.Get(1511926789);
+        luExercise.Caption = StringTable.Get(1511927039);
         AddLabeledRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927052),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927244),StringTable.Get(1511926898), string.Empty),
@@ -1733,38 +1733,38 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927080),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         // This is a separate spanning cell for the second five-cell row. Only the first five-cell
         // row in any table carries the label.
-        luExchange1 = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luCell = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511927231),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 7 has 10 rows: the labeled 1511927094 five-cell row with four rows, then the
         // plain 1511927217 five-cell row with four rows.
-        luBottom = new RecordSet(StringTable.Get(1511926725));
-        luBottom.Depth = 0;
-        luBottom.Identifier = StringTable.Get(1511926912);
-        luBottom.Caption = StringTable.Get(1511927039);
-        luExchange1 = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luExercise = new RecordSet(StringTable.Get(1511926725));
+        luExercise.Depth = 0;
+        luExercise.Identifier = StringTable.Get(1511926912);
+        luExercise.Caption = StringTable.Get(1511927039);
+        luCell = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddLabeledRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1772,13 +1772,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927052),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927074),StringTable.Get(1511926898), string.Empty),
@@ -1786,26 +1786,26 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927080),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         // This is the second spanning cell in the same table. Each is its own Cell with HeaderSpan
         // set before AddRow.
-        luExchange1 = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luCell = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -1813,13 +1813,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927237),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927244),StringTable.Get(1511926898), string.Empty),
@@ -1827,31 +1827,31 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927264),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 8 has the same ten rows as position 7, at Depth 2 with identifier 1511926946.
-        luBottom = new RecordSet(StringTable.Get(1511927108));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926946);
-        luBottom.Caption = StringTable.Get(1511927039);
-        luExchange1 = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luExercise = new RecordSet(StringTable.Get(1511927108));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926946);
+        luExercise.Caption = StringTable.Get(1511927039);
+        luCell = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddLabeledRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1859,13 +1859,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927052),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927074),StringTable.Get(1511926898), string.Empty),
@@ -1873,24 +1873,24 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927080),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
-        luExchange1 = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luCell = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -1898,13 +1898,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927237),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927244),StringTable.Get(1511926898), string.Empty),
@@ -1912,27 +1912,27 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927264),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 9 has 16 rows: one labeled row that cannot be selected, nine fixed rows and six
         // disabled rows. It is not copied in this method.
-        luBottom = new RecordSet(StringTable.Get(1511927131));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926964);
-        luBottom.Caption = StringTable.Get(1511927039);
-        luBottom.IsEnabled = true;
+        luExercise = new RecordSet(StringTable.Get(1511927131));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926964);
+        luExercise.Caption = StringTable.Get(1511927039);
+        luExercise.IsEnabled = true;
         // This row is built inline for the same reason as in FillFirst: it needs depth, label and
         // isSelectable false together.
         luRow = new LayoutNode();
@@ -1940,33 +1940,33 @@ public sealed class CompositionFactory
         luRow.label = StringTable.Get(1511927039);
         luRow.isSelectable = false;
         luRow.AddChild(new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty));
-        luBottom.AddItem(luRow);
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
-        AddFixedRow(luBottom, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty));
-        dvb.Items.Add(luBottom);
+        luExercise.AddItem(luRow);
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
+        AddFixedRow(luExercise, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty));
+        luLesson.Items.Add(luExercise);
 
         // Position 10 holds the 19 rows of position 2 followed by the 10 rows of position 8: 29
         // rows.
-        luBottom = new RecordSet(StringTable.Get(1511927145));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926946);
-        luBottom.Caption = StringTable.Get(1511926708);
+        luExercise = new RecordSet(StringTable.Get(1511927145));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926946);
+        luExercise.Caption = StringTable.Get(1511926708);
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -1974,33 +1974,33 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925793),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925973),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty),
@@ -2008,26 +2008,26 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -2035,33 +2035,33 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty),
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -2069,37 +2069,37 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty)
         );
-        luExchange1 = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luCell = new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddLabeledRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
@@ -2107,13 +2107,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927052),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927074),StringTable.Get(1511926898), string.Empty),
@@ -2121,24 +2121,24 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927080),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty)
         );
-        luExchange1 = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
-        luExchange1.Span = HeaderSpan;
+        luCell = new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty);
+        luCell.Span = HeaderSpan;
         AddRow
         (
-            luBottom,
-            luExchange1,
+            luExercise,
+            luCell,
             new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
@@ -2146,13 +2146,13 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927237),StringTable.Get(1511926874), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511927244),StringTable.Get(1511926898), string.Empty),
@@ -2160,85 +2160,85 @@ public sealed class CompositionFactory
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
         AddRow
         (
-            luBottom,
+            luExercise,
             new Cell(StringTable.Get(1511927264),StringTable.Get(1511926843), string.Empty),
             new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty),
             new Cell(StringTable.Get(1511926497),StringTable.Get(1511926835), string.Empty)
         );
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 11 holds the 19 rows of position 3 followed by the six disabled rows of
         // position 9: 25 rows. Positions 12 and 13 copy it by index.
-        luBottom = new RecordSet(StringTable.Get(1511927167));
-        luBottom.Depth = 2;
-        luBottom.Identifier = StringTable.Get(1511926964);
-        luBottom.Caption = StringTable.Get(1511926708);
-        luBottom.IsEnabled = true;
-        AddRow(luBottom, new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925793),StringTable.Get(1511926882), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511925973),StringTable.Get(1511926882), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty));
-        luExchange1 = new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
-        AddRow(luBottom, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
-        luExchange1 = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty);
-        luExchange1.IsHighlighted = true;
-        AddRow(luBottom, luExchange1);
-        AddRow(luBottom, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
-        AddRow(luBottom, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty));
-        AddDisabledRow(luBottom, new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty));
-        dvb.Items.Add(luBottom);
+        luExercise = new RecordSet(StringTable.Get(1511927167));
+        luExercise.Depth = 2;
+        luExercise.Identifier = StringTable.Get(1511926964);
+        luExercise.Caption = StringTable.Get(1511926708);
+        luExercise.IsEnabled = true;
+        AddRow(luExercise, new Cell(StringTable.Get(1511925958),StringTable.Get(1511926843), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925793),StringTable.Get(1511926882), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511925973),StringTable.Get(1511926882), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925801),StringTable.Get(1511926866), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927278),StringTable.Get(1511926866), string.Empty));
+        luCell = new Cell(StringTable.Get(1511925942),StringTable.Get(1511926835), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
+        AddRow(luExercise, new Cell(StringTable.Get(1511925950),StringTable.Get(1511926874), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925935),StringTable.Get(1511926898), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511925966),StringTable.Get(1511926890), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926016),StringTable.Get(1511926843), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926490),StringTable.Get(1511926882), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926906),StringTable.Get(1511926882), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926859),StringTable.Get(1511926866), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511926504),StringTable.Get(1511926866), string.Empty));
+        luCell = new Cell(StringTable.Get(1511926497),StringTable.Get(1511926851), string.Empty);
+        luCell.IsHighlighted = true;
+        AddRow(luExercise, luCell);
+        AddRow(luExercise, new Cell(StringTable.Get(1511926518),StringTable.Get(1511926874), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926648),StringTable.Get(1511926898), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926525),StringTable.Get(1511926890), string.Empty));
+        AddRow(luExercise, new Cell(StringTable.Get(1511926762),StringTable.Get(1511926843), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927094),StringTable.Get(1511926835), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927060),StringTable.Get(1511926898), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927046),StringTable.Get(1511926890), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927217),StringTable.Get(1511926835), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511925773),StringTable.Get(1511926898), string.Empty));
+        AddDisabledRow(luExercise, new Cell(StringTable.Get(1511927258),StringTable.Get(1511926890), string.Empty));
+        luLesson.Items.Add(luExercise);
 
         // Position 12 is the expanded copy of position 11.
-        luBottom = new RecordSet(StringTable.Get(1511927181));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511926991);
-        luBottom.Depth = 2;
-        luBottom.SetIsExpanded(true);
-        luBottom.IsEnabled = true;
-        // This reads position 11 of dvb.Items. Of the tables added in this method, the twelfth is
+        luExercise = new RecordSet(StringTable.Get(1511927181));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511926991);
+        luExercise.Depth = 2;
+        luExercise.SetIsExpanded(true);
+        luExercise.IsEnabled = true;
+        // This reads position 11 of luLesson.Items. Of the tables added in this method, the twelfth is
         // the 25-row list just above, so this copy and the next get 25 rows each.
-        for (luI = 0; luI < dvb.Items.Get(11).GetItemCount(); luI++)
+        for (luI = 0; luI < luLesson.Items.Get(11).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(11).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(11).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
 
         // Position 13 is the selected copy of position 11.
-        luBottom = new RecordSet(StringTable.Get(1511927203));
-        luBottom.Caption = StringTable.Get(1511926823);
-        luBottom.Identifier = StringTable.Get(1511927017);
-        luBottom.Depth = 2;
-        luBottom.SetIsSelected(true);
-        luBottom.IsEnabled = true;
-        for (luI = 0; luI < dvb.Items.Get(11).GetItemCount(); luI++)
+        luExercise = new RecordSet(StringTable.Get(1511927203));
+        luExercise.Caption = StringTable.Get(1511926823);
+        luExercise.Identifier = StringTable.Get(1511927017);
+        luExercise.Depth = 2;
+        luExercise.SetIsSelected(true);
+        luExercise.IsEnabled = true;
+        for (luI = 0; luI < luLesson.Items.Get(11).GetItemCount(); luI++)
         {
-            luBottom.AddItem(LayoutNode.Clone(dvb.Items.Get(11).GetItem(luI)));
+            luExercise.AddItem(LayoutNode.Clone(luLesson.Items.Get(11).GetItem(luI)));
         }
-        dvb.Items.Add(luBottom);
+        luLesson.Items.Add(luExercise);
     }
 
     /// <summary>
@@ -2250,21 +2250,21 @@ public sealed class CompositionFactory
     {
         // The name, priority and category are set before any table is added. No Fill method reads
         // them.
-        LicenseRecord luSereScene = new LicenseRecord(StringTable.Get(1511927285));
-        luSereScene.priority = 1;
-        luSereScene.SetCategory(StringTable.Get(1511927309));
+        LicenseRecord luLesson = new LicenseRecord(StringTable.Get(1511927285));
+        luLesson.priority = 1;
+        luLesson.SetCategory(StringTable.Get(1511927309));
         // The kinds are compared with ==, so only exact matches select a single variant.
         if (kind == FirstKind)
         {
-            FillFirst(luSereScene);
+            FillFirst(luLesson);
         }
         else if (kind == SecondKind)
         {
-            FillSecond(luSereScene);
+            FillSecond(luLesson);
         }
         else if (kind == ThirdKind)
         {
-            FillThird(luSereScene);
+            FillThird(luLesson);
         }
         else
         {
@@ -2273,10 +2273,10 @@ public sealed class CompositionFactory
             // FillSecond, then 14 from FillThird, 38 in all. The three methods reuse the same name
             // and identifier strings, so in this combined record several tables have equal names,
             // and nothing here makes them distinct.
-            FillFirst(luSereScene);
-            FillSecond(luSereScene);
-            FillThird(luSereScene);
+            FillFirst(luLesson);
+            FillSecond(luLesson);
+            FillThird(luLesson);
         }
-        return luSereScene;
+        return luLesson;
     }
 }
