@@ -30,10 +30,10 @@ public sealed class LayoutBuilder5
 		// 20 sets and 169 rows: 9 + 8×5 + 5×8 + 10 + 13 + 18 + 13×3.
 		RecordSet exercise;
 		LayoutNode row;
-		// transit only names a cell that is handled after it is built. Where a flag is set on it,
+		// cell only names a cell that is handled after it is built. Where a flag is set on it,
 		// the flag is set before AddChild, so the row takes the cell already flagged. Several
 		// cells pass through it with nothing set, which makes no difference to them.
-		Cell transit;
+		Cell cell;
 		
 		// Position 0, first caption group, Depth 1. Nine rows: eight are the rows of set 1 in
 		// another order, and the fifth row appears only here.
@@ -43,8 +43,8 @@ public sealed class LayoutBuilder5
 		exercise.Caption = StringTable.Get(1511915569);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
@@ -226,10 +226,10 @@ public sealed class LayoutBuilder5
 		exercise.Caption = StringTable.Get(1511915569);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
+		cell = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		// Set before AddChild, like every flag in this file.
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -257,9 +257,9 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		// After this append Items holds four sets, so record.Items.GetItem(3) below reads this one.
@@ -313,8 +313,8 @@ public sealed class LayoutBuilder5
 		// LayoutNode gives them.
 		row.depth = 18;
 		row.label = StringTable.Get(1511927039);
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -329,23 +329,23 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		// Span is set only on the first cell of this row, always to 4 wherever it appears, and
-		// before AddChild. The last cell of the row also passes through transit but gets nothing
+		// before AddChild. The last cell of the row also passes through cell but gets nothing
 		// set.
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
@@ -366,14 +366,14 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.depth = 18;
 		row.label = StringTable.Get(1511927039);
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -391,14 +391,14 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -416,14 +416,14 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.depth = 18;
 		row.label = StringTable.Get(1511927039);
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -441,14 +441,14 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -467,8 +467,8 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.depth = 18;
 		row.label = StringTable.Get(1511927039);
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -484,8 +484,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		record.Items.AddItem(exercise);
@@ -525,8 +525,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -549,8 +549,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -592,8 +592,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -635,8 +635,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -664,14 +664,14 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.depth = 18;
 		row.label = StringTable.Get(1511927039);
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -686,8 +686,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -708,8 +708,8 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
@@ -728,8 +728,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -750,9 +750,9 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.depth = 18;
 		row.label = StringTable.Get(1511927039);
-		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		row.isSelectable = false;
 		exercise.AddItem(row);
 		
@@ -787,9 +787,9 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		row.isSelectable = false;
 		exercise.AddItem(row);
 		
@@ -814,8 +814,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926882), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926882), "");
+		row.AddChild(cell);
 		row.isEnabled = false;
 		exercise.AddItem(row);
 		
@@ -881,14 +881,14 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.depth = 18;
 		row.label = StringTable.Get(1511927039);
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -903,8 +903,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -925,8 +925,8 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
@@ -945,8 +945,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -964,9 +964,9 @@ public sealed class LayoutBuilder5
 		exercise.Caption = StringTable.Get(1511926708);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -994,9 +994,9 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -1020,8 +1020,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926882), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926882), "");
+		row.AddChild(cell);
 		row.isEnabled = false;
 		exercise.AddItem(row);
 		
@@ -1075,7 +1075,7 @@ public sealed class LayoutBuilder5
 		// FillDefault has others. The totals match FillDefault: 20 sets and 169 rows.
 		RecordSet exercise;
 		LayoutNode row;
-		Cell transit;
+		Cell cell;
 		
 		// Position 0, Depth 1, nine rows. Eight are set 1's rows in another order; the fifth row
 		// appears only here.
@@ -1274,10 +1274,10 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
+		cell = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		// Set before AddChild, so the row takes the cell flagged.
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -1338,8 +1338,8 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.depth = 18;
 		row.label = StringTable.Get(1511927039);
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -1354,22 +1354,22 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
 		// Span 4 only on the first cell, before AddChild; the cell at the end of the row gets
 		// nothing.
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
@@ -1391,28 +1391,28 @@ public sealed class LayoutBuilder5
 		row.label = StringTable.Get(1511927039);
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
@@ -1440,28 +1440,28 @@ public sealed class LayoutBuilder5
 		row.label = StringTable.Get(1511927039);
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
@@ -1491,8 +1491,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -1543,8 +1543,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -1580,8 +1580,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -1623,8 +1623,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -1659,8 +1659,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -1681,8 +1681,8 @@ public sealed class LayoutBuilder5
 		row.label = StringTable.Get(1511927039);
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
@@ -1701,22 +1701,22 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -1731,8 +1731,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -1891,8 +1891,8 @@ public sealed class LayoutBuilder5
 		row.label = StringTable.Get(1511927039);
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
@@ -1911,22 +1911,22 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -1941,8 +1941,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -2070,7 +2070,7 @@ public sealed class LayoutBuilder5
 		// in all, 10 + 15×5 + 5 + 10×3 + 5 + 10×3 + 20 + 25 + 35 + 25×3.
 		RecordSet exercise;
 		LayoutNode row;
-		Cell transit;
+		Cell cell;
 		
 		// Position 0, Depth 1, ten rows.
 		exercise = new RecordSet(StringTable.Get(1511926430));
@@ -2357,10 +2357,10 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
+		cell = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), "");
 		// Flag set before AddChild.
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -2388,9 +2388,9 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -2444,8 +2444,8 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.depth = 18;
 		row.label = StringTable.Get(1511927039);
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -2460,20 +2460,20 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
@@ -2502,28 +2502,28 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
@@ -2541,14 +2541,14 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -2557,14 +2557,14 @@ public sealed class LayoutBuilder5
 		// Second row in this set with Span 4 on its first cell, set before AddChild; the last cell
 		// gets nothing.
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
@@ -2592,28 +2592,28 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
@@ -2631,28 +2631,28 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
@@ -2680,8 +2680,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -2701,8 +2701,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -2749,8 +2749,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -2792,8 +2792,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -2825,8 +2825,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925767), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
@@ -2868,8 +2868,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -2901,8 +2901,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925767), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
@@ -2935,8 +2935,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -2956,8 +2956,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		record.Items.AddItem(exercise);
@@ -2986,8 +2986,8 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
@@ -3006,22 +3006,22 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -3036,8 +3036,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -3058,8 +3058,8 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
@@ -3078,22 +3078,22 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -3108,8 +3108,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925767), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
@@ -3150,9 +3150,9 @@ public sealed class LayoutBuilder5
 		
 		row = new LayoutNode();
 		row.isSelectable = false;
-		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926874), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926874), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -3187,9 +3187,9 @@ public sealed class LayoutBuilder5
 		
 		row = new LayoutNode();
 		row.isSelectable = false;
-		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926874), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926874), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -3372,8 +3372,8 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927094), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927101), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
@@ -3392,22 +3392,22 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927074), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511925950), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927046), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -3422,8 +3422,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920818), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926016), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926906), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
@@ -3444,8 +3444,8 @@ public sealed class LayoutBuilder5
 		row = new LayoutNode();
 		row.AddChild(new Cell(StringTable.Get(1511927217), StringTable.Get(1511926843), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
-		transit = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927231), StringTable.Get(1511926843), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926851), ""));
 		exercise.AddItem(row);
 		
@@ -3464,22 +3464,22 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927244), StringTable.Get(1511926866), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926518), StringTable.Get(1511926882), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925966), StringTable.Get(1511926835), ""));
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
-		transit.Span = 4;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511927258), StringTable.Get(1511926835), "");
+		cell.Span = 4;
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926859), StringTable.Get(1511926890), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926497), StringTable.Get(1511926843), ""));
-		transit = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920804), StringTable.Get(1511926835), "");
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -3494,8 +3494,8 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511920824), StringTable.Get(1511926898), "");
+		row.AddChild(cell);
 		row.AddChild(new Cell(StringTable.Get(1511926762), StringTable.Get(1511926874), ""));
 		row.AddChild(new Cell(StringTable.Get(1511925767), StringTable.Get(1511926898), ""));
 		row.AddChild(new Cell(StringTable.Get(1511926525), StringTable.Get(1511926835), ""));
@@ -3529,9 +3529,9 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926874), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511925966), StringTable.Get(1511926874), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
@@ -3559,9 +3559,9 @@ public sealed class LayoutBuilder5
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
-		transit = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926874), "");
-		transit.IsHighlighted = true;
-		row.AddChild(transit);
+		cell = new Cell(StringTable.Get(1511926525), StringTable.Get(1511926874), "");
+		cell.IsHighlighted = true;
+		row.AddChild(cell);
 		exercise.AddItem(row);
 		
 		row = new LayoutNode();
