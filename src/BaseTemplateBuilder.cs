@@ -20,7 +20,7 @@ public sealed class BaseTemplateBuilder
         // Revision, mode and priority have the same values as in ExtendedTemplateBuilder and
         // SecondaryTemplateBuilder.
         lesson.revision = 1;
-        lesson.SetMode((byte)3);
+        lesson.SetMode(3);
         lesson.priority = 1;
         lesson.SetCategory(StringTable.GetString(1511923470));
 

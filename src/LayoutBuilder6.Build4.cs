@@ -15,7 +15,7 @@ public sealed partial class LayoutBuilder6
 			new LicenseRecord(StringTable.GetString(1511930553));
 			
 		lesson.revision = 1;
-		lesson.SetMode((byte)2);
+		lesson.SetMode(2);
 		lesson.priority = 1;
 		// The category uses the same StringTable key as the root's constructor argument.
 		lesson.SetCategory(StringTable.GetString(1511930553));

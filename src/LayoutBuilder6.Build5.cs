@@ -13,7 +13,7 @@ public sealed partial class LayoutBuilder6 {
 	// The category gets the same table entry as the title.
 	LicenseRecord lesson = new LicenseRecord(StringTable.Get(1511930603));
     	lesson.revision = 1;
-	lesson.SetMode((byte)2);
+	lesson.SetMode(2);
 	lesson.priority = 1;
 	lesson.SetCategory(StringTable.Get(1511930603));
         // Groups come in threes that share one caption. In every three, identifier 1511930349 goes

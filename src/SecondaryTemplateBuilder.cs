@@ -15,7 +15,7 @@ public sealed class SecondaryTemplateBuilder
         // declare variables
         LicenseRecord lesson = new LicenseRecord(StringTable.GetString(1511923490));
         lesson.revision = 1;
-        lesson.SetMode((byte)3);
+        lesson.SetMode(3);
         lesson.priority = 1;
         lesson.SetCategory(StringTable.GetString(1511923523));
 
