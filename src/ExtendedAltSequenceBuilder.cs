@@ -20,10 +20,10 @@ public sealed class ExtendedAltSequenceBuilder
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord lesson = null;
 		int semitones = 6;
-		int letterSteps = 4;
-		// Reorder gets semitones 6 and letterSteps 4. Every later step reads its result, not
+		int steps = 4;
+		// Reorder gets semitones 6 and steps 4. Every later step reads its result, not
 		// baseRecord.
-		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		lesson = reorderer.Reorder(baseRecord, semitones, steps, keyCells);
 		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
 			RecordSet item = lesson.GetItemAt(i);

@@ -21,8 +21,8 @@ public sealed class FullAltSequenceBuilder
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord lesson = null;
 		int semitones = 6;
-		int letterSteps = 4;
-		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		int steps = 4;
+		lesson = reorderer.Reorder(baseRecord, semitones, steps, keyCells);
 		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
 			RecordSet item = lesson.GetItemAt(i);

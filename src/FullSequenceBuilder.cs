@@ -21,10 +21,10 @@ public sealed class FullSequenceBuilder
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord lesson = null;
 		int semitones = 6;
-		int letterSteps = 4;
+		int steps = 4;
 		// Every later step works on the record that Reorder returns. baseRecord is not read again
 		// after this call.
-		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		lesson = reorderer.Reorder(baseRecord, semitones, steps, keyCells);
 		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
 			RecordSet item = lesson.GetItemAt(i);

@@ -19,11 +19,11 @@ public sealed class IndexedLayoutBuilder
         Reorderer reorderer = new Reorderer();
         LicenseRecord lesson = null;
         int semitones = -1;
-        int letterSteps = 0;
+        int steps = 0;
 
         if (index == 0 || index == 1 || index == 2)
         {
-            lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells, index);
+            lesson = reorderer.Reorder(_source, semitones, steps, _keyCells, index);
         }
 
         lesson.SetTitle(StringTable.Get(1511916787));

@@ -19,8 +19,8 @@ public sealed class NullIndexLayoutBuilder
         Reorderer reorderer = new Reorderer();
         LicenseRecord lesson = null;
         int semitones = -1;
-        int letterSteps = 0;
-        lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells);
+        int steps = 0;
+        lesson = reorderer.Reorder(_source, semitones, steps, _keyCells);
 
         lesson.SetTitle(StringTable.Get(1511916825));
         lesson.priority = 1;

@@ -15,8 +15,8 @@ public sealed class PairLayoutBuilder
         Reorderer reorderer = new Reorderer();
         LicenseRecord lesson = null;
         int semitones = 3;
-        int letterSteps = 2;
-        lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells);
+        int steps = 2;
+        lesson = reorderer.Reorder(_source, semitones, steps, _keyCells);
 
         string[][] _orders = new string[][]
         {

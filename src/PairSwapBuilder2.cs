@@ -18,8 +18,8 @@ public sealed class PairSwapBuilder2
         Reorderer reorderer = new Reorderer();
         LicenseRecord lesson = null;
         int semitones = 6;
-        int letterSteps = 3;
-        lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells);
+        int steps = 3;
+        lesson = reorderer.Reorder(_source, semitones, steps, _keyCells);
 
         string[][] _orders = new string[][]
         {

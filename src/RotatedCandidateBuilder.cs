@@ -18,8 +18,8 @@ public sealed class RotatedCandidateBuilder
         Reorderer reorderer = new Reorderer();
         LicenseRecord lesson = null;
         int semitones = 6;
-        int letterSteps = 3;
-        lesson = reorderer.Reorder(_source, semitones, letterSteps, _keyCells);
+        int steps = 3;
+        lesson = reorderer.Reorder(_source, semitones, steps, _keyCells);
 
         //Token orders tried in turn; the first one that matches is shifted
         string[][] _orders = new string[][]

@@ -9,15 +9,15 @@ public sealed class ShortSequenceBuilder2
 	{
 		DocumentFactory6 builder = new DocumentFactory6();
 		LicenseRecord baseRecord = builder.BuildDocument();
-		// Only two key cells here. Reorder gets semitones -2 and letterSteps -1 exactly as written.
+		// Only two key cells here. Reorder gets semitones -2 and steps -1 exactly as written.
 		Cell[] keyCells = new Cell[2];
 		keyCells[0] = new Cell(StringTable.Get(1511929982), string.Empty, string.Empty);
 		keyCells[1] = new Cell(StringTable.Get(1511927264), string.Empty, string.Empty);
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord lesson = null;
 		int semitones = -2;
-		int letterSteps = -1;
-		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		int steps = -1;
+		lesson = reorderer.Reorder(baseRecord, semitones, steps, keyCells);
 		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
 			RecordSet item = lesson.GetItemAt(i);

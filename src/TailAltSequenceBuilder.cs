@@ -1,6 +1,6 @@
 /// <summary>
 /// Builds the alternate tail set from the ScoreBuilder base. It shifts by +1 and uses two key cells
-/// with semitones -2 and letterSteps -1.
+/// with semitones -2 and steps -1.
 /// </summary>
 public sealed class TailAltSequenceBuilder
 {
@@ -15,8 +15,8 @@ public sealed class TailAltSequenceBuilder
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord lesson = null;
 		int semitones = -2;
-		int letterSteps = -1;
-		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		int steps = -1;
+		lesson = reorderer.Reorder(baseRecord, semitones, steps, keyCells);
 		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
 			RecordSet item = lesson.GetItemAt(i);

@@ -16,8 +16,8 @@ public sealed class TailSequenceBuilder
 		Reorderer reorderer = new Reorderer();
 		LicenseRecord lesson = null;
 		int semitones = -2;
-		int letterSteps = -1;
-		lesson = reorderer.Reorder(baseRecord, semitones, letterSteps, keyCells);
+		int steps = -1;
+		lesson = reorderer.Reorder(baseRecord, semitones, steps, keyCells);
 		for (int i = 0; i < lesson.GetItemCount(); i++)
 		{
 			RecordSet item = lesson.GetItemAt(i);
