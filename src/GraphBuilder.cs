@@ -8,7 +8,7 @@ public sealed class GraphBuilder
     {
         LicenseRecord record = new LicenseRecord(StringTable.Get(1511922449));
         record.revision = 1;
-        record.SetMode((byte) 2);
+        record.SetMode(2);
         record.priority = 1;
         record.SetCategory(StringTable.Get(1511922449));
         RecordSet recordSet1 = new RecordSet(StringTable.Get(1511926430));

@@ -16,7 +16,7 @@ public sealed class LayoutBuilder2
 		// without the other makes them differ.
 		LicenseRecord record = new LicenseRecord(StringTable.Get(1511922052));
 		record.revision = 1;
-		record.SetMode((byte)2);
+		record.SetMode(2);
 		record.priority = 1;
 		record.SetCategory(StringTable.Get(1511922052));
 		RecordSet recordSet = new RecordSet(StringTable.Get(1511926430));

@@ -11,7 +11,7 @@ public sealed partial class LayoutBuilder6
         // The record's name and its category read the same string table entry.
         LicenseRecord record = new LicenseRecord(StringTable.Get(1511930468));
         record.revision = 1;
-        record.SetMode((byte)2);
+        record.SetMode(2);
         record.priority = 1;
         record.SetCategory(StringTable.Get(1511930468));
         // Section 0. Most sections come in groups of three that share a caption: depth 1, then

@@ -14,7 +14,7 @@ public sealed partial class LayoutBuilder6
         // keep them equal.
         LicenseRecord record = new LicenseRecord(StringTable.Get(1511930647));
         record.revision = 1;
-        record.SetMode((byte)2);
+        record.SetMode(2);
         record.priority = 1;
         record.SetCategory(StringTable.Get(1511930647));
         // Group 0 is read by index when group 6 is joined, so its rows also end up in group 6 and,

@@ -23,7 +23,7 @@ using System.Windows.Forms;
 			// read earlier sets by those indices.
 			LicenseRecord lesson = new LicenseRecord(StringTable.Get(1511921848));
 			lesson.revision = 1;
-			lesson.SetMode((byte) 2);
+			lesson.SetMode(2);
 			lesson.priority = 1;
 			// The category uses the same string table key as the record name, so both carry the
 			// same text.

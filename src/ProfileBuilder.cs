@@ -30,7 +30,7 @@ public sealed class ProfileBuilder
 	{
 		LicenseRecord record = new LicenseRecord(StringTable.GetString(1511917447));
 		record.revision = 1;
-		record.SetMode((byte)2);
+		record.SetMode(2);
 		record.priority = 1;
 		record.SetCategory(StringTable.GetString(1511917468));
 

@@ -9,7 +9,7 @@ public sealed class ProjectBuilder
     {
         LicenseRecord record = new LicenseRecord(StringTable.GetString(1511922165));
         record.revision = 1;
-        record.SetMode((byte)2);
+        record.SetMode(2);
         record.priority = 1;
         record.SetCategory(StringTable.GetString(1511922165));
 

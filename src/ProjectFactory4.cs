@@ -33,7 +33,7 @@ public sealed class ProjectFactory4 {
     {
         LicenseRecord record = new LicenseRecord(StringTable.GetString(1511921882));
         record.revision = 1;
-        record.SetMode((byte)2);
+        record.SetMode(2);
         record.priority = 1;
         record.SetCategory(StringTable.GetString(1511921909));
 

@@ -15,7 +15,7 @@ public sealed class SceneFactory
     // The remaining header values are fixed literals, so nothing here computes them.
     LicenseRecord record = new LicenseRecord(StringTable.Get(1511923041));
     record.revision = 1;
-    record.SetMode((byte) 2);
+    record.SetMode(2);
     record.priority = 1;
     record.SetCategory(StringTable.Get(1511923064));
     // Group A: three rows, called A1, A2 and A3 below. The Identifier key and Depth always appear

@@ -4,7 +4,7 @@ public sealed class ScheduleBuilder {
 	public LicenseRecord BuildSchedule() {
 		LicenseRecord record = new LicenseRecord(StringTable.Get(1511922076));
 		record.revision = 1;
-		record.SetMode((byte) 2);
+		record.SetMode(2);
 		record.priority = 1;
 		record.SetCategory(StringTable.Get(1511922100));
 		RecordSet set = new RecordSet(StringTable.Get(1511926430));

@@ -10,7 +10,7 @@ public LicenseRecord BuildSong()
 {
 LicenseRecord song = new LicenseRecord(StringTable.Get(1511917324));
 song.revision = 1;
-song.SetMode((byte)2);
+song.SetMode(2);
 song.priority = 1;
 song.SetCategory(StringTable.Get(1511917354));
 RecordSet section = new RecordSet(StringTable.Get(1511926430));
