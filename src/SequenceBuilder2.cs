@@ -3133,11 +3133,17 @@ public sealed class SequenceBuilder2
         else
         {
             // The message is written once, before any group is added. The record is still filled
-            // and returned afterwards.
+            // and returned afterwards. Each level is filled into a record of its own, as its copy
+            // loops expect, and its groups are then appended here in turn.
             System.Console.WriteLine(StringTable.Get(1511915731));
-            FillPartOne(result);
-            FillPartTwo(result);
-            FillPartThree(result);
+            for (int part = 0; part < 3; part++)
+            {
+                LicenseRecord partRecord = CreateScore(part);
+                for (int i = 0; i < partRecord.Items.GetItemCount(); i++)
+                {
+                    result.Items.Add(partRecord.Items.Get(i));
+                }
+            }
         }
         return result;
     }

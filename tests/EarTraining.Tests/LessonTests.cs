@@ -80,4 +80,28 @@ public class LessonTests
 			}
 		}
 	}
+
+	[Fact]
+	public void CombinedLevelsCopyTheirOwnGroups()
+	{
+		LicenseRecord[][] pairs =
+		{
+			new[] { new SequenceBuilder2().CreateScore(3), new SequenceBuilder2().CreateScore(2) },
+			new[] { new CompositionFactory().CreateComposition(3), new CompositionFactory().CreateComposition(2) },
+		};
+		foreach (LicenseRecord[] pair in pairs)
+		{
+			int start = pair[0].GetItemCount() - pair[1].GetItemCount();
+			for (int group = 0; group < pair[1].GetItemCount(); group++)
+			{
+				RecordSet combined = pair[0].GetItemAt(start + group);
+				RecordSet single = pair[1].GetItemAt(group);
+				Assert.Equal(single.GetItemCount(), combined.GetItemCount());
+				for (int i = 0; i < single.GetItemCount(); i++)
+				{
+					Assert.Equal(single.GetItem(i).GetChild(0).GetText(), combined.GetItem(i).GetChild(0).GetText());
+				}
+			}
+		}
+	}
 }
