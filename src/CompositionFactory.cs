@@ -2268,14 +2268,19 @@ public sealed class CompositionFactory
         }
         else
         {
-            // Any kind other than 0, 1 or 2 runs all three methods on the same record in this
-            // order. Their tables are appended one after another: 14 from FillFirst, then 10 from
-            // FillSecond, then 14 from FillThird, 38 in all. The three methods reuse the same name
-            // and identifier strings, so in this combined record several tables have equal names,
-            // and nothing here makes them distinct.
-            FillFirst(luLesson);
-            FillSecond(luLesson);
-            FillThird(luLesson);
+            // Any kind other than 0, 1 or 2 runs all three methods in this order, each on a record
+            // of its own, as their copy loops expect. Their tables are appended one after another:
+            // 14 from FillFirst, then 10 from FillSecond, then 14 from FillThird, 38 in all. The
+            // three methods reuse the same name and identifier strings, so in this combined record
+            // several tables have equal names, and nothing here makes them distinct.
+            foreach (int luKind in new[] { FirstKind, SecondKind, ThirdKind })
+            {
+                LicenseRecord luPart = CreateComposition(luKind);
+                for (int luI = 0; luI < luPart.Items.GetItemCount(); luI++)
+                {
+                    luLesson.Items.Add(luPart.Items.Get(luI));
+                }
+            }
         }
         return luLesson;
     }
